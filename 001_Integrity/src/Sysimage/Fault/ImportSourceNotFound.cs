@@ -1,0 +1,42 @@
+using System;
+using System.Runtime.Serialization;
+
+namespace Sysimage.Fault {
+   /// <summary>
+   /// Raised when the import source is not found. SourceVm names that source and starts as an empty
+   /// string.
+   /// </summary>
+   [System.SerializableAttribute()]
+   [VirtualInfrastructure.VmodlVersionAttribute("sysimage.version.version1")]
+   public class ImportSourceNotFound : UfaFault {
+      [VirtualInfrastructure.FilteredAsAttribute("sourceVm")]
+      public string SourceVm {
+         get {
+            return this.mSourceVm;
+         }
+         set {
+            this.mSourceVm = value;
+         }
+      }
+      protected string mSourceVm = "";
+      /// <summary>
+      /// Only this assembly or subclasses can build one without a message.
+      /// </summary>
+      protected internal ImportSourceNotFound()
+         : base() {
+      }
+      public ImportSourceNotFound(System.String message)
+         : base(message) {
+      }
+      protected ImportSourceNotFound(System.String message, System.Exception inner)
+         : base(message, inner) {
+      }
+      /// <summary>
+      /// Serialization constructor. It only forwards to the base, so SourceVm is not read back
+      /// here.
+      /// </summary>
+      protected ImportSourceNotFound(System.Runtime.Serialization.SerializationInfo info, System.Runtime.Serialization.StreamingContext context)
+         : base(info, context) {
+      }
+   }
+}

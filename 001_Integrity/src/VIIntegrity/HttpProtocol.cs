@@ -1,0 +1,11 @@
+namespace VIIntegrity
+{
+   /// <summary>
+   /// Scheme choice for the connection; only these two values exist.
+   /// </summary>
+   public enum HttpProtocol
+   {
+      Http,
+      Https
+   }
+}

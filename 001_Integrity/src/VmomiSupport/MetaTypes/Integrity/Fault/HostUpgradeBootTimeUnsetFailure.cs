@@ -1,0 +1,23 @@
+namespace VmomiSupport.MetaTypes.Integrity.Fault {
+
+	/// <summary>
+	/// Path descriptor for this RemediateFailure subtype. Only inherited fields are reachable
+	/// through it.
+	/// </summary>
+	public class HostUpgradeBootTimeUnsetFailure : RemediateFailure {
+
+		public HostUpgradeBootTimeUnsetFailure(System.Type pt, string pp) : base(pt, pp) {}
+
+		protected override System.Type GetMyType() {
+			return MirroredType;
+		}
+
+		public static new HostUpgradeBootTimeUnsetFailure PropertyPath {
+			get {
+				return new HostUpgradeBootTimeUnsetFailure(MirroredType, "");
+			}
+		}
+
+		private static new System.Type MirroredType = typeof(global::Integrity.Fault.HostUpgradeBootTimeUnsetFailure);
+	}
+}

@@ -1,0 +1,22 @@
+namespace VmomiSupport.MetaTypes.Integrity.Fault {
+
+	/// <summary>
+	/// Path descriptor for this RemediateFailure subtype. It declares no fields of its own.
+	/// </summary>
+	public class HostUpgradeDeployAgentFailure : RemediateFailure {
+
+		public HostUpgradeDeployAgentFailure(System.Type pt, string pp) : base(pt, pp) {}
+
+		protected override System.Type GetMyType() {
+			return MirroredType;
+		}
+
+		public static new HostUpgradeDeployAgentFailure PropertyPath {
+			get {
+				return new HostUpgradeDeployAgentFailure(MirroredType, "");
+			}
+		}
+
+		private static new System.Type MirroredType = typeof(global::Integrity.Fault.HostUpgradeDeployAgentFailure);
+	}
+}

@@ -1,0 +1,23 @@
+namespace VmomiSupport.MetaTypes.Integrity.Fault {
+
+	/// <summary>
+	/// Path descriptor for this RemediateFailure subtype. It declares no fields of its own, only
+	/// inherited ones.
+	/// </summary>
+	public class HostUpgradeInaccessibleDatastore : RemediateFailure {
+
+		public HostUpgradeInaccessibleDatastore(System.Type pt, string pp) : base(pt, pp) {}
+
+		protected override System.Type GetMyType() {
+			return MirroredType;
+		}
+
+		public static new HostUpgradeInaccessibleDatastore PropertyPath {
+			get {
+				return new HostUpgradeInaccessibleDatastore(MirroredType, "");
+			}
+		}
+
+		private static new System.Type MirroredType = typeof(global::Integrity.Fault.HostUpgradeInaccessibleDatastore);
+	}
+}

@@ -1,0 +1,23 @@
+namespace VmomiSupport.MetaTypes.Integrity.Fault {
+
+	/// <summary>
+	/// Path descriptor for this RemediateFailure subtype. It declares no fields of its own, only
+	/// inherited ones.
+	/// </summary>
+	public class HostUpgradeRunScriptFailure : RemediateFailure {
+
+		public HostUpgradeRunScriptFailure(System.Type pt, string pp) : base(pt, pp) {}
+
+		protected override System.Type GetMyType() {
+			return MirroredType;
+		}
+
+		public static new HostUpgradeRunScriptFailure PropertyPath {
+			get {
+				return new HostUpgradeRunScriptFailure(MirroredType, "");
+			}
+		}
+
+		private static new System.Type MirroredType = typeof(global::Integrity.Fault.HostUpgradeRunScriptFailure);
+	}
+}

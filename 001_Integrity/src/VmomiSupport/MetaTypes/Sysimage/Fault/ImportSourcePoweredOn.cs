@@ -1,0 +1,45 @@
+namespace VmomiSupport.MetaTypes.Sysimage.Fault {
+    /// <summary>
+    /// Descriptor for ImportSourcePoweredOn faults, with the source VM as its only own field.
+    /// </summary>
+    public class ImportSourcePoweredOn : VmomiSupport.MetaTypes.Sysimage.Fault.UfaFault {
+        #region Constructors
+
+        public ImportSourcePoweredOn(System.Type pt, string pp) : base(pt, pp) {
+        }
+#endregion
+
+#region IMirroredType interface
+
+        protected override System.Type GetMyType() {
+            return MirroredType;
+        }
+#endregion
+
+        /// <summary>
+        /// Root descriptor with an empty path; each call returns a new instance.
+        /// </summary>
+        public static VmomiSupport.MetaTypes.Sysimage.Fault.ImportSourcePoweredOn PropertyPath {
+            get {
+                return new VmomiSupport.MetaTypes.Sysimage.Fault.ImportSourcePoweredOn(
+                    MirroredType, "");
+            }
+        }
+
+#region Properties
+
+        /// <summary>
+        /// Appends the resolver and "sourceVm" to the current path; the field is typed as string.
+        /// </summary>
+        public VirtualInfrastructure.PropertyPath SourceVm {
+            get {
+                return new VirtualInfrastructure.PropertyPath(_Provider
+                    , _Path
+                      + _Resolver + "sourceVm", typeof(System.String));
+            }
+        }
+
+#endregion
+        private static System.Type MirroredType = typeof(global::Sysimage.Fault.ImportSourcePoweredOn);
+    }
+}

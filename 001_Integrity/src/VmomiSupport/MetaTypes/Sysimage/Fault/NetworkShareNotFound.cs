@@ -1,0 +1,57 @@
+namespace VmomiSupport.MetaTypes.Sysimage.Fault {
+    /// <summary>
+    /// Descriptor for missing shares; it has the same two fields as the connect failure descriptor.
+    /// </summary>
+    public class NetworkShareNotFound : VmomiSupport.MetaTypes.Sysimage.Fault.UfaFault {
+        #region Constructors
+
+        public NetworkShareNotFound(System.Type pt, string pp) : base(pt, pp) {
+        }
+#endregion
+
+#region IMirroredType interface
+
+        protected override System.Type GetMyType() {
+            return MirroredType;
+        }
+#endregion
+
+        /// <summary>
+        /// Root descriptor with an empty path; each call returns a new instance.
+        /// </summary>
+        public static VmomiSupport.MetaTypes.Sysimage.Fault.NetworkShareNotFound PropertyPath {
+            get {
+                return new VmomiSupport.MetaTypes.Sysimage.Fault.NetworkShareNotFound(
+                    MirroredType, "");
+            }
+        }
+
+#region Properties
+
+        /// <summary>
+        /// The prefix comes from the protected _Path field, not from this property of the same
+        /// name.
+        /// </summary>
+        public VirtualInfrastructure.PropertyPath Path {
+            get {
+                return new VirtualInfrastructure.PropertyPath(_Provider
+                    , _Path
+                      + _Resolver + "path", typeof(System.String));
+            }
+        }
+
+        /// <summary>
+        /// Appends the resolver and "username" to the current path; the field is typed as string.
+        /// </summary>
+        public VirtualInfrastructure.PropertyPath Username {
+            get {
+                return new VirtualInfrastructure.PropertyPath(_Provider
+                    , _Path
+                      + _Resolver + "username", typeof(System.String));
+            }
+        }
+
+#endregion
+        private static System.Type MirroredType = typeof(global::Sysimage.Fault.NetworkShareNotFound);
+    }
+}

@@ -1,0 +1,45 @@
+namespace VmomiSupport.MetaTypes.Sysimage.Fault {
+    /// <summary>
+    /// Descriptor for OsNotFound faults, carrying a reason string as its one field.
+    /// </summary>
+    public class OsNotFound : VmomiSupport.MetaTypes.Sysimage.Fault.UfaFault {
+        #region Constructors
+
+        public OsNotFound(System.Type pt, string pp) : base(pt, pp) {
+        }
+#endregion
+
+#region IMirroredType interface
+
+        protected override System.Type GetMyType() {
+            return MirroredType;
+        }
+#endregion
+
+        /// <summary>
+        /// Root descriptor with an empty path; each call returns a new instance.
+        /// </summary>
+        public static VmomiSupport.MetaTypes.Sysimage.Fault.OsNotFound PropertyPath {
+            get {
+                return new VmomiSupport.MetaTypes.Sysimage.Fault.OsNotFound(
+                    MirroredType, "");
+            }
+        }
+
+#region Properties
+
+        /// <summary>
+        /// Appends the resolver and "why" to the current path; the field is typed as string.
+        /// </summary>
+        public VirtualInfrastructure.PropertyPath Why {
+            get {
+                return new VirtualInfrastructure.PropertyPath(_Provider
+                    , _Path
+                      + _Resolver + "why", typeof(System.String));
+            }
+        }
+
+#endregion
+        private static System.Type MirroredType = typeof(global::Sysimage.Fault.OsNotFound);
+    }
+}

@@ -1,0 +1,30 @@
+namespace VmomiSupport.MetaTypes.Sysimage.Fault {
+    /// <summary>
+    /// Descriptor for StringEncodingFault faults; it declares no fields of its own.
+    /// </summary>
+    public class StringEncodingFault : VmomiSupport.MetaTypes.Sysimage.Fault.UfaFault {
+        #region Constructors
+
+        public StringEncodingFault(System.Type pt, string pp) : base(pt, pp) {
+        }
+#endregion
+
+#region IMirroredType interface
+
+        protected override System.Type GetMyType() {
+            return MirroredType;
+        }
+#endregion
+
+        /// <summary>
+        /// Root descriptor with an empty path; each call returns a new instance.
+        /// </summary>
+        public static VmomiSupport.MetaTypes.Sysimage.Fault.StringEncodingFault PropertyPath {
+            get {
+                return new VmomiSupport.MetaTypes.Sysimage.Fault.StringEncodingFault(
+                    MirroredType, "");
+            }
+        }
+        private static System.Type MirroredType = typeof(global::Sysimage.Fault.StringEncodingFault);
+    }
+}
