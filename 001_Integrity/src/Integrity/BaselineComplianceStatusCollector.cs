@@ -2,6 +2,7 @@ namespace Integrity {
 using System;
 using VirtualInfrastructure;
 using VmomiSupport;
+using MetaTypes = VmomiSupport.MetaTypes;
 /// <summary>
 /// Server-object proxy. Each property is read by a remote property get, not from a local field, so
 /// every call goes to the server.

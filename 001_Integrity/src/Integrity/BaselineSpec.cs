@@ -1,10 +1,7 @@
 namespace Integrity {
-    using Vmomi = VMODL;
     using System;
     using System.Linq;
     using System.Linq.Expressions;
-    using VirtualInfrastructure.DynamicData.EnumFilter;
-    using VirtualInfrastructure.DynamicData.CriteriaFilter;
     using VirtualInfrastructure;
 
     [System.Serializable]

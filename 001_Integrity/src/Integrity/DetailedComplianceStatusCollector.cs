@@ -2,6 +2,7 @@ namespace Integrity {
 using System;
 using VirtualInfrastructure;
 using VmomiSupport;
+using MetaTypes = VmomiSupport.MetaTypes;
 /// <summary>
 /// Base proxy for collectors that report compliance against chosen baselines;
 /// UpdateComplianceStatusCollector derives from it.

@@ -1,6 +1,7 @@
 using Vmomi;
 using VirtualInfrastructure;
 using VmomiSupport;
+using MetaTypes = VmomiSupport.MetaTypes;
 namespace Integrity {
    /// <summary>
    /// Client proxy for the server-side licence agreement manager; every method forwards to

@@ -1,6 +1,7 @@
 using Vmomi;
 using VirtualInfrastructure;
 using VmomiSupport;
+using MetaTypes = VmomiSupport.MetaTypes;
 namespace Integrity {
    /// <summary>
    /// Client proxy for importing uploaded upgrade, patch or state files into the server.

@@ -2,6 +2,7 @@ namespace Integrity {
 using System;
 using VirtualInfrastructure;
 using VmomiSupport;
+using MetaTypes = VmomiSupport.MetaTypes;
 /// <summary>
 /// Update compliance collector. It inherits the baseline accessors and adds per-update status and a
 /// summary report.

@@ -4,6 +4,7 @@ namespace Integrity {
    using System.Resources;
    using VirtualInfrastructure;
    using VmomiSupport;
+   using MetaTypes = VmomiSupport.MetaTypes;
    using Vmomi;
 
    /// <summary>

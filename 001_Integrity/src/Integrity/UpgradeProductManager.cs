@@ -1,10 +1,7 @@
 namespace Integrity {
     using System;
     using Vmomi;
-    using VmomiSupport = Vmomi.VmomiSupport;
     using VirtualInfrastructure;
-    using evteto.security.authentication;
-    using VI;
     
     /// <summary>
     /// Client proxy for the server-side upgrade product manager. Every call goes through the

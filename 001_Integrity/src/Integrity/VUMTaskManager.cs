@@ -1,10 +1,7 @@
 namespace Integrity {
     using System;
     using Vmomi;
-    using VmomiSupport = Vmomi.VmomiSupport;
     using VirtualInfrastructure;
-    using evteto.security.authentication;
-    using VI;
     
     /// <summary>
     /// Client proxy that maps a task returned by the update service to its status, result or error.

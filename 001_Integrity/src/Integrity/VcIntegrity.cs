@@ -1,9 +1,8 @@
 using System;
 using System.ComponentModel;
-using Vmomi.Utils;
 using VirtualInfrastructure;
-using VirtualInfrastructure.Data;
 using VmomiSupport;
+using MetaTypes = VmomiSupport.MetaTypes;
 
 namespace Integrity {
    /// <summary>

@@ -2,6 +2,7 @@ using System;
 
 using VirtualInfrastructure;
 using VmomiSupport;
+using MetaTypes = VmomiSupport.MetaTypes;
 
 namespace Integrity {
 

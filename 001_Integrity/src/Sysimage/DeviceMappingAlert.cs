@@ -3,11 +3,6 @@ namespace Sysimage
 using System;
 using System.Linq;
 using System.Collections.Generic;
-using Vmomi = VimVmomi;
-using VirtualInfrastructure = VirtualInfrastructure;
-using VmodlTypes = VmodlTypes;
-using VmomiSupport = VimVmomi.VmomiSupport;
-using VimService = VimVmomi.VimService;
 
 /// <summary>
 /// Base alert reported by device remapping. The subclasses carry no extra fields, so the runtime

@@ -3,11 +3,6 @@ namespace Sysimage
 using System;
 using System.Linq;
 using System.Collections.Generic;
-using Vmomi = VimVmomi;
-using VirtualInfrastructure = VirtualInfrastructure;
-using VmodlTypes = VmodlTypes;
-using VmomiSupport = VimVmomi.VmomiSupport;
-using VimService = VimVmomi.VimService;
 
 /// <summary>
 /// Result of RemapDevices: the remapped configuration, the storage layout, and any alerts raised

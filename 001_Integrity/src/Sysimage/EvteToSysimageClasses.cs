@@ -2,7 +2,6 @@ using VirtualInfrastructure;
 using VmomiSupport;
 
 using ItemDescription = System.Collections.Generic.List<System.Collections.Generic.KeyValuePair<string, int>>;
-using BackupHint = VirtualInfrastructure.Soap.SoapKeyStringArray;
 
 namespace Sysimage
 {

@@ -3,11 +3,6 @@ namespace Sysimage
 using System;
 using System.Linq;
 using System.Collections.Generic;
-using Vmomi = VimVmomi;
-using VirtualInfrastructure = VirtualInfrastructure;
-using VmodlTypes = VmodlTypes;
-using VmomiSupport = VimVmomi.VmomiSupport;
-using VimService = VimVmomi.VimService;
 
 /// <summary>
 /// Options for building the machine on a managed host, with inventory placement given as managed

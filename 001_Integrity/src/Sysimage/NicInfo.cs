@@ -3,11 +3,6 @@ namespace Sysimage
 using System;
 using System.Linq;
 using System.Collections.Generic;
-using Vmomi = VimVmomi;
-using VirtualInfrastructure = VirtualInfrastructure;
-using VmodlTypes = VmodlTypes;
-using VmomiSupport = VimVmomi.VmomiSupport;
-using VimService = VimVmomi.VimService;
 
 /// <summary>
 /// Network card details. The only field, Network, is optional, so a card may report no network.

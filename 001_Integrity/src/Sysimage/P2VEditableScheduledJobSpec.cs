@@ -1,15 +1,7 @@
 namespace Sysimage {
 using System.Collections;
 using VirtualInfrastructure;
-using VirtualInfrastructure.Data;
-using VirtualInfrastructure.Managed;
-using VirtualInfrastructure.Fault;
-using VirtualInfrastructure.ComputeResource;
-using VirtualInfrastructure.Service;
-using VirtualInfrastructure.Scheduler;
 using Vmomi;
-using Vmomi.ComputeResource.Scheduler;
-using VirtualInfrastructure.Event;
 
 /// <apidoc>
 ///    Data Object that represents an editable scheduled job, identified by a job ID. 

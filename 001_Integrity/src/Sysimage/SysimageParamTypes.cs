@@ -1,12 +1,9 @@
 using System;
 using System.Linq;
 using System.ComponentModel;
-using Vmomi = Vmodl.Cis;
-using VirtualInfrastructure = Vmodl.ServerCommon;
 
 #pragma warning disable 108
 namespace Sysimage {
-using VmodlHelper;
 
 /// <remarks>Temp Remarks</remarks>
 

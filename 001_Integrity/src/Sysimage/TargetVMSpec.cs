@@ -5,6 +5,7 @@ namespace Sysimage {
    using VirtualInfrastructure;
    using Vmomi;
    using VmomiSupport;
+   using MetaTypes = VmomiSupport.MetaTypes;
    
    /// <summary>
    /// Base settings shared by every new virtual machine. HostedTargetVMSpec and ManagedTargetVMSpec

@@ -3,11 +3,6 @@ namespace Sysimage
 using System;
 using System.Linq;
 using System.Collections.Generic;
-using Vmomi = VimVmomi;
-using VirtualInfrastructure = VirtualInfrastructure;
-using VmodlTypes = VmodlTypes;
-using VmomiSupport = VimVmomi.VmomiSupport;
-using VimService = VimVmomi.VimService;
 
 /// <summary>
 /// Client proxy for the remote service. Each method packs its arguments into an object array and

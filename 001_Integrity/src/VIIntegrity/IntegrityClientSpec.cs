@@ -1,9 +1,7 @@
 using VirtualInfrastructure;
 using VirtualInfrastructure.Utils;
-using VirtualInfrastructure.Management;
 using VirtualInfrastructure.Soap;
 using VirtualInfrastructure.Soap.Interfaces;
-using VirtualInfrastructure.Structs;
 
 namespace VIIntegrity
 {

@@ -3,7 +3,6 @@ using System;
 using Integrity;
 
 using VirtualInfrastructure;
-using VirtualInfrastructure.Config;
 using VirtualInfrastructure.Soap;
 using VirtualInfrastructure.Utils;
 

@@ -1,10 +1,7 @@
 using System.Xml.Serialization;
-using Vmomi = Vmodl.Cis;
-using VirtualInfrastructure = Vmodl.ServerCommon;
 
 namespace VmomiSupport {
 namespace PrivilegeIds {
-using VmodlHelper;
 
 /// <summary>The privilege ID group for VcIntegrity.
 /// </summary>

@@ -1,8 +1,6 @@
 using System;
 using System.Xml.Serialization;
 using System.Runtime.Serialization;
-using VmomiSupport = Vmomi.VmomiSupport;
-using VimAssert = Vmomi.VimAssert;
 
 namespace Integrity.Fault { 
    ///<summary>

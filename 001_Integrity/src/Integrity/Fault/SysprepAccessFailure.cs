@@ -4,8 +4,6 @@ namespace Integrity.Fault
 	using System.Runtime.CompilerServices;
 	using System.Runtime.Serialization;
 
-	using Vim25Api;
-	using VimApi;
 
 	/// <summary>
 	/// Fault carrying the name or id of the virtual machine affected by a sysprep access failure.

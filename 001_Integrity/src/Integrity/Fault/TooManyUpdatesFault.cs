@@ -4,8 +4,6 @@ namespace Integrity.Fault
 	using System.Runtime.CompilerServices;
 	using System.Runtime.Serialization;
 
-	using Vim25Api;
-	using VimApi;
 
 	/// <summary>
 	/// Fault reporting the total update count behind the failure.

@@ -3,8 +3,6 @@ namespace Integrity.Fault
 	using System;
 	using System.Runtime.CompilerServices;
 
-	using Vim25Api;
-	using VimApi;
 
 	/// <summary>
 	/// Typed collection of TooManyUpdatesFault faults over the untyped ArrayObject base.

@@ -4,8 +4,6 @@ namespace Integrity.Fault
 	using System.Runtime.CompilerServices;
 	using System.Runtime.Serialization;
 
-	using Vim25Api;
-	using VimApi;
 
 	/// <summary>
 	/// Remediation fault raised when an appliance post-install script fails, carrying its error

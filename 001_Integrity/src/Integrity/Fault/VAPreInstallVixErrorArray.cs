@@ -1,7 +1,5 @@
 using System;
 using VirtualInfrastructure;
-using VI.Utils.Logger;
-using VI.Utils.Exceptions;
 
 namespace Integrity.Fault {
    /// <summary>

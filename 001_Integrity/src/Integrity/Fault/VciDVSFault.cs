@@ -2,10 +2,7 @@ using System;
 using System.Security;
 using System.Security.Permissions;
 using System.Runtime.Serialization;
-using VimVmomi;
 using VirtualInfrastructure;
-using VimVmomi.CoreTypes;
-using VimVmomi.Reflection;
 
 namespace Integrity.Fault
 {

@@ -1,7 +1,6 @@
 namespace Integrity.Fault {
 using System;
 using VirtualInfrastructure;
-using VirtualInfrastructure.Exceptions;
 
 /* GENERATED: VCI VIIntegrity fault classes */
 #pragma warning disable 1591
@@ -108,7 +107,7 @@ using VirtualInfrastructure.Exceptions;
    /// </summary>
    [Serializable]
    [VmodlVersion("integrity.version.version1")]
-   public class FileUploadInvalidPackage : VcIntegrityFault {
+   public partial class FileUploadInvalidPackage : VcIntegrityFault {
       /// <summary>
       /// The string "packageName" is fixed apart from the property name, so renaming PackageName
       /// does not change it.
@@ -180,7 +179,7 @@ using VirtualInfrastructure.Exceptions;
    /// </summary>
    [Serializable]
    [VmodlVersion("integrity.version.version1")]
-   public class FileUploadNoSessionMatch : VcIntegrityFault {
+   public partial class FileUploadNoSessionMatch : VcIntegrityFault {
       /// <summary>
       /// "noSessionFile" is the name this property goes by, fixed apart from the C# name.
       /// </summary>
@@ -251,7 +250,7 @@ using VirtualInfrastructure.Exceptions;
    /// </summary>
    [Serializable]
    [VmodlVersion("integrity.version.version1")]
-   public class FileUploadNotEnoughSpace : VcIntegrityFault {
+   public partial class FileUploadNotEnoughSpace : VcIntegrityFault {
       /// <summary>
       /// The name "filePath" is repeated across several faults here. Each attribute is its own
       /// copy, so renaming one does not change the others.
@@ -319,7 +318,7 @@ using VirtualInfrastructure.Exceptions;
    /// </summary>
    [Serializable]
    [VmodlVersion("integrity.version.version1")]
-   public class FileUploadUnsupportedFileType : VcIntegrityFault {
+   public partial class FileUploadUnsupportedFileType : VcIntegrityFault {
       [FilteredAs("filePath")]
       public string FilePath {
          get {return mFilePath;}
@@ -394,7 +393,7 @@ using VirtualInfrastructure.Exceptions;
    /// Guest agent install failure exception
    /// </summary>
    [Serializable]
-   public class GAInstallFailure : VcIntegrityFault {
+   public partial class GAInstallFailure : VcIntegrityFault {
       /// <summary>
       /// This flag defaults to false, so a GAInstallFailure built without setting it reports that
       /// the machine was not powered off.
@@ -544,7 +543,7 @@ using VirtualInfrastructure.Exceptions;
    /// reports.
    /// </summary>
    [Serializable]
-   public class HostCommunicationFault : VcIntegrityFault {
+   public partial class HostCommunicationFault : VcIntegrityFault {
       protected internal HostCommunicationFault() {}
 
       public HostCommunicationFault(string message) : base (message) {
@@ -596,7 +595,7 @@ using VirtualInfrastructure.Exceptions;
    /// Host Information Retrieve  failure.
    /// </summary>
    [Serializable]
-   public class HostGetInfoFailure : VcIntegrityFault {
+   public partial class HostGetInfoFailure : VcIntegrityFault {
       /// <summary>
       /// HostGetInfoFailure carries no fields of its own beyond the base fault.
       /// </summary>
@@ -653,7 +652,7 @@ using VirtualInfrastructure.Exceptions;
    /// installed packages.
    /// </summary>
    [Serializable]
-   public class HostPatchConflictDependenciesFailure : VcIntegrityFault {
+   public partial class HostPatchConflictDependenciesFailure : VcIntegrityFault {
       /// <summary>
       /// The three HostPatchConflict faults differ only by type, so callers tell them apart by
       /// catching or testing the class, not by a field.
@@ -710,7 +709,7 @@ using VirtualInfrastructure.Exceptions;
    /// package name exists in both the host and patch but with a different version.
    /// </summary>
    [Serializable]
-   public class HostPatchConflictPackagesFailure : VcIntegrityFault {
+   public partial class HostPatchConflictPackagesFailure : VcIntegrityFault {
       /// <summary>
       /// This is the package-level conflict. The patches and dependencies cases are separate types
       /// with the same shape.
@@ -765,7 +764,7 @@ using VirtualInfrastructure.Exceptions;
    /// a different version.
    /// </summary>
    [Serializable]
-   public class HostPatchConflictPatchesFailure : VcIntegrityFault {
+   public partial class HostPatchConflictPatchesFailure : VcIntegrityFault {
       /// <summary>
       /// This is the patch-level conflict, a type separate from the packages case.
       /// </summary>
@@ -870,7 +869,7 @@ using VirtualInfrastructure.Exceptions;
    /// Esxupdate command vibsig-digest error exception.
    /// </summary>
    [Serializable]
-   public class EsxupdateErrorVibSigDigestFault : VcIntegrityFault {
+   public partial class EsxupdateErrorVibSigDigestFault : VcIntegrityFault {
       /// <summary>
       /// This is the digest case of the signature faults. It is not derived from
       /// EsxupdateErrorFault.
@@ -923,7 +922,7 @@ using VirtualInfrastructure.Exceptions;
    /// Esxupdate command vibsig-format error exception.
    /// </summary>
    [Serializable]
-   public class EsxupdateErrorVibSigFormatFault : VcIntegrityFault {
+   public partial class EsxupdateErrorVibSigFormatFault : VcIntegrityFault {
       /// <summary>
       /// This is the format case of the signature faults, caught separately from the other
       /// Esxupdate types.
@@ -976,7 +975,7 @@ using VirtualInfrastructure.Exceptions;
    /// Esxupdate command vibsig-invalid error exception.
    /// </summary>
    [Serializable]
-   public class EsxupdateErrorVibSigInvalidFault : VcIntegrityFault {
+   public partial class EsxupdateErrorVibSigInvalidFault : VcIntegrityFault {
       /// <summary>
       /// This is the invalid-signature case, a type separate from the others.
       /// </summary>
@@ -1028,7 +1027,7 @@ using VirtualInfrastructure.Exceptions;
    /// Esxupdate command vibsig-missing error exception.
    /// </summary>
    [Serializable]
-   public class EsxupdateErrorVibSigMissingFault : VcIntegrityFault {
+   public partial class EsxupdateErrorVibSigMissingFault : VcIntegrityFault {
       /// <summary>
       /// This is the missing-signature case, caught apart from invalid or digest errors.
       /// </summary>
@@ -1080,7 +1079,7 @@ using VirtualInfrastructure.Exceptions;
    /// Esxupdate command vibsig-version error exception.
    /// </summary>
    [Serializable]
-   public class EsxupdateErrorVibSigVersionFault : VcIntegrityFault {
+   public partial class EsxupdateErrorVibSigVersionFault : VcIntegrityFault {
       /// <summary>
       /// This is the signature version case, its own type.
       /// </summary>
@@ -1132,7 +1131,7 @@ using VirtualInfrastructure.Exceptions;
    /// Esxupdate command visor setup error exception.
    /// </summary>
    [Serializable]
-   public class EsxupdateErrorVisorSetupFault : VcIntegrityFault {
+   public partial class EsxupdateErrorVisorSetupFault : VcIntegrityFault {
       /// <summary>
       /// This is the visor setup case, unrelated by type to the signature faults.
       /// </summary>

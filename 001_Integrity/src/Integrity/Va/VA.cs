@@ -9,7 +9,6 @@ namespace Integrity.Va {
 
    // Manual addition to provide missing namespace information (metatypes.xslt line 411).
    // namespace = integrity.va
-   using EvteTo.Vim;
 
 
 /// <summary>

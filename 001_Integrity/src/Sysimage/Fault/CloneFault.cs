@@ -1,6 +1,5 @@
 using System;
 using VI = VirtualInfrastructure;
-using Vim = VirtualInfrastructure.Vim;
 
 namespace Sysimage.Fault{
     [Serializable, VI.VmodlVersion("sysimage.version.version1")]

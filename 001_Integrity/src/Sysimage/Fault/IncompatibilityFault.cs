@@ -3,10 +3,7 @@ namespace Sysimage.Fault
    using System;
    using System.Runtime.Serialization;
    using System.Xml.Serialization;
-   using VI.Utils;
    using VirtualInfrastructure;
-   using Vmodl;
-   using Vmodl.Reflect;
 
    
    /// <summary>

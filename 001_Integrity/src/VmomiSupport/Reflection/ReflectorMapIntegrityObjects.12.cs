@@ -1,12 +1,5 @@
 using System;
 using System.Collections.Generic;
-using VMDataObjectList = VirtualInfrastructure.VMDataObjectList;
-using VMDataObject = VirtualInfrastructure.VMDataObject;
-using VMSessionAttribute = VirtualInfrastructure.VMSessionAttribute;
-using VMIdMapBoolean = VirtualInfrastructure.VMIdMapBoolean;
-using VMIdMapInt32 = VirtualInfrastructure.VMIdMapInt32;
-using VMIdMapString = VirtualInfrastructure.VMIdMapString;
-using VMIdMapVMObject = VirtualInfrastructure.VMIdMapVMObject;
 
 
 namespace VmomiSupport.Reflection

@@ -3,7 +3,6 @@ namespace VmomiSupport.Reflection
    using System;
    using System.Collections.Generic;
    using VirtualInfrastructure;
-   using Vmodl;
 
 
    public partial class ReflectorMapIntegrityObjects : IReflectorDefinition

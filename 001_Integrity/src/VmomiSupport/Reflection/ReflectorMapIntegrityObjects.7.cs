@@ -3,8 +3,6 @@ namespace VmomiSupport.Reflection
     using System;
     using System.Collections.Generic;
     using VirtualInfrastructure;
-    using Integrity = VmomiSupport.Mapping.Zephyr;
-    using Vmomi = VmomiSupport.Mapping;
 
     public partial class ReflectorMapIntegrityObjects : IReflectorDefinition
     {

@@ -787,13 +787,5 @@ namespace VmomiSupport.Reflection
             ((Sysimage.P2VJobInfo)dst).TaskInfo = (Sysimage.P2VVCTaskInfo)fieldValue;
         }
 
-        private static object Create59()
-        {
-            return new Sysimage.P2VJobInfo();
-        }
-        private static object CreateArrayOf59(int capacity)
-        {
-            return new Sysimage.P2VJobInfoArray(capacity);
-        }
     }
 }

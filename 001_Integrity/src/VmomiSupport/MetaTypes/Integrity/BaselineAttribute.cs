@@ -1,12 +1,8 @@
 using System;
 using VirtualInfrastructure;
-using VirtualInfrastructure.MetaType;
-using VmomiSupport.MetaType;
 
 namespace VmomiSupport.MetaTypes.Integrity {
 	using VmomiTypes = VmomiSupport.MetaTypes.Integrity;
-	using TypeE = VmomiSupport.MetaType.TypeE;
-	using T = VmomiSupport.MetaType.Type;
 
 	/// <summary>
 	/// Query-path builder that mirrors Integrity.BaselineAttribute. Each property yields a path to

@@ -1,7 +1,6 @@
 using System;
 using VirtualInfrastructure;
 using VirtualInfrastructure.Utils;
-using VirtualInfrastructure.Utils.QueryService;
 using VmomiSupport;
 using VmomiSupport.MetaTypes.Vmomi;
 

@@ -946,13 +946,13 @@ namespace VmomiSupport.MetaTypes.Integrity
                 }
             }
             
-            public MethodFault Error
+            public VmomiSupport.MetaTypes.Vmomi.MethodFault Error
             {       
                 get
                 {
                     // The error is a fault descriptor. Its members are reachable by chaining from
                     // here.
-                    return new MethodFault(_Provider, _Path + _Resolver + "error");    
+                    return new VmomiSupport.MetaTypes.Vmomi.MethodFault(_Provider, _Path + _Resolver + "error");    
                 }
             }
             

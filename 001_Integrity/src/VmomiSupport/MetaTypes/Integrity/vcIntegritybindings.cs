@@ -1,7 +1,6 @@
 namespace VmomiSupport.MetaTypes.Integrity {
    using VmomiSupport;
    using VirtualInfrastructure;
-   using VmomiSupport.Stubs;
    using T = global::Integrity.VcIntegrityContent;
    /// <summary>
    /// Root service content; each getter returns a typed description of one manager reference, so
@@ -177,13 +176,11 @@ namespace VmomiSupport.MetaTypes.Integrity {
 namespace VmomiSupport.MetaTypes.Integrity.Fault {
    using VmomiSupport;
    using VirtualInfrastructure;
-   using VmomiSupport.Stubs;
-   using T = global::Integrity.Fault.LicenseExpired;
    /// <summary>
    /// License-expired fault; it adds no fields, so only the paths inherited from RuntimeFault
    /// apply.
    /// </summary>
-   public class LicenseExpired : RuntimeFault {
+   public class LicenseExpired : VmomiSupport.MetaTypes.Vmomi.RuntimeFault {
       public LicenseExpired(System.Type pt, string pp) : base(pt, pp) {}
       protected override System.Type GetMyType() { return MyType; }
       static public LicenseExpired PropertyPath { get { return new LicenseExpired(MyType, ""); } }
@@ -196,7 +193,7 @@ namespace VmomiSupport.MetaTypes.Integrity.Fault {
    /// <summary>
    /// Adds no fields beyond RuntimeFault.
    /// </summary>
-   public class NoLicense : RuntimeFault {
+   public class NoLicense : VmomiSupport.MetaTypes.Vmomi.RuntimeFault {
       public NoLicense(System.Type pt, string pp) : base(pt, pp) {}
       protected override System.Type GetMyType() { return MyType; }
       static public NoLicense PropertyPath { get { return new NoLicense(MyType, ""); } }
@@ -209,7 +206,7 @@ namespace VmomiSupport.MetaTypes.Integrity.Fault {
    /// <summary>
    /// Carries the name of the unreachable server as a string.
    /// </summary>
-   public class NoVcConnection : RuntimeFault {
+   public class NoVcConnection : VmomiSupport.MetaTypes.Vmomi.RuntimeFault {
       public NoVcConnection(System.Type pt, string pp) : base(pt, pp) {}
       protected override System.Type GetMyType() { return MyType; }
       static public NoVcConnection PropertyPath { get { return new NoVcConnection(MyType, ""); } }
@@ -224,7 +221,7 @@ namespace VmomiSupport.MetaTypes.Integrity.Fault {
    /// Base for the service-specific faults below; it derives from MethodFault, not RuntimeFault,
    /// unlike the three license and connection faults above.
    /// </summary>
-   public class VcIntegrityFault : MethodFault {
+   public class VcIntegrityFault : VmomiSupport.MetaTypes.Vmomi.MethodFault {
       public VcIntegrityFault(System.Type pt, string pp) : base(pt, pp) {}
       protected override System.Type GetMyType() { return MyType; }
       static public VcIntegrityFault PropertyPath { get { return new VcIntegrityFault(MyType, ""); } }

@@ -611,12 +611,12 @@ namespace VmomiSupport.MetaTypes.Sysimage {
       }
 
       /// <summary>
-      /// MethodFault is referenced unqualified, so it resolves from this namespace or an enclosing
-      /// one.
+      /// MethodFault is the shared core fault description, qualified so that no other MethodFault
+      /// type is picked.
       /// </summary>
-      public MethodFault Error
+      public VmomiSupport.MetaTypes.Vmomi.MethodFault Error
       {
-         get { return new MethodFault(this._Provider, this._Path + _Resolver + "error"); }
+         get { return new VmomiSupport.MetaTypes.Vmomi.MethodFault(this._Provider, this._Path + _Resolver + "error"); }
       } 
 
       public VirtualInfrastructure.PropertyPath Result

@@ -1,6 +1,5 @@
 using System;
 using Vmomi;
-using Vim;
 
 namespace VmomiSupport.MetaTypes.Integrity.Fault
 {

@@ -1,7 +1,6 @@
 namespace VmomiSupport.MetaTypes.Integrity.Option {
    using VmomiSupport;
    using VirtualInfrastructure;
-   using VmomiSupport.Stubs;
    using T = global::Integrity.Option;
    /// <summary>
    /// Path description for the array-edit spec; the static PropertyPath gives a root with an empty

@@ -1,7 +1,6 @@
 namespace VmomiSupport.MetaTypes.Integrity.Va {
    using VmomiSupport;
    using VirtualInfrastructure;
-   using VmomiSupport.Stubs;
    using T = global::Integrity.Va.ProductId;
    /// <summary>
    /// Pair of vendor and product identifiers used to select an appliance product.
@@ -35,7 +34,7 @@ namespace VmomiSupport.MetaTypes.Integrity.Va {
       /// <summary>
       /// A string array container, so single constraints can be addressed.
       /// </summary>
-      public StringArray TypeConstraints { get { return new StringArray(_Provider, _Path + _Resolver + "typeConstraints"); } }
+      public VmomiSupport.MetaTypes.Integrity.StringArray TypeConstraints { get { return new VmomiSupport.MetaTypes.Integrity.StringArray(_Provider, _Path + _Resolver + "typeConstraints"); } }
       #endregion
       #region Unmanaged Type Members
       #endregion

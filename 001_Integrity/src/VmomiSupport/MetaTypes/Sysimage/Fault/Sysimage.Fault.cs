@@ -30,7 +30,7 @@ namespace VmomiSupport.MetaTypes.Sysimage.Fault
     /// Base of the job manager faults, with no members of its own; UnauthorizedP2VJobUserError
     /// derives from it.
     /// </summary>
-    public class P2VJobManagerError : MethodFault
+    public class P2VJobManagerError : VmomiSupport.MetaTypes.Vmomi.MethodFault
     {
         static System.Type MirroredType = typeof(global::Sysimage.Fault.P2VJobManagerError);
 
@@ -47,7 +47,7 @@ namespace VmomiSupport.MetaTypes.Sysimage.Fault
     /// A runtime fault that carries an integer errCode. The meaning of the code's values is not
     /// defined in this code.
     /// </summary>
-    public class PlatformError : RuntimeFault
+    public class PlatformError : VmomiSupport.MetaTypes.Vmomi.RuntimeFault
     {
         static System.Type MirroredType = typeof(global::Sysimage.Fault.PlatformError);
 
@@ -68,7 +68,7 @@ namespace VmomiSupport.MetaTypes.Sysimage.Fault
     /// Same shape as PlatformError but a separate type, so the two faults can be told apart by type
     /// while sharing the errCode member.
     /// </summary>
-    public class SnapshotError : RuntimeFault
+    public class SnapshotError : VmomiSupport.MetaTypes.Vmomi.RuntimeFault
     {
         static System.Type MirroredType = typeof(global::Sysimage.Fault.SnapshotError);
 
@@ -89,7 +89,7 @@ namespace VmomiSupport.MetaTypes.Sysimage.Fault
     /// Common base for most of the faults in this file; it has no members, so subclasses add any
     /// detail fields they need.
     /// </summary>
-    public class UfaFault : MethodFault
+    public class UfaFault : VmomiSupport.MetaTypes.Vmomi.MethodFault
     {
         static System.Type MirroredType = typeof(global::Sysimage.Fault.UfaFault);
 

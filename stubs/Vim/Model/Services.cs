@@ -1,0 +1,199 @@
+// Stand-in: the management-server services of the outside runtime (VcService, VimServiceManager, service events) and the
+// parts of VmomiSupport.Service that the object model adds (events, content, updates manager, inventory).
+using System;
+using System.Collections.Generic;
+using System.Threading;
+using VirtualInfrastructure;
+
+namespace VmomiSupport
+{
+   /// <summary>What happened to a service's connection.</summary>
+   public enum ServiceEventType
+   {
+      SESSION_RESTORED,
+      SESSION_BROKEN,
+      SERVER_DOWN,
+      REQUEST_FAILED,
+      KEEP_ALIVE_FAILED
+   }
+
+   public class ServiceEventArgs : EventArgs
+   {
+      public ServiceEventArgs(ServiceEventType eventType, string message, Exception error)
+      {
+         EventType = eventType;
+         Message = message;
+         Error = error;
+      }
+
+      public ServiceEventType EventType { get; private set; }
+      public string Message { get; private set; }
+      public Exception Error { get; private set; }
+   }
+
+   public delegate void ServiceEventHandler(ServiceEventArgs args);
+
+   public partial class Service
+   {
+      private readonly List<ServiceEventHandler> mEventListeners = new List<ServiceEventHandler>();
+      private SynchronizationContext mEventContext;
+      private Vmomi.ServiceInstanceContent mServiceInstanceContent;
+      private UpdatesMgr mUpdatesManager;
+      private InventoryData mInventory;
+
+      /// <summary>Connection events (session lost or restored, server down...), raised on the
+      /// synchronization context of the first subscriber.</summary>
+      public event ServiceEventHandler EventListeners
+      {
+         add
+         {
+            lock (mEventListeners)
+            {
+               if (mEventContext == null)
+                  mEventContext = SynchronizationContext.Current;
+               mEventListeners.Add(value);
+            }
+         }
+         remove
+         {
+            lock (mEventListeners) { mEventListeners.Remove(value); }
+         }
+      }
+
+      /// <summary>Raises a connection event to the listeners (posted to their context when there is one).</summary>
+      public void RaiseServiceEvent(ServiceEventType type, string message, Exception error)
+      {
+         ServiceEventArgs args = new ServiceEventArgs(type, message, error);
+         SynchronizationContext context;
+         ServiceEventHandler[] handlers;
+         lock (mEventListeners)
+         {
+            context = mEventContext;
+            handlers = mEventListeners.ToArray();
+         }
+         SendOrPostCallback call = delegate
+         {
+            foreach (ServiceEventHandler h in handlers)
+               h(args);
+         };
+         if (context != null && context != SynchronizationContext.Current)
+            context.Post(call, null);
+         else
+            call(null);
+      }
+
+      /// <summary>The content of the management server, once a RetrieveContent call has returned it (null before).</summary>
+      public Vmomi.ServiceInstanceContent ServiceInstanceContent
+      {
+         get { return mServiceInstanceContent; }
+         internal set { mServiceInstanceContent = value; }
+      }
+
+      /// <summary>The property-collector filters of this service.</summary>
+      public UpdatesMgr UpdatesManager
+      {
+         get
+         {
+            lock (mEventListeners)
+            {
+               if (mUpdatesManager == null)
+                  mUpdatesManager = new UpdatesMgr(this);
+               return mUpdatesManager;
+            }
+         }
+      }
+
+      /// <summary>The inventory tree of the server this service is connected to, read on first use.</summary>
+      public InventoryData Inventory
+      {
+         get
+         {
+            lock (mEventListeners)
+            {
+               if (mInventory == null && Server != null)
+                  mInventory = new InventoryData(this);
+               return mInventory;
+            }
+         }
+      }
+   }
+
+   /// <summary>A service connected to a management server.</summary>
+   public class VcService : Service
+   {
+      private readonly EntityDescriptionTable mEntityDescriptions = new EntityDescriptionTable();
+
+      public VcService(ClientSpec spec)
+         : base(spec)
+      {
+         VimServiceManager.Add(this);
+      }
+
+      /// <summary>Connects, binds the server's root object and reads the inventory, so that every
+      /// entity of the server resolves in ManagedObjects.</summary>
+      public new void EstablishConnection(ConnectionSpec spec)
+      {
+         base.EstablishConnection(spec);
+         ManagedObjects.Bind(typeof(Vmomi.ServiceInstance), ServerUuid, Server.RootId);
+         InventoryData inventory = Inventory;
+      }
+
+      /// <summary>Description tables of the server's entities and events.</summary>
+      public EntityDescriptionTable EntityDescriptions
+      {
+         get { return mEntityDescriptions; }
+      }
+
+      public override void Dispose()
+      {
+         VimServiceManager.Remove(this);
+         base.Dispose();
+      }
+   }
+
+   /// <summary>Lookups in the description tables of a management server.</summary>
+   public class EntityDescriptionTable
+   {
+      /// <summary>The event category named by a category key ("info", "warning"...), or null for an unknown one.</summary>
+      public Vmomi.Event.EventDescription.EventCategory? GetEventCategory(string category)
+      {
+         Vmomi.Event.EventDescription.EventCategory result;
+         if (!string.IsNullOrEmpty(category) && Enum.TryParse(category, true, out result))
+            return result;
+         return null;
+      }
+   }
+
+   /// <summary>The management-server services of this process.</summary>
+   public static class VimServiceManager
+   {
+      private static readonly List<VcService> sServices = new List<VcService>();
+
+      public static IEnumerable<VcService> AllServices
+      {
+         get { lock (sServices) { return sServices.ToArray(); } }
+      }
+
+      internal static void Add(VcService service)
+      {
+         lock (sServices) { sServices.Add(service); }
+      }
+
+      internal static void Remove(VcService service)
+      {
+         lock (sServices) { sServices.Remove(service); }
+      }
+   }
+}
+
+namespace VirtualInfrastructure
+{
+   public static partial class ServiceManager
+   {
+      /// <summary>A service for a management server (listed in VimServiceManager.AllServices until disposed).</summary>
+      public static VmomiSupport.VcService NewVcService(ClientSpec spec)
+      {
+         return new VmomiSupport.VcService(spec);
+      }
+   }
+}
