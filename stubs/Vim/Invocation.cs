@@ -156,10 +156,95 @@ namespace VirtualInfrastructure
 
       public override string ToString() { return Value; }
 
+      /// <summary>The first element ("summary" of "summary.config", "baseline[\"3\"]" of "baseline[\"3\"].spec").</summary>
+      public PropertyPath Top
+      {
+         get
+         {
+            int dot = NextDot(Value, 0);
+            return new PropertyPath(Provider, dot < 0 ? Value : Value.Substring(0, dot));
+         }
+      }
+
+      /// <summary>The path below the first element ("config.name" of "summary.config.name"; "" when there is none).</summary>
+      public PropertyPath NestedProperty
+      {
+         get
+         {
+            int dot = NextDot(Value, 0);
+            return new PropertyPath(Provider, dot < 0 ? "" : Value.Substring(dot + 1), ValueType);
+         }
+      }
+
+      /// <summary>The parent path: without the last key ("baseline" of "baseline[\"3\"]") or the last
+      /// element ("summary" of "summary.config"); "" at the top.</summary>
+      public PropertyPath Super
+      {
+         get
+         {
+            int open = LastKeyStart(Value);
+            if (open >= 0)
+               return new PropertyPath(Provider, Value.Substring(0, open));
+            int cut = -1;
+            for (int i = 0; (i = NextDot(Value, i)) >= 0; i++)
+               cut = i;
+            return new PropertyPath(Provider, cut < 0 ? "" : Value.Substring(0, cut));
+         }
+      }
+
+      /// <summary>The key when the path ends with a keyed array element ("3" of "baseline[\"3\"]"), else null.</summary>
+      public string ArrayKey
+      {
+         get
+         {
+            int open = LastKeyStart(Value);
+            if (open < 0)
+               return null;
+            string k = Value.Substring(open + 1, Value.Length - open - 2);
+            if (k.Length >= 2 && k[0] == '"' && k[k.Length - 1] == '"')
+               k = k.Substring(1, k.Length - 2);
+            return k;
+         }
+      }
+
+      /// <summary>Index of the next '.' at or after start that is not inside a key, or -1.</summary>
+      private static int NextDot(string path, int start)
+      {
+         bool inKey = false;
+         for (int i = start; i < path.Length; i++)
+         {
+            char c = path[i];
+            if (c == '[')
+               inKey = true;
+            else if (c == ']')
+               inKey = false;
+            else if (c == '.' && !inKey)
+               return i;
+         }
+         return -1;
+      }
+
+      /// <summary>Index of the '[' of a key that ends the path, or -1.</summary>
+      private static int LastKeyStart(string path)
+      {
+         if (!path.EndsWith("]"))
+            return -1;
+         bool inQuote = false;
+         for (int i = path.Length - 2; i >= 0; i--)
+         {
+            if (path[i] == '"')
+               inQuote = !inQuote;
+            else if (path[i] == '[' && !inQuote)
+               return i;
+         }
+         return -1;
+      }
+
+      /// <summary>Paths are equal when their wire strings are.</summary>
       public override bool Equals(object obj)
       {
          PropertyPath o = obj as PropertyPath;
-         return o != null && o.Value == Value && o.Provider == Provider;
+         return o != null && o.Value == Value;
       }
 
       public override int GetHashCode() { return Value.GetHashCode(); }

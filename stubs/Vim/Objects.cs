@@ -154,6 +154,12 @@ namespace VirtualInfrastructure
          get { return mList.Count; }
       }
 
+      /// <summary>The backing list.</summary>
+      public ArrayList List
+      {
+         get { return mList; }
+      }
+
       public object this[int index]
       {
          get { return mList[index]; }

@@ -48,6 +48,7 @@ namespace Vmomi
       [FilteredAs("viewManager")] public View.ViewManager ViewManager { get; set; }
       [FilteredAs("eventManager")] public EventManager EventManager { get; set; }
       [FilteredAs("extensionManager")] public ExtensionManager ExtensionManager { get; set; }
+      [FilteredAs("scheduledTaskManager")] public Scheduler.ScheduledTaskManager ScheduledTaskManager { get; set; }
    }
 
    /// <summary>The registry of extensions (plug-ins and their servers).</summary>

@@ -121,5 +121,10 @@ namespace Vmomi
       {
          return (Vm.ConfigInfo)InvokePropertyGet(VmomiSupport.MetaTypes.Vmomi.VirtualMachine.PropertyPath.Config);
       }
+
+      public Vm.Summary GetSummary()
+      {
+         return (Vm.Summary)InvokePropertyGet(VmomiSupport.MetaTypes.Vmomi.VirtualMachine.PropertyPath.Summary);
+      }
    }
 }

@@ -16,9 +16,28 @@ namespace Vmomi
       public override string ToString() { return FullName ?? ((Name ?? "") + " " + (Version ?? "")).Trim(); }
    }
 
+   /// <summary>A named value (the arguments of a localizable message).</summary>
+   public class KeyAnyValue : DynamicData
+   {
+      [FilteredAs("key")] public string Key { get; set; }
+      [FilteredAs("value")] public object Value { get; set; }
+   }
+
+   public class KeyAnyValueArray : ArrayObject
+   {
+      public KeyAnyValueArray() { }
+      public KeyAnyValueArray(int capacity) : base(capacity) { }
+      public KeyAnyValueArray(KeyAnyValue[] c) : base(c) { }
+      public static implicit operator KeyAnyValueArray(KeyAnyValue[] rhs) { return new KeyAnyValueArray(rhs); }
+      public KeyAnyValue this[int index] { get { return (KeyAnyValue)GetElement(index); } }
+      public void Append(KeyAnyValue item) { Append((object)item); }
+   }
+
+   /// <summary>A message given by catalog key and arguments (Message is the server's text, if any).</summary>
    public class LocalizableMessage : DynamicData
    {
       [FilteredAs("key")] public string Key { get; set; }
+      [FilteredAs("arg")] public KeyAnyValueArray Arg { get; set; }
       [FilteredAs("message")] public string Message { get; set; }
    }
 

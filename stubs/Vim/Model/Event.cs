@@ -89,7 +89,7 @@ namespace Vmomi.Event
    {
       [FilteredAs("eventTypeId")] public string EventTypeId { get; set; }
       [FilteredAs("objectId")] public string ObjectId { get; set; }
-      [FilteredAs("objectType")] public string ObjectType { get; set; }
+      [FilteredAs("objectType")] public Type ObjectType { get; set; }
       [FilteredAs("objectName")] public string ObjectName { get; set; }
    }
 

@@ -20,7 +20,8 @@ namespace VmomiSupport
       private static readonly string[] ChildProperties = { "childEntity", "hostFolder", "vmFolder", "host", "resourcePool", "vm" };
 
       private readonly Service mService;
-      private readonly SynchronizationContext mContext;
+      private SynchronizationContext mContext;
+      private readonly HashSet<string> mPending = new HashSet<string>();
       private readonly Dictionary<string, InventoryTreeNode> mNodes = new Dictionary<string, InventoryTreeNode>();
       private readonly InventoryTopology mTopology;
       private InventoryTreeNode mRoot;
@@ -72,6 +73,8 @@ namespace VmomiSupport
       {
          if (mo == null)
             return null;
+         if (mContext == null)
+            mContext = SynchronizationContext.Current;
          lock (mNodes)
          {
             InventoryTreeNode node;
@@ -180,12 +183,21 @@ namespace VmomiSupport
       /// <summary>A server-side change: re-read the node (or the tree when children changed) and tell its listeners.</summary>
       private void OnServerPropertyChanged(string moType, string moId, string property)
       {
+         string top = property == null ? "" : property.Split('.', '[')[0];
+         bool children = Array.IndexOf(ChildProperties, top) >= 0;
+         string key = (children ? "tree|" : "node|") + moType + "|" + moId;
+         lock (mPending)
+         {
+            // One refresh of a node (or the tree) at a time; changes made meanwhile are read by it.
+            if (!mPending.Add(key))
+               return;
+         }
          SendOrPostCallback work = delegate
          {
+            lock (mPending) { mPending.Remove(key); }
             if (mService.IsDisposed)
                return;
-            string top = property == null ? "" : property.Split('.', '[')[0];
-            if (Array.IndexOf(ChildProperties, top) >= 0)
+            if (children)
                Load();
             InventoryTreeNode changed = null;
             foreach (InventoryTreeNode n in AllNodes())

@@ -143,6 +143,7 @@ namespace VmomiSupport.MetaTypes.Vmomi
       protected override Type GetMyType() { return MirroredType; }
       public static LocalizableMessage PropertyPath { get { return new LocalizableMessage(MirroredType, ""); } }
       public PP Key { get { return new PP(_Provider, _Path + _Resolver + "key", typeof(string)); } }
+      public PP Arg { get { return new PP(_Provider, _Path + _Resolver + "arg", typeof(global::Vmomi.KeyAnyValueArray)); } }
       public PP Message { get { return new PP(_Provider, _Path + _Resolver + "message", typeof(string)); } }
    }
 
@@ -342,6 +343,19 @@ namespace VmomiSupport.MetaTypes.Vmomi.Vm.Device
 
 namespace VmomiSupport.MetaTypes.Vmomi.Scheduler
 {
+   public class ScheduledTaskManager : VmomiSupport.PropertyContainer
+   {
+      private static readonly Type MirroredType;
+      public static readonly MethodName RetrieveEntityScheduledTask;
+      static ScheduledTaskManager()
+      {
+         MirroredType = typeof(global::Vmomi.Scheduler.ScheduledTaskManager);
+         RetrieveEntityScheduledTask = new MethodNameProvider(MirroredType)["RetrieveEntityScheduledTask", "RetrieveEntityScheduledTask"];
+      }
+      public ScheduledTaskManager(Type pt, string pp) : base(pt, pp) { }
+      protected override Type GetMyType() { return MirroredType; }
+   }
+
    public class ScheduledTaskSpec : DynamicData
    {
       public ScheduledTaskSpec(Type pt, string pp) : base(pt, pp) { }

@@ -118,6 +118,31 @@ namespace Vmomi.Scheduler
    public class ScheduledTask : ManagedObject
    {
    }
+
+   public class ScheduledTaskArray : ArrayObject
+   {
+      public ScheduledTaskArray() { }
+      public ScheduledTaskArray(int capacity) : base(capacity) { }
+      public ScheduledTaskArray(ScheduledTask[] c) : base(c) { }
+      public static implicit operator ScheduledTaskArray(ScheduledTask[] rhs) { return new ScheduledTaskArray(rhs); }
+      public ScheduledTask this[int index] { get { return (ScheduledTask)GetElement(index); } }
+      public void Append(ScheduledTask item) { Append((object)item); }
+   }
+
+   /// <summary>The scheduled tasks of the management server.</summary>
+   public class ScheduledTaskManager : ManagedObject
+   {
+      /// <summary>The scheduled tasks on the entity or below it (all of them for the root folder).</summary>
+      public ScheduledTaskArray RetrieveEntityScheduledTask(ManagedEntity entity)
+      {
+         return (ScheduledTaskArray)InvokeMethod(MT.Scheduler.ScheduledTaskManager.RetrieveEntityScheduledTask, new object[] { entity });
+      }
+
+      public MethodInvocation RetrieveEntityScheduledTask(ManagedEntity entity, MethodInvocationReturnHandler h)
+      {
+         return InvokeMethod(h, MT.Scheduler.ScheduledTaskManager.RetrieveEntityScheduledTask, new object[] { entity });
+      }
+   }
 }
 
 namespace Vmomi.View

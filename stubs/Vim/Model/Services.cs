@@ -40,6 +40,13 @@ namespace VmomiSupport
       private Vmomi.ServiceInstanceContent mServiceInstanceContent;
       private UpdatesMgr mUpdatesManager;
       private InventoryData mInventory;
+      private readonly CatalogManager mCatalogManager = new CatalogManager();
+
+      /// <summary>The message catalog (texts of localizable messages).</summary>
+      public CatalogManager CatalogManager
+      {
+         get { return mCatalogManager; }
+      }
 
       /// <summary>Connection events (session lost or restored, server down...), raised on the
       /// synchronization context of the first subscriber.</summary>
@@ -148,6 +155,46 @@ namespace VmomiSupport
       {
          VimServiceManager.Remove(this);
          base.Dispose();
+      }
+   }
+
+   /// <summary>Turns localizable messages (catalog key and arguments) into text.</summary>
+   public class CatalogManager
+   {
+      private readonly Dictionary<string, string> mFormats = new Dictionary<string, string>();
+
+      /// <summary>Adds the text of a message key; "{name}" in it stands for the argument of that name.</summary>
+      public void Add(string key, string format)
+      {
+         lock (mFormats) { mFormats[key] = format; }
+      }
+
+      /// <summary>The message's text with its arguments filled in; without a catalog text, the key
+      /// followed by the arguments.</summary>
+      public string LocalizedMessageFor(string key, Vmomi.KeyAnyValueArray args)
+      {
+         string format;
+         lock (mFormats)
+         {
+            if (key == null || !mFormats.TryGetValue(key, out format))
+               format = null;
+         }
+         if (format == null)
+         {
+            List<string> parts = new List<string>();
+            if (args != null)
+            {
+               foreach (Vmomi.KeyAnyValue a in args)
+                  parts.Add(a.Key + "=" + a.Value);
+            }
+            return parts.Count == 0 ? key : key + " (" + string.Join(", ", parts.ToArray()) + ")";
+         }
+         if (args != null)
+         {
+            foreach (Vmomi.KeyAnyValue a in args)
+               format = format.Replace("{" + a.Key + "}", Convert.ToString(a.Value, System.Globalization.CultureInfo.CurrentCulture));
+         }
+         return format;
       }
    }
 

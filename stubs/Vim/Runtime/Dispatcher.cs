@@ -130,7 +130,15 @@ namespace VirtualInfrastructure.Runtime
             else
             {
                Thread.Sleep(ReplyDelayMs);
-               deliver();
+               try
+               {
+                  deliver();
+               }
+               catch (Exception e)
+               {
+                  // A handler failing on a worker thread must not end the process.
+                  VirtualInfrastructure.Utils.Log.Trace(e);
+               }
             }
          });
          returned.Set();

@@ -83,7 +83,7 @@ namespace VirtualInfrastructure.Runtime
             ArrayObject ao = value as ArrayObject;
             if (ao != null)
             {
-               ArrayObject copy = (ArrayObject)(Reflector.Instance.CreateArray(t, ao.Count) ?? Activator.CreateInstance(t, true));
+               ArrayObject copy = NewArray(t, ao.Count);
                mDone[value] = copy;
                foreach (object e in ao)
                   copy.Append(Copy(e));
@@ -159,6 +159,18 @@ namespace VirtualInfrastructure.Runtime
             try { setter(dst, v); }
             catch (NullReferenceException) { if (v != null) throw; }
             catch (InvalidCastException) { if (v != null) throw; }
+         }
+
+         /// <summary>A new empty array wrapper: the registered factory, else its (int) or () constructor.</summary>
+         private static ArrayObject NewArray(Type t, int capacity)
+         {
+            object a = Reflector.Instance.CreateArray(t, capacity);
+            if (a == null)
+            {
+               ConstructorInfo c = t.GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(int) }, null);
+               a = c != null ? c.Invoke(new object[] { capacity }) : Activator.CreateInstance(t, true);
+            }
+            return (ArrayObject)a;
          }
 
          private static object NewInstance(object value)
