@@ -33,11 +33,6 @@ namespace Vmomi
       {
          return (DateTime)InvokeMethod(MT.ServiceInstance.CurrentTime, new object[0]);
       }
-
-      public MethodInvocation CurrentTime(MethodInvocationReturnHandler h)
-      {
-         return InvokeMethod(h, MT.ServiceInstance.CurrentTime, new object[0]);
-      }
    }
 
    public class ServiceInstanceContent : DynamicData
@@ -54,11 +49,6 @@ namespace Vmomi
    /// <summary>The registry of extensions (plug-ins and their servers).</summary>
    public class ExtensionManager : ManagedObject
    {
-      public Extension FindExtension(string extensionKey)
-      {
-         return (Extension)InvokeMethod(MT.ExtensionManager.FindExtension, new object[] { extensionKey });
-      }
-
       public MethodInvocation FindExtension(string extensionKey, MethodInvocationReturnHandler h)
       {
          return InvokeMethod(h, MT.ExtensionManager.FindExtension, new object[] { extensionKey });
@@ -93,11 +83,6 @@ namespace Vmomi
    /// <summary>Source of the events of the management server.</summary>
    public class EventManager : ManagedObject
    {
-      public Event.EventHistoryCollector CreateCollector(Event.EventFilterSpec filter)
-      {
-         return (Event.EventHistoryCollector)InvokeMethod(MT.EventManager.CreateCollector, new object[] { filter });
-      }
-
       public MethodInvocation CreateCollector(Event.EventFilterSpec filter, MethodInvocationReturnHandler h)
       {
          return InvokeMethod(h, MT.EventManager.CreateCollector, new object[] { filter });
@@ -107,30 +92,10 @@ namespace Vmomi
    /// <summary>A long-running operation of a server; its state is in the "info" property.</summary>
    public class Task : ManagedObject
    {
-      public TaskInfo GetInfo()
-      {
-         return (TaskInfo)InvokePropertyGet(MT.Task.PropertyPath.Info);
-      }
-
-      public void Cancel()
-      {
-         InvokeMethod(MT.Task.Cancel, new object[0]);
-      }
-
       public MethodInvocation Cancel(MethodInvocationReturnHandler h)
       {
          return InvokeMethod(h, MT.Task.Cancel, new object[0]);
       }
-   }
-
-   public class TaskArray : ArrayObject
-   {
-      public TaskArray() { }
-      public TaskArray(int capacity) : base(capacity) { }
-      public TaskArray(Task[] c) : base(c) { }
-      public static implicit operator TaskArray(Task[] rhs) { return new TaskArray(rhs); }
-      public Task this[int index] { get { return (Task)GetElement(index); } }
-      public void Append(Task item) { Append((object)item); }
    }
 
    public class TaskInfo : DynamicData

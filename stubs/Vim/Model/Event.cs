@@ -136,15 +136,5 @@ namespace Vmomi.Event
       {
          InvokeMethod(MT.Event.EventHistoryCollector.SetLatestPageSize, new object[] { maxCount });
       }
-
-      public MethodInvocation SetLatestPageSize(int maxCount, MethodInvocationReturnHandler h)
-      {
-         return InvokeMethod(h, MT.Event.EventHistoryCollector.SetLatestPageSize, new object[] { maxCount });
-      }
-
-      public EventArray GetLatestPage()
-      {
-         return (EventArray)InvokePropertyGet(MT.Event.EventHistoryCollector.PropertyPath.LatestPage);
-      }
    }
 }

@@ -136,6 +136,7 @@ namespace VmomiSupport
          }
          if (!old.TryGetValue(entity.Guid, out node))
             node = InventoryTreeNode.Create(entity);
+         Service.ShareObject(entity.GetType(), entity.ServerUuid, entity.Id);
          node.Parent = parent;
          node.Children.Clear();
          node.Refresh();

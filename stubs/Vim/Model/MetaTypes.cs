@@ -37,7 +37,6 @@ namespace VmomiSupport.MetaTypes.Vmomi
       public static ManagedEntity PropertyPath { get { return new ManagedEntity(MirroredType, ""); } }
       public PP Name { get { return new PP(_Provider, _Path + _Resolver + "name", typeof(string)); } }
       public ManagedEntity Parent { get { return new ManagedEntity(_Provider, _Path + _Resolver + "parent"); } }
-      public PP OverallStatus { get { return new PP(_Provider, _Path + _Resolver + "overallStatus", typeof(global::Vmomi.ManagedEntity.Status)); } }
    }
 
    public class ManagedEntityArray : VmomiSupport.PropertyContainer

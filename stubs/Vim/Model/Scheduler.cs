@@ -137,11 +137,6 @@ namespace Vmomi.Scheduler
       {
          return (ScheduledTaskArray)InvokeMethod(MT.Scheduler.ScheduledTaskManager.RetrieveEntityScheduledTask, new object[] { entity });
       }
-
-      public MethodInvocation RetrieveEntityScheduledTask(ManagedEntity entity, MethodInvocationReturnHandler h)
-      {
-         return InvokeMethod(h, MT.Scheduler.ScheduledTaskManager.RetrieveEntityScheduledTask, new object[] { entity });
-      }
    }
 }
 
@@ -151,14 +146,9 @@ namespace Vmomi.View
    public class ViewManager : ManagedObject
    {
       /// <summary>A view of the entities of the given types under container (recursive or direct children).</summary>
-      public ContainerView CreateContainerView(ManagedEntity container, TypeArray type, bool recursive)
+      public ContainerView CreateContainerView(ManagedEntity container, VirtualInfrastructure.TypeArray type, bool recursive)
       {
          return (ContainerView)InvokeMethod(MT.View.ViewManager.CreateContainerView, new object[] { container, type, recursive });
-      }
-
-      public MethodInvocation CreateContainerView(ManagedEntity container, TypeArray type, bool recursive, MethodInvocationReturnHandler h)
-      {
-         return InvokeMethod(h, MT.View.ViewManager.CreateContainerView, new object[] { container, type, recursive });
       }
    }
 

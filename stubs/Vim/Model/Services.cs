@@ -35,6 +35,9 @@ namespace VmomiSupport
 
    public partial class Service
    {
+      private static readonly List<WeakReference> sModelServices = new List<WeakReference>();
+      private static readonly Dictionary<string, KeyValuePair<Type, string[]>> sSharedObjects = new Dictionary<string, KeyValuePair<Type, string[]>>();
+      private bool mJoinedModel;
       private readonly List<ServiceEventHandler> mEventListeners = new List<ServiceEventHandler>();
       private SynchronizationContext mEventContext;
       private Vmomi.ServiceInstanceContent mServiceInstanceContent;
@@ -46,6 +49,53 @@ namespace VmomiSupport
       public CatalogManager CatalogManager
       {
          get { return mCatalogManager; }
+      }
+
+      /// <summary>
+      /// Makes the management objects known to this service: an entity (or task) of a management
+      /// server resolves by its guid in ManagedObjects of every service that uses the object model,
+      /// as the plug-in looks entities up through the update server's service too.
+      /// </summary>
+      internal void JoinModel()
+      {
+         KeyValuePair<Type, string[]>[] shared;
+         lock (sModelServices)
+         {
+            if (mJoinedModel)
+               return;
+            mJoinedModel = true;
+            sModelServices.Add(new WeakReference(this));
+            shared = new KeyValuePair<Type, string[]>[sSharedObjects.Count];
+            sSharedObjects.Values.CopyTo(shared, 0);
+         }
+         foreach (KeyValuePair<Type, string[]> o in shared)
+         {
+            if (!ManagedObjects.Contains(ManagedObject.ToGuid(o.Value[0], VirtualInfrastructure.Runtime.SoapTypeNames.Get(o.Key), o.Value[1])))
+               ManagedObjects.Bind(o.Key, o.Value[0], o.Value[1]);
+         }
+      }
+
+      /// <summary>Binds a management object (type, server uuid, id) in every service of the object model.</summary>
+      internal static void ShareObject(Type type, string serverUuid, string id)
+      {
+         string guid = ManagedObject.ToGuid(serverUuid, VirtualInfrastructure.Runtime.SoapTypeNames.Get(type), id);
+         List<Service> services = new List<Service>();
+         lock (sModelServices)
+         {
+            sSharedObjects[guid] = new KeyValuePair<Type, string[]>(type, new[] { serverUuid, id });
+            sModelServices.RemoveAll(delegate(WeakReference w) { Service s = w.Target as Service; return s == null || s.IsDisposed; });
+            foreach (WeakReference w in sModelServices)
+            {
+               Service s = w.Target as Service;
+               if (s != null)
+                  services.Add(s);
+            }
+         }
+         foreach (Service s in services)
+         {
+            if (!s.ManagedObjects.Contains(guid))
+               s.ManagedObjects.Bind(type, serverUuid, id);
+         }
       }
 
       /// <summary>Connection events (session lost or restored, server down...), raised on the
@@ -60,6 +110,7 @@ namespace VmomiSupport
                   mEventContext = SynchronizationContext.Current;
                mEventListeners.Add(value);
             }
+            JoinModel();
          }
          remove
          {
@@ -101,6 +152,7 @@ namespace VmomiSupport
       {
          get
          {
+            JoinModel();
             lock (mEventListeners)
             {
                if (mUpdatesManager == null)
@@ -110,15 +162,31 @@ namespace VmomiSupport
          }
       }
 
-      /// <summary>The inventory tree of the server this service is connected to, read on first use.</summary>
+      /// <summary>
+      /// The inventory tree of the management server: read on first use for a management-server
+      /// service; for another service (the update server's), that of the management service in use
+      /// (null when there is none).
+      /// </summary>
       public InventoryData Inventory
       {
          get
          {
+            if (!(this is VcService))
+            {
+               foreach (VcService vc in VimServiceManager.AllServices)
+               {
+                  if (!vc.IsDisposed && vc.Server != null)
+                     return vc.Inventory;
+               }
+               return null;
+            }
             lock (mEventListeners)
             {
                if (mInventory == null && Server != null)
+               {
+                  ((VcService)this).Attach();
                   mInventory = new InventoryData(this);
+               }
                return mInventory;
             }
          }
@@ -141,8 +209,31 @@ namespace VmomiSupport
       public new void EstablishConnection(ConnectionSpec spec)
       {
          base.EstablishConnection(spec);
-         ManagedObjects.Bind(typeof(Vmomi.ServiceInstance), ServerUuid, Server.RootId);
          InventoryData inventory = Inventory;
+      }
+
+      private StandInServer mAttachedServer;
+
+      /// <summary>Once connected: binds the root object and follows the objects the server announces.</summary>
+      internal void Attach()
+      {
+         StandInServer server = Server;
+         if (server == null || ReferenceEquals(server, mAttachedServer))
+            return;
+         mAttachedServer = server;
+         JoinModel();
+         ManagedObjects.Bind(typeof(Vmomi.ServiceInstance), ServerUuid, server.RootId);
+         server.PropertyChanged += OnServerObjectChanged;
+      }
+
+      /// <summary>An object the server announces (a new task, a scheduled task) becomes known by its guid.</summary>
+      private void OnServerObjectChanged(string moType, string moId, string property)
+      {
+         if (IsDisposed)
+            return;
+         Type type = typeof(Vmomi.ManagedEntity).Assembly.GetType(moType) ?? VirtualInfrastructure.Runtime.SoapTypeNames.Find(moType);
+         if (type != null && typeof(ManagedObject).IsAssignableFrom(type))
+            ShareObject(type, ServerUuid, moId);
       }
 
       /// <summary>Description tables of the server's entities and events.</summary>

@@ -139,6 +139,7 @@ namespace VmomiSupport
                   created(new CreateFilterArgs(state.Ticket, null, error));
                return;
             }
+            Watch(mService.Server);
             if (created != null)
                created(new CreateFilterArgs(state.Ticket, state.Filter, null));
             if (state.Removed)
@@ -384,6 +385,13 @@ namespace VmomiSupport
                server = mService.Server;
             if (server == null)
                throw new InvalidOperationException("The service is not connected.");
+            Watch(server);
+            return server;
+         }
+
+         /// <summary>Follows the property changes of a server (once).</summary>
+         private void Watch(StandInServer server)
+         {
             lock (mWatchedServers)
             {
                if (!mWatchedServers.Contains(server))
@@ -392,7 +400,6 @@ namespace VmomiSupport
                   server.PropertyChanged += OnServerPropertyChanged;
                }
             }
-            return server;
          }
 
          /// <summary>The objects a filter reaches: each ObjectSpec's object (unless skipped) and the

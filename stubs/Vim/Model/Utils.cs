@@ -1,5 +1,5 @@
 // Stand-in: the outside runtime's helpers around the object model (Set<T>, PropertyCollectorOps, TaskMonitor,
-// TypeArray, PropertyPath.ToPropertySpec), called members only.
+// PropertyPath.ToPropertySpec), called members only.
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -195,19 +195,5 @@ namespace VirtualInfrastructure
             }
          }
       }
-   }
-}
-
-namespace Vmomi.View
-{
-   /// <summary>An array of types (the entity types a view lists).</summary>
-   public class TypeArray : VirtualInfrastructure.ArrayObject
-   {
-      public TypeArray() { }
-      public TypeArray(int capacity) : base(capacity) { }
-      public TypeArray(Type[] c) : base(c) { }
-      public static implicit operator TypeArray(Type[] rhs) { return new TypeArray(rhs); }
-      public Type this[int index] { get { return (Type)GetElement(index); } }
-      public void Append(Type item) { Append((object)item); }
    }
 }
