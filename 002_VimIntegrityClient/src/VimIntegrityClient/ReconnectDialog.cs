@@ -275,7 +275,7 @@ namespace VimIntegrityClient
       /// <param name="args">Call arguments.</param>
       private void OnVIServiceEventListeners(ServiceEventArgs args)
       {
-         if (args.EventType == ServiceEventType.Reconnected)
+         if (args.EventType == ServiceEventType.SESSION_RESTORED)
          {
             mReconnectStatus = ReconnectStatus.Reconnected;
             // Unsubscribes after the first reconnection so later service events do not change the

@@ -896,6 +896,7 @@ namespace VimIntegrityClient {
         private void AddRootView() {
             Extension extension = mViApp.NewExtension();
             extension.Name = VimIntegrityClient.Resources.StringResources.Global_TopLevelTabName;
+            extension.Id = ManagedObjectUtils.GetExtensionId(ExtensionPoints.Views.Home.Applications, typeof(RootView).ToString());
             extension.Image = VimIntegrityClient.Resources.ImageResources.update_manager_32x;
 
             // To avoid issues with multiple vCs set the multi VC aware property to false
@@ -939,7 +940,7 @@ namespace VimIntegrityClient {
             foreach (Extension extension in mViewExtensions) {
                 BaseComplianceStatusView complianceView = extension.Content as BaseComplianceStatusView;
                 if (complianceView != null) {
-                    complianceView.OnInventoryViewStyleChanged(((Inventory)sender).ViewStyle);
+                    complianceView.OnInventoryViewStyleChanged(((EvteTo.VIClient.Plugins2.Inventory)sender).ViewStyle);
                 }
             }
         }
@@ -1227,7 +1228,7 @@ namespace VimIntegrityClient {
         /// connected and permit the action, and an empty selection yields true.
         /// </summary>
         private static bool IsScanEnabled(Vmomi.ManagedEntityArray entities) {
-            if (Globals.InventoryViewStyle == InventoryStyles.VmsOnly) {
+            if (Globals.ClientInventory.ViewStyle == InventoryStyles.VmsOnly) {
                 return false;
             }
 
@@ -1242,7 +1243,7 @@ namespace VimIntegrityClient {
         }
 
         private static bool IsRemediateEnabled(Vmomi.ManagedEntityArray entities) {
-            if (Globals.InventoryViewStyle == InventoryStyles.VmsOnly) {
+            if (Globals.ClientInventory.ViewStyle == InventoryStyles.VmsOnly) {
                 return false;
             }
 
@@ -1257,7 +1258,7 @@ namespace VimIntegrityClient {
         }
 
         private static bool IsStageEnabled(Vmomi.ManagedEntityArray entities) {
-            if (Globals.InventoryViewStyle == InventoryStyles.VmsOnly) {
+            if (Globals.ClientInventory.ViewStyle == InventoryStyles.VmsOnly) {
                 return false;
             }
 

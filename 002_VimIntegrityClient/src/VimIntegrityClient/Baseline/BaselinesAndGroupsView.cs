@@ -6,8 +6,6 @@ using System.Drawing;
 using System.Text;
 using System.Windows.Forms;
 using Integrity;
-using VirtualInfrastructure;
-using VirtualInfrastructure.Forms;
 using VirtualInfrastructure.Utils;
 using G11n = VimIntegrityClient.Resources.StringResources;
 using ButtonState = EvteTo.CustomControls.ButtonState;
@@ -146,9 +144,9 @@ namespace VimIntegrityClient.Baseline
                case SoftwareUpdateInfo.TargetType.HOST:
                   SetSelectedButton( mHostButton );
                   break;
-               case SoftwareUpdateInfo.TargetType.VIRTUAL_MACHINE:
+               case SoftwareUpdateInfo.TargetType.VM:
                // Virtual machines and virtual appliances share one button and one view state.
-               case SoftwareUpdateInfo.TargetType.VIRTUAL_APPLIANCE:
+               case SoftwareUpdateInfo.TargetType.VA:
                   SetSelectedButton( mVMorVAButton );
                   break;
                default:
@@ -203,7 +201,7 @@ namespace VimIntegrityClient.Baseline
             {
                bool confirm = true; // Can we add the baseline?
 
-               if ( baseline.BaselineType == BaselineAttribute.BaselineType.UPGRADE )
+               if ( baseline.BaselineType == BaselineAttribute.BaselineType.Upgrade )
                {
                   // If there is an upgrade baseline which targets this component, then we show a dialog box
                   // asking if they want to replace this baseline with the other one.
@@ -379,7 +377,7 @@ namespace VimIntegrityClient.Baseline
 
       private void OnVMButtonClick( object sender, EventArgs e )
       {
-         ChangeView( SoftwareUpdateInfo.TargetType.VIRTUAL_MACHINE );
+         ChangeView( SoftwareUpdateInfo.TargetType.VM );
       }
 
       private void OnBaselineGroupViewAddBaselinesToGroup( object sender,

@@ -1,9 +1,7 @@
 using System;
 using System.Collections.Generic;
 using EvteTo.VIClient.Plugins2;
-using VpxClientCommon;
 using Integrity;
-using VimIntegrityClient.Resources;
 
 namespace VimIntegrityClient.Common
 {
@@ -193,10 +191,10 @@ namespace VimIntegrityClient.Common
                 ViewStyle returnStyle = ViewStyle.Other;
                 switch (sViApp.Inventory.ViewStyle)
                 {
-                    case InventoryStyles.HostClusterStyle:
+                    case InventoryStyles.HostsAndClusters:
                         returnStyle = ViewStyle.HostAndClusters;
                         break;
-                    case InventoryStyles.VMTemplateStyle:
+                    case InventoryStyles.HostsAndClustersAndVms:
                         returnStyle = ViewStyle.VMsAndTemplates;
                         break;
                 }

@@ -208,7 +208,7 @@ namespace VimIntegrityClient.Common
         {
             get { return ManagedObjectUtils.ToManagedObjectReference(IntegrityInstance); }
         }
-        public UserSession UserSession
+        public EvteTo.VIClient.Plugins2.UserSession UserSession
         {
             get { return mVcContext.UserSession; }
         }

@@ -1,4 +1,3 @@
-using VimIntegrityClient.Resources;
 using System.Drawing;
 namespace VimIntegrityClient.Common
 {

@@ -1,7 +1,6 @@
 using System;
 using System.Drawing;
 using System.Windows.Forms;
-using VpxClientCommon.Localization;
 using VimIntegrityClient.Common;
 
 namespace VimIntegrityClient.Controls

@@ -1,5 +1,4 @@
 using System;
-using VIPlugins2.StyleServices;
 
 namespace VimIntegrityClient.Controls
 {

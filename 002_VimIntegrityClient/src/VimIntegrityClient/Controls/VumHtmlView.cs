@@ -52,7 +52,7 @@ namespace VimIntegrityClient.Controls
                string appPath = Assembly.GetExecutingAssembly().Location;
                // Strips the file name to get the directory of the executing assembly, used as the
                // root for the localized lookup.
-               appPath = appPath.Substring(0, appPath.LastIndexOf("\\"));
+               appPath = System.IO.Path.GetDirectoryName(appPath);
                string subpath = I18N.FindLocalizedDir(sResourceFileName, appPath);
                // The DLL search directory is set only for this load and reset right after with
                // null, restoring the default search order.

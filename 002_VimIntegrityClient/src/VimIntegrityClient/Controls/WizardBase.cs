@@ -38,7 +38,7 @@ namespace VimIntegrityClient.Controls
 
         protected virtual PageValidationResult ValidateContextData()
         {
-            return PageValidationResult.VALID;
+            return PageValidationResult.OK;
         }
 
         /// <summary>
@@ -112,7 +112,7 @@ namespace VimIntegrityClient.Controls
 
         private PageValidationResult ValidateActivePage()
         {
-            PageValidationResult valid = PageValidationResult.VALID;
+            PageValidationResult valid = PageValidationResult.OK;
             if (mActivePage != null)
             {
                 valid = mActivePage.ValidateData();
@@ -129,8 +129,8 @@ namespace VimIntegrityClient.Controls
 
             // Any page result other than VALID becomes INVALID. Context data is checked only after
             // the page passes.
-            if (ValidateActivePage() != PageValidationResult.VALID)
-                return PageValidationResult.INVALID;
+            if (ValidateActivePage() != PageValidationResult.OK)
+                return PageValidationResult.InvalidData;
             return ValidateContextData();
         }
         #endregion Validation
@@ -184,7 +184,7 @@ namespace VimIntegrityClient.Controls
         {
             // The OK button has no DialogResult of its own, so the form stays open when validation
             // fails.
-            if (ValidateData() == PageValidationResult.VALID)
+            if (ValidateData() == PageValidationResult.OK)
             {
                 try
                 {
@@ -217,7 +217,7 @@ namespace VimIntegrityClient.Controls
             if ((e.Action == TreeViewAction.ByMouse) ||
                 (e.Action == TreeViewAction.ByKeyboard))
             {
-                if (ValidateActivePage() != PageValidationResult.VALID)
+                if (ValidateActivePage() != PageValidationResult.OK)
                 {
                     e.Cancel = true;
                 }

@@ -8,7 +8,6 @@ using VimIntegrityClient.Controls.PieChartPanel;
 using VimIntegrityClient.EntityComplianceStatus.Data;
 using VimIntegrityClient.Resources;
 using VimIntegrityClient.TopLevelViews;
-using VirtualInfrastructure;
 using EvteTo.Presentation.DataLoaders;
 using EvteTo.Presentation.GridViewEx.ContextMenu;
 using EvteTo.Presentation.GridViewEx.Painters;

@@ -9,8 +9,6 @@ using VimIntegrityClient.Baseline.AttachBaseline;
 using VimIntegrityClient.Common;
 using VimIntegrityClient.EntityComplianceStatus.Data;
 using VimIntegrityClient.Common.Utils;
-using Vmomi = Vim.Client;
-using Integrity = Vim.Integrity;
 
 namespace VimIntegrityClient.EntityComplianceStatus {
    public partial class ComplianceStatusList : EvteTo.Presentation.GridViewEx.GridViewEx {

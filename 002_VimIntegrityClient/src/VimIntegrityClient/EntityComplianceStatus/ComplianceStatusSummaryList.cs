@@ -5,9 +5,6 @@ using System.Windows.Forms;
 using System.Drawing;
 using System.ComponentModel;
 
-using EvteTo.Utility;
-using EvteTo.Controls;
-using EvteTo.CustomControls;
 using EvteTo.Presentation;
 using EvteTo.Presentation.DataLoaders;
 using EvteTo.Presentation.GridViewEx;

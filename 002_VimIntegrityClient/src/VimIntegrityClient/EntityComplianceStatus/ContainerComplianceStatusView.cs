@@ -7,8 +7,6 @@ using System.Windows.Forms;
 using VirtualInfrastructure.Utils;
 
 using EvteTo.Presentation;
-using EvteTo.Controls;
-using EvteTo.CustomControls;
 using EvteTo.Presentation.DataLoaders;
 using VimIntegrityClient.EntityComplianceStatus.Data;
 using VimIntegrityClient.EntityComplianceStatus.Data.ContainerEntity;
@@ -18,8 +16,6 @@ using VimIntegrityClient.Common.Utils;
 using VimIntegrityClient.Common;
 using VimIntegrityClient.SyncCache;
 using VIPlugins2 = EvteTo.VIClient.Plugins2;
-using Integrity = EvteTo.Vim.Integrity;
-using Vmomi = EvteTo.Vim;
 
 namespace VimIntegrityClient.EntityComplianceStatus
 {

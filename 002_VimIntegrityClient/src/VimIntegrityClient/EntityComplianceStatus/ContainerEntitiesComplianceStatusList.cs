@@ -4,7 +4,6 @@ using System.Windows.Forms;
 
 using Integrity;
 using Vim = global::VirtualInfrastructure;
-using Vmomi = global::Vmomi;
 using VimIntegrityClient.Baseline.Controls;
 using VimIntegrityClient.Common;
 using VimIntegrityClient.Common.Utils;

@@ -2,7 +2,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using VimIntegrityClient.Resources;
 using EvteTo.Presentation.GridViewEx.Columns;
-using VirtualInfrastructure;
 
 namespace VimIntegrityClient.EntityComplianceStatus {
    /// <summary>

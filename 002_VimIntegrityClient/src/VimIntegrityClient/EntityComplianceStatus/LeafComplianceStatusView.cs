@@ -9,7 +9,6 @@ namespace VimIntegrityClient.EntityComplianceStatus {
 
    using Integrity;
    using Vmomi;
-   using VirtualInfrastructure;
 
    using VimIntegrityClient.Baseline.Controls;
    using VimIntegrityClient.Common;
@@ -199,7 +198,7 @@ namespace VimIntegrityClient.EntityComplianceStatus {
 
       #region Pie chart & Tooltips
       protected override void InitializePieChart() {
-         mCompliancePieChart.Chart.PrimarySlice = mCompliancePieChart.Chart.Slices[(int)PieSliceIndex.CompliantIndex];
+         mCompliancePieChart.Chart.PrimarySlice = mCompliancePieChart.Chart.Slices[(int)PieChartSlices.Compliant];
       }
 
       protected override void InitializeToolTips() {
@@ -303,28 +302,28 @@ namespace VimIntegrityClient.EntityComplianceStatus {
          // Percentages are shown in the legend only in the VA view.
          bool showPercents = this.mViewType == ComplianceViewType.VA;
 
-         mCompliancePieChart.Chart.Slices[(int)PieSliceIndex.NonCompliantIndex].LegendItem.ShowPercents = showPercents;
-         mCompliancePieChart.Chart.Slices[(int)PieSliceIndex.UnknownIndex].LegendItem.ShowPercents = showPercents;
-         mCompliancePieChart.Chart.Slices[(int)PieSliceIndex.IncompatibleIndex].LegendItem.ShowPercents = showPercents;
-         mCompliancePieChart.Chart.Slices[(int)PieSliceIndex.CompliantIndex].LegendItem.ShowPercents = showPercents;
+         mCompliancePieChart.Chart.Slices[(int)PieChartSlices.NotCompliant].LegendItem.ShowPercents = showPercents;
+         mCompliancePieChart.Chart.Slices[(int)PieChartSlices.Unknown].LegendItem.ShowPercents = showPercents;
+         mCompliancePieChart.Chart.Slices[(int)PieChartSlices.Incompatible].LegendItem.ShowPercents = showPercents;
+         mCompliancePieChart.Chart.Slices[(int)PieChartSlices.Compliant].LegendItem.ShowPercents = showPercents;
       }
 
       protected override void SetPrimarySlice() {
          PieSlice slice;
          // With no baselines or groups the chart shows the None slice, whatever the counts.
          if (!mComplianceDataProvider.HasBaselinesOrGroups) {
-            slice = mCompliancePieChart.Chart.Slices[(int)PieSliceIndex.NoneIndex];
+            slice = mCompliancePieChart.Chart.Slices[(int)PieChartSlices.NoBaselines];
          }
          else if (mNumberCompliantEntities > 0)
-            slice = mCompliancePieChart.Chart.Slices[(int)PieSliceIndex.CompliantIndex];
+            slice = mCompliancePieChart.Chart.Slices[(int)PieChartSlices.Compliant];
          else if (mNumberNotCompliantEntities > 0)
-            slice = mCompliancePieChart.Chart.Slices[(int)PieSliceIndex.NonCompliantIndex];
+            slice = mCompliancePieChart.Chart.Slices[(int)PieChartSlices.NotCompliant];
          else if (mNumberUnknownEntities > 0)
-            slice = mCompliancePieChart.Chart.Slices[(int)PieSliceIndex.UnknownIndex];
+            slice = mCompliancePieChart.Chart.Slices[(int)PieChartSlices.Unknown];
          else if (mNumberIncompatibleEntities > 0)
-            slice = mCompliancePieChart.Chart.Slices[(int)PieSliceIndex.IncompatibleIndex];
+            slice = mCompliancePieChart.Chart.Slices[(int)PieChartSlices.Incompatible];
          else
-            slice = mCompliancePieChart.Chart.Slices[(int)PieSliceIndex.CompliantIndex];
+            slice = mCompliancePieChart.Chart.Slices[(int)PieChartSlices.Compliant];
          mCompliancePieChart.SetPrimarySlice(slice);
       }
 

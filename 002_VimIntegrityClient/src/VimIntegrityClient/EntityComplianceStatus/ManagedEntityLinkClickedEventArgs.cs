@@ -1,6 +1,5 @@
 using System;
 
-using Vmomi = global::Vmomi;
 
 namespace VimIntegrityClient.EntityComplianceStatus {
    /// <summary>

@@ -1,10 +1,10 @@
 using System;
 using Vmomi;
-using EvteTo.VIClient.CustomControls;
 using EvteTo.VIClient.Plugins2;
 using VpxClientCommon;
 using VimIntegrityClient.TopLevelViews;
 using VimIntegrityClient.Controls;
+using VimIntegrityClient.Common;
 
 namespace VimIntegrityClient.EntityComplianceStatus
 {

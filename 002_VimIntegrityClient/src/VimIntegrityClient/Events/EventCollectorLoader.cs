@@ -3,8 +3,6 @@ using VirtualInfrastructure;
 using EvteTo.Presentation.DataLoaders;
 using Vmomi;
 using Vmomi.Event;
-using MethodInvocationReturnHandler = VirtualInfrastructure.MethodInvocationReturnHandler;
-using EvteTo.VIClient.Plugins2;
 using VimIntegrityClient.SyncCache;
 
 namespace VimIntegrityClient.Events {

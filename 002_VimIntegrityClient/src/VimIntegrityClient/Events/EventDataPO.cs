@@ -1,7 +1,5 @@
 using System.Collections;
 using System.Drawing;
-using VirtualInfrastructure.Enumerations;
-using VirtualInfrastructure.TaskService;
 using VmomiSupport;
 using Vmomi;
 using Vmomi.Event;

@@ -2,13 +2,13 @@ using System;
 using System.Collections.Generic;
 using System.Collections.Specialized;
 using System.Linq;
-using Vmomi;
 using Vmomi.Event;
 using VmomiSupport;
 using VimIntegrityClient.Common;
 using EvteTo.Presentation.DataLoaders;
 using VimIntegrityClient.Common.Data;
 using VirtualInfrastructure;
+using VpxClientCommon.Util;
 
 namespace VimIntegrityClient.Events {
    internal class EventDataProvider : SinglePropertyRetriever<Event>, IIntegrityServerDependentLoader {
@@ -45,7 +45,7 @@ namespace VimIntegrityClient.Events {
 
       protected override PropertyPath PropertyPath {
          get {
-            return MetaTypes.Vmomi.Event.EventHistoryCollector.PropertyPath.LatestPage;
+            return VmomiSupport.MetaTypes.Vmomi.Event.EventHistoryCollector.PropertyPath.LatestPage;
          }
       }
 

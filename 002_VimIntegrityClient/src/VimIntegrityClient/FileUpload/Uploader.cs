@@ -12,10 +12,9 @@ using VimIntegrityClient.Common.Utils;
 using VimIntegrityClient.Resources;
 using VirtualInfrastructure;
 using EvteTo.VIClient.Plugins2;
-using EvteTo.VIClient.Plugins2.IntegrityPlugin;
 using VpxClientCommon;
-using VumModel;
-using VumModel.Integrity;
+using FileUploadManager = Integrity.FileUploadManager;
+using static Integrity.VUMTaskManager;
 
 #endregion
 
@@ -542,15 +541,15 @@ namespace VimIntegrityClient.FileUpload
          FileUploadManager.FileUploadSpec fileUploadSpec = new FileUploadManager.FileUploadSpec();
          fileUploadSpec.FileFunctionalType = mFileType.ToString();
          fileUploadSpec.FilePath = mUploadedFilePath;
-         if (mFileType == FileUploadManager.FileFunctionalType.ESX_IMAGE)
+         if (mFileType == FileUploadManager.FileFunctionalType.Patch)
          {
             fileUploadSpec.OpType =
-                  FileUploadManager.OperationType.IMPORT_AS_RECOVERY_BUNDLE.ToString();
+                  FileUploadManager.OperationType.Upload.ToString();
          }
-         else if (mFileType == FileUploadManager.FileFunctionalType.VMTOOLS_IMAGE)
+         else if (mFileType == FileUploadManager.FileFunctionalType.Upgrade)
          {
             fileUploadSpec.OpType =
-                  FileUploadManager.OperationType.IMPORT_AS_RECOVERY_ISO.ToString();
+                  FileUploadManager.OperationType.Upload.ToString();
          }
          Vmomi.Task importTask = VimIntegrityClient.Common.Globals.ActiveVumServer.FileUploadManager.ImportFile(fileUploadSpec);
          // get task reference for importTask
@@ -577,14 +576,14 @@ namespace VimIntegrityClient.FileUpload
                VUMTaskInfo vTaskInfo = Globals.ActiveVumServer.VUMTaskManager.GetVUMTaskInfo(taskMonitor.TaskInfo.Task);
                this.mUploadResponse = (FileUploadManager.FileUploadResponse)vTaskInfo.Result;
                this.mUploadSessionId = mUploadResponse.SessionId;
-               // Only tools images need a second CONFIRM_UPLOAD call, which refers to the import
+               // Only upgrade files need a second Confirm call, which refers to the import
                // session id. Setting ConfirmUpload to false skips it.
-               if (mConfirmUpload && mFileType == FileUploadManager.FileFunctionalType.VMTOOLS_IMAGE)
+               if (mConfirmUpload && mFileType == FileUploadManager.FileFunctionalType.Upgrade)
                {
                   FileUploadManager.FileUploadSpec fileUploadSpec = new FileUploadManager.FileUploadSpec();
                   fileUploadSpec.FileFunctionalType = mFileType.ToString();
                   fileUploadSpec.OpType =
-                     FileUploadManager.OperationType.CONFIRM_UPLOAD.ToString();
+                     FileUploadManager.OperationType.Confirm.ToString();
                   fileUploadSpec.SessionId = mUploadSessionId;
 
                   Globals.ActiveVumServer.FileUploadManager.ImportFile(fileUploadSpec);

@@ -8,11 +8,9 @@ using EvteTo.Presentation.GridViewEx.Data;
 using VirtualInfrastructure.Utils;
 using VpxClientCommon.WizardFramework;
 
-using Integrity = global::EvteTo.Update.Manager.Integrity;
 
 using VimIntegrityClient.Resources;
 using VimIntegrityClient.Common.Utils;
-using VimIntegrityClient.Compliance;
 using EvteTo.Presentation.GridViewEx.Columns;
 using VimIntegrityClient.Patches.Data;
 using VimIntegrityClient.ImportBundle.Data;

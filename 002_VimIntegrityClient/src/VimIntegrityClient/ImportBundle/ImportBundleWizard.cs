@@ -5,8 +5,7 @@ using System.Windows.Forms;
 using VpxClientCommon.WizardFramework;
 using VpxClientCommon.Util;
 
-using Integrity = global::EvteTo.Update.Manager.Integrity;
-using FileUploadManager = global::EvteTo.Update.Manager.Integrity.FileUploadManager;
+using FileUploadManager = Integrity.FileUploadManager;
 
 using VimIntegrityClient.Common.Utils;
 using VimIntegrityClient.Common;
@@ -15,15 +14,6 @@ using VimIntegrityClient.ImportBundle.Data;
 
 namespace VimIntegrityClient.ImportBundle
 {
-  /// <summary>
-  /// Stored by the wizard; the shown code does not branch on it.
-  /// </summary>
-  public enum InvocationType
-  {
-    Full,
-    OnlyUpdateFromStep3,
-  };
-
   public class ImportBundleWizard : TocWizard
   {
     #region private fields
@@ -122,8 +112,8 @@ namespace VimIntegrityClient.ImportBundle
       try
       {
         FileUploadManager.FileUploadSpec spec = new FileUploadManager.FileUploadSpec();
-        spec.FileFunctionalType = FileUploadManager.FileFunctionalType.PATCH_FILE.ToString();
-        spec.OpType = FileUploadManager.OperationType.CONFIRM_IMPORT_FILE.ToString();
+        spec.FileFunctionalType = FileUploadManager.FileFunctionalType.Patch.ToString();
+        spec.OpType = FileUploadManager.OperationType.Confirm.ToString();
         spec.SessionId = mWizardData.SessionId;
 
         Common.Globals.ActiveVumServer.FileUploadManager.ImportFile(spec);
@@ -225,8 +215,8 @@ namespace VimIntegrityClient.ImportBundle
       try
       {
         FileUploadManager.FileUploadSpec spec = new FileUploadManager.FileUploadSpec();
-        spec.FileFunctionalType = FileUploadManager.FileFunctionalType.PATCH_FILE.ToString();
-        spec.OpType = FileUploadManager.OperationType.CANCEL_IMPORT_FILE.ToString();
+        spec.FileFunctionalType = FileUploadManager.FileFunctionalType.Patch.ToString();
+        spec.OpType = FileUploadManager.OperationType.Cancel.ToString();
         spec.SessionId = mWizardData.SessionId;
 
         Common.Globals.ActiveVumServer.FileUploadManager.ImportFile(spec);

@@ -7,7 +7,6 @@ using VpxClientCommon.WizardFramework;
 
 using VimIntegrityClient.Resources;
 using VimIntegrityClient.ImportBundle.Data;
-using EvteTo.Update.Manager.Integrity;
 
 namespace VimIntegrityClient.ImportBundle
 {

@@ -40,7 +40,7 @@ namespace VimIntegrityClient.ImportBundle
       {
          InitializeComponent();
 
-         mFileUploadControl.Initialize("", FileUploadManager.FileFunctionalType.ImportBundle);
+         mFileUploadControl.Initialize("", FileUploadManager.FileFunctionalType.Patch);
          mFileUploadControl.Uploader.ConfirmUpload = false;
 
          mFileUploadControl.Uploader.UploadFinished += OnUploaderImportFinished;

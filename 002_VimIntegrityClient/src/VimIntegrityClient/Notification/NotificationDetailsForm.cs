@@ -5,7 +5,6 @@ using System.Windows.Forms;
 using EvteTo.Presentation.DataLoaders;
 using VimIntegrityClient.Notification.Controls;
 using VimIntegrityClient.Resources;
-using VimIntegrityClient.Properties;
 using VimIntegrityClient.Common;
 using VimIntegrityClient.SyncCache;
 using Integrity;

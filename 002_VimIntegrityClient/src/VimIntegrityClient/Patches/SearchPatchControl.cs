@@ -5,23 +5,21 @@ using System.Drawing;
 using System.Runtime.CompilerServices;
 using System.Windows.Forms;
 using Integrity;
-using Integrity.UpdateManager;
+using static Integrity.UpdateManager;
 using VimIntegrityClient.Common;
 using VimIntegrityClient.Common.Utils;
 using VimIntegrityClient.Resources;
 using VirtualInfrastructure;
 using VirtualInfrastructure.Utils;
-using EvteTo.Common;
 using EvteTo.Presentation;
 using EvteTo.Presentation.DataLoaders;
-using VpxClientCommon;
 
 namespace VimIntegrityClient.Patches
 {
     public class SearchPatchControl : UserControl
     {
         private static readonly SoftwareUpdateInfo.TargetType[] mTargetTypes = new SoftwareUpdateInfo.TargetType[] {
-         SoftwareUpdateInfo.TargetType.host};
+         SoftwareUpdateInfo.TargetType.HOST};
 
         public delegate void SearchSpecChangedHandler(SearchSpecChangedEventArgs args);
 
@@ -58,7 +56,7 @@ namespace VimIntegrityClient.Patches
         private Label sTextLabel;
         private Panel mSearchTextPanel;
         private Panel mPatchCountPanel;
-        private ImageAnimator mImageAnimator;
+        private VpxClientCommon.ImageAnimator mImageAnimator;
         private Panel mTimePanel;
         private ListBox mSeverityBox;
         private Label mCountLabel;
@@ -530,7 +528,7 @@ namespace VimIntegrityClient.Patches
             searchSpec.TargetType = new StringArray();
 
 
-            searchSpec.TargetType.Append(EnumUtils.ConvertEnumToString<SoftwareUpdateInfo.TargetType>(SoftwareUpdateInfo.TargetType.host));
+            searchSpec.TargetType.Append(EnumUtils.ConvertEnumToString<SoftwareUpdateInfo.TargetType>(SoftwareUpdateInfo.TargetType.HOST));
             return searchSpec;
         }
 
@@ -560,14 +558,8 @@ namespace VimIntegrityClient.Patches
             foreach (string severityStr in Globals.ActiveVumServer.EnumDescriptions.HostUpdateCategory.Values())
             {
                 severity = Globals.ActiveVumServer.EnumDescriptions.HostUpdateCategory.GetEnumKey(severityStr);
-                // Guest-tools categories are never offered, because this panel only filters host
-                // patches.
-                if (severity != SoftwareUpdateInfo.HostUpdateCategory.VAppGuestTools
-                            && severity != SoftwareUpdateInfo.HostUpdateCategory.DiskImagesGuestTools
-                            && severity != SoftwareUpdateInfo.HostUpdateCategory.VirtualMachinesGuestTools)
-                {
-                    this.mCategoryBox.Items.Add(severityStr);
-                }
+                // The host update categories hold no guest-tools category, so every one is offered.
+                this.mCategoryBox.Items.Add(severityStr);
             }
         }
 
@@ -881,7 +873,7 @@ namespace VimIntegrityClient.Patches
             this.tableLayoutPanel1 = new TableLayoutPanel();
             this.mPatchCountPanel = new Panel();
             this.mCountLabel = new Label();
-            this.mImageAnimator = new ImageAnimator();
+            this.mImageAnimator = new VpxClientCommon.ImageAnimator();
             this.mTimePanel = new Panel();
             this.mSearchTextPanel = new Panel();
             this.sTextLabel = new Label();

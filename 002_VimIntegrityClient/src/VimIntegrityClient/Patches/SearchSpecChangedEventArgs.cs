@@ -1,5 +1,5 @@
 using System;
-using Integrity.UpdateManager;
+using static Integrity.UpdateManager;
 using VirtualInfrastructure;
 
 namespace VimIntegrityClient.Patches

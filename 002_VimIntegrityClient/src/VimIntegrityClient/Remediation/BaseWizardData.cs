@@ -8,9 +8,9 @@ using Vmomi;
 using Integrity;
 using VmomiSupport;
 using VimIntegrityClient.SyncCache;
-using Integrity.ComplianceStatusManager;
+using static Integrity.ComplianceStatusManager;
 using EvteTo.VIClient.Plugins2;
-using Integrity.BaselineGroupManager;
+using static Integrity.BaselineGroupManager;
 using System.Linq;
 
 namespace VimIntegrityClient.Remediation {
@@ -172,8 +172,8 @@ namespace VimIntegrityClient.Remediation {
       public bool IsDynamicBaselineSelected {
          get {
             foreach (BaselineInfo baseline in mPatchBaselines) {
-               if (baseline.ContentType_ == EnumUtils.ConvertEnumToString(BaselineInfo.ContentType.Dynamic) ||
-                   baseline.ContentType_ == EnumUtils.ConvertEnumToString(BaselineInfo.ContentType.Attribute)) {
+               if (baseline.ContentType_ == EnumUtils.ConvertEnumToString(BaselineInfo.ContentType.DYNAMIC) ||
+                   baseline.ContentType_ == EnumUtils.ConvertEnumToString(BaselineInfo.ContentType.BOTH)) {
                   return true;
                }
             }

@@ -1,12 +1,9 @@
 using System;
 using System.ComponentModel;
 using System.Windows.Forms;
-using Integrity.BaselineAttribute;
-using Integrity.SoftwareUpdateInfo;
-using Integrity.UpdateManager;
-using Vim;
-using Vim.Host;
-using Vim.VM;
+using static Integrity.BaselineAttribute;
+using static Integrity.SoftwareUpdateInfo;
+using static Integrity.UpdateManager;
 using VimIntegrityClient.Common.Utils;
 
 namespace VimIntegrityClient.Scan {
@@ -43,6 +40,12 @@ namespace VimIntegrityClient.Scan {
          scanType.TargetComponent = component;
          scanType.Type = type;
          mScanTypes.Append(scanType);
+      }
+
+      /// <summary>
+      /// Rebuilds mScanTypes from the control's choices; each kind of scan control supplies its own.
+      /// </summary>
+      protected virtual void InitTypes() {
       }
 
       protected void RaiseScanTypesChanged() {

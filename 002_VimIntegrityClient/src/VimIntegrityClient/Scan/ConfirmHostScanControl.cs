@@ -53,14 +53,14 @@ namespace VimIntegrityClient.Scan {
          mScanTypes.Clear();
 
          if (mPatchesCheckBox.Checked) {
-            // Host scans use no target component, unlike VM scans.
-            AddToScanTypes(BaselineAttribute.BaselineType.PATCH, 
-               SoftwareUpdateInfo.TargetComponent.NONE);
+            // Host scans use the general host component.
+            AddToScanTypes(BaselineAttribute.BaselineType.Patch, 
+               SoftwareUpdateInfo.TargetComponent.HOST_GENERAL);
          }
 
          if (mUpgradesCheckBox.Checked) {
-            AddToScanTypes(BaselineAttribute.BaselineType.UPGRADE, 
-               SoftwareUpdateInfo.TargetComponent.NONE);
+            AddToScanTypes(BaselineAttribute.BaselineType.Upgrade, 
+               SoftwareUpdateInfo.TargetComponent.HOST_GENERAL);
          }
 
          RaiseScanTypesChanged();

@@ -2,12 +2,10 @@ using System;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-using Integrity.SecurityPatches;
-using Integrity.UpdateManager;
+using static Integrity.UpdateManager;
 using VimIntegrityClient.Common;
 using VimIntegrityClient.Common.Utils;
 using VimIntegrityClient.Resources;
-using VirtualInfrastructure;
 
 namespace VimIntegrityClient.Scan {
    public class ConfirmScanDialog : Form {

@@ -50,18 +50,18 @@ namespace VimIntegrityClient.Scan {
          mScanTypes.Clear();
          
          if (mVaApplianceCheckBox.Checked) {
-            AddToScanTypes(BaselineAttribute.BaselineType.UPGRADE,
-               SoftwareUpdateInfo.TargetComponent.VAPP);
+            AddToScanTypes(BaselineAttribute.BaselineType.Upgrade,
+               SoftwareUpdateInfo.TargetComponent.VA_GENERAL);
          }
 
          if (mVMHardwareCheckBox.Checked) {
-            AddToScanTypes(BaselineAttribute.BaselineType.UPGRADE,
-               SoftwareUpdateInfo.TargetComponent.VMHARDWARE);
+            AddToScanTypes(BaselineAttribute.BaselineType.Upgrade,
+               SoftwareUpdateInfo.TargetComponent.VM_HARDWAREVERSION);
          }
 
          if (mVMToolsCheckBox.Checked) {
-            AddToScanTypes(BaselineAttribute.BaselineType.UPGRADE,
-               SoftwareUpdateInfo.TargetComponent.VMTOOLS);
+            AddToScanTypes(BaselineAttribute.BaselineType.Upgrade,
+               SoftwareUpdateInfo.TargetComponent.VM_TOOLS);
          }
 
          RaiseScanTypesChanged();

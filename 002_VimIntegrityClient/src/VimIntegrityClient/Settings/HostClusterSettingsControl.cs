@@ -4,7 +4,6 @@ using System.Windows.Forms;
 using VimIntegrityClient.Resources;
 using Integrity;
 using VimIntegrityClient.Common;
-using VpxClientCommon;
 using VpxClientCommon.Util;
 using VimIntegrityClient.Common.Utils;
 using EvteTo.Presentation;
@@ -156,7 +155,7 @@ namespace VimIntegrityClient.Settings {
          if (this.mRetryMmodeCheckbox.Checked) {
             spec.HostRemediationScheduleOption.FailureAction_ = Common.Utils.EnumUtils.ConvertEnumToString<HostRemediationScheduleOption.FailureAction>(HostRemediationScheduleOption.FailureAction.Retry);
          } else {
-            spec.HostRemediationScheduleOption.FailureAction_ = Common.Utils.EnumUtils.ConvertEnumToString<HostRemediationScheduleOption.FailureAction>(HostRemediationScheduleOption.FailureAction.Fail);
+            spec.HostRemediationScheduleOption.FailureAction_ = Common.Utils.EnumUtils.ConvertEnumToString<HostRemediationScheduleOption.FailureAction>(HostRemediationScheduleOption.FailureAction.FailTask);
          }
          // Count and delay are written even when retry is off, so the server keeps whatever the
          // disabled panel shows.
@@ -230,9 +229,9 @@ namespace VimIntegrityClient.Settings {
          OnHostSettingsChanged(sender, e);
          HostRemediationScheduleOption.PreRemediationPowerAction selectedAction =
              mIntegrityServerContext.EnumDescriptions.PreRemediationPowerAction.GetEnumKey(mPreRemediationPowerActionComboBox.SelectedItem.ToString());
-         // Removable devices can only be disconnected when the chosen action is shutDown, so the
+         // Removable devices can only be disconnected when the chosen action is PowerOffVMs, so the
          // checkbox is disabled for any other action.
-         mDisableCDROMCheckBox.Enabled = selectedAction == HostRemediationScheduleOption.PreRemediationPowerAction.shutDown;
+         mDisableCDROMCheckBox.Enabled = selectedAction == HostRemediationScheduleOption.PreRemediationPowerAction.PowerOffVMs;
       }
       #endregion
    }

@@ -1,4 +1,3 @@
-using VimIntegrityClient.Resources;
 using VimIntegrityClient.Common;
 using VirtualInfrastructure;
 

@@ -153,7 +153,7 @@ namespace VimIntegrityClient.Settings
             // depot URL.
             if (mIsUMDS)
             {
-               string urlType = EnumUtils.ConvertEnumToString<Integrity.SoftwareUpdateURL.URLType>(Integrity.SoftwareUpdateURL.URLType.WEB);
+               string urlType = EnumUtils.ConvertEnumToString<Integrity.SoftwareUpdateURL.URLType>(Integrity.SoftwareUpdateURL.URLType.IntranetPatchSource);
                mURLTestResult = mOptionManager.TestUpdateURL(mIntranetSourceUrl, urlType);
             }
             else
@@ -192,7 +192,7 @@ namespace VimIntegrityClient.Settings
 
          if (mIsUMDS)
          {
-            string urlType = EnumUtils.ConvertEnumToString<Integrity.SoftwareUpdateURL.URLType>(Integrity.SoftwareUpdateURL.URLType.WEB);
+            string urlType = EnumUtils.ConvertEnumToString<Integrity.SoftwareUpdateURL.URLType>(Integrity.SoftwareUpdateURL.URLType.IntranetPatchSource);
             mOptionManager.TestUpdateURL(mIntranetSourceUrl, urlType, OnConnectivityTestCompleted);
          }
          else

@@ -156,7 +156,7 @@ namespace VimIntegrityClient.Settings
             string componentNames = String.Empty;
             var distinctComponentNames = new Set<string>();
             // The loop keeps the first-seen order of component names and drops repeats. For
-            // example, ESX, ESX_MD and PATCH_METADATA give the ESX text, then ", ", then the VM
+            // example, ESX3xHostPatches, ESX4xHostPatches and VMUnixPatches give the ESX text, then ", ", then the VM
             // text. A type with no case leaves componentName empty, and that empty name is
             // appended once like any other.
             foreach (SoftwareUpdateURL.URLType urlType in urlTypeArray)
@@ -165,26 +165,26 @@ namespace VimIntegrityClient.Settings
 
                switch (urlType)
                {
-                  case SoftwareUpdateURL.URLType.ESX:
-                  case SoftwareUpdateURL.URLType.ESX_MD:
-                  case SoftwareUpdateURL.URLType.ESX_TPSP:
+                  case SoftwareUpdateURL.URLType.ESX3xHostPatches:
+                  case SoftwareUpdateURL.URLType.ESX4xHostPatches:
+                  case SoftwareUpdateURL.URLType.ThirdPartyHostPatches:
                      componentName = StringResources.Settings_PatchSourceComponent_ESX;
                      break;
 
-                  case SoftwareUpdateURL.URLType.PATCH_METADATA:
+                  case SoftwareUpdateURL.URLType.VMUnixPatches:
                      componentName = StringResources.Settings_PatchSourceComponent_VM;
                      break;
 
-                  case SoftwareUpdateURL.URLType.PATCH_BINARIES:
+                  case SoftwareUpdateURL.URLType.VMWindowsPatches:
                      componentName = StringResources.Settings_PatchSourceComponent_VM;
                      break;
 
-                  case SoftwareUpdateURL.URLType.UPDATESITE_METADATA:
-                  case SoftwareUpdateURL.URLType.UPDATESITE:
+                  case SoftwareUpdateURL.URLType.VAUpgrades:
+                  case SoftwareUpdateURL.URLType.ThirdPartyVAUpgrades:
                      componentName = StringResources.Settings_PatchSourceComponent_VA;
                      break;
 
-                  case SoftwareUpdateURL.URLType.UNKNOWN:
+                  case SoftwareUpdateURL.URLType.Unknown:
                      componentName = StringResources.Settings_PatchSourceComponent_Unknown;
                      break;
                }
@@ -218,7 +218,7 @@ namespace VimIntegrityClient.Settings
             string types = String.Empty;
             var distinctTypes = new Set<string>();
             // The same grouping rules as Component apply, but the types map to different buckets.
-            // ESX_TPSP and UPDATESITE count as Custom, while ESX, ESX_MD and UPDATESITE_METADATA
+            // ThirdPartyHostPatches and ThirdPartyVAUpgrades count as Custom, while ESX3xHostPatches, ESX4xHostPatches and VAUpgrades
             // count as EvteTo.
             foreach (SoftwareUpdateURL.URLType urlType in urlTypeArray)
             {
@@ -226,34 +226,34 @@ namespace VimIntegrityClient.Settings
 
                switch (urlType)
                {
-                  case SoftwareUpdateURL.URLType.ESX:
-                  case SoftwareUpdateURL.URLType.ESX_MD:
-                  case SoftwareUpdateURL.URLType.UPDATESITE_METADATA:
+                  case SoftwareUpdateURL.URLType.ESX3xHostPatches:
+                  case SoftwareUpdateURL.URLType.ESX4xHostPatches:
+                  case SoftwareUpdateURL.URLType.VAUpgrades:
                      componentType = StringResources.Settings_PatchSourceType_EvteTo;
                      break;
 
-                  case SoftwareUpdateURL.URLType.PATCH_METADATA:
+                  case SoftwareUpdateURL.URLType.VMUnixPatches:
                      componentType = StringResources.Settings_PatchSourceType_Linux;
                      break;
 
-                  case SoftwareUpdateURL.URLType.PATCH_BINARIES:
+                  case SoftwareUpdateURL.URLType.VMWindowsPatches:
                      componentType = StringResources.Settings_PatchSourceType_Windows;
                      break;
 
-                  case SoftwareUpdateURL.URLType.ESX_TPSP:
-                  case SoftwareUpdateURL.URLType.UPDATESITE:
+                  case SoftwareUpdateURL.URLType.ThirdPartyHostPatches:
+                  case SoftwareUpdateURL.URLType.ThirdPartyVAUpgrades:
                      componentType = StringResources.Settings_PatchSourceType_Custom;
                      break;
 
-                  case SoftwareUpdateURL.URLType.UNKNOWN:
+                  case SoftwareUpdateURL.URLType.Unknown:
                      componentType = StringResources.Settings_PatchSourceType_Unknown;
                      break;
                }
 
                if (!distinctTypes.Contains(componentType))
                {
-                  // Joins distinct type names in first-seen order. For example, PATCH_METADATA
-                  // then PATCH_BINARIES gives the Linux text, then ", ", then the Windows text.
+                  // Joins distinct type names in first-seen order. For example, VMUnixPatches
+                  // then VMWindowsPatches gives the Linux text, then ", ", then the Windows text.
                   types = (types == String.Empty) ? componentType : String.Format("{0}, {1}", types, componentType);
                   distinctTypes.Add(componentType);
                }
@@ -344,7 +344,7 @@ namespace VimIntegrityClient.Settings
          mInitiallyEnabled = true;
          // A source built from a description and URL has no known type, so it is tagged UNKNOWN
          // and Component and Type show their Unknown text.
-         InitializeWithUrlType(SoftwareUpdateURL.URLType.UNKNOWN);
+         InitializeWithUrlType(SoftwareUpdateURL.URLType.Unknown);
       }
 
       /// <summary>
@@ -362,9 +362,9 @@ namespace VimIntegrityClient.Settings
          mSystemDefined = false;
          mEnabled = true;
          mInitiallyEnabled = true;
-         // A source built from a URL alone is tagged LEGACY_PATCH_METADATA. The Component and Type
+         // A source built from a URL alone is tagged IntranetPatchSource. The Component and Type
          // switches have no case for that value, so both produce an empty name for it.
-         InitializeWithUrlType(SoftwareUpdateURL.URLType.LEGACY_PATCH_METADATA);
+         InitializeWithUrlType(SoftwareUpdateURL.URLType.IntranetPatchSource);
       }
 
       /// <summary>
@@ -410,7 +410,7 @@ namespace VimIntegrityClient.Settings
          }
          else
          {
-            InitializeWithUrlType(SoftwareUpdateURL.URLType.UNKNOWN);
+            InitializeWithUrlType(SoftwareUpdateURL.URLType.Unknown);
          }
 
          // Type and Component are computed from mUrlTypes, so bound views must be told to re-read

@@ -1,5 +1,3 @@
-using VimIntegrityClient.Settings.PatchLibrary;
-
 namespace VimIntegrityClient.Settings
 {
    partial class PatchSourceURLForm

@@ -2,7 +2,6 @@ using System;
 using System.Windows.Forms;
 using VimIntegrityClient.Common;
 using VimIntegrityClient.Common.Utils;
-using VimIntegrityClient.Settings.PatchLibrary;
 using VimIntegrityClient.Resources;
 using Integrity;
 using VpxClientCommon.Util;

@@ -79,7 +79,7 @@ namespace VimIntegrityClient.Settings
       /// <summary>
       /// Will be used when the deleting and adding update URLs.
       /// </summary>
-      private Option.OptionManager mOptionManager;
+      private Integrity.Option.OptionManager mOptionManager;
 
       /// <summary>
       /// True while it performs a save operation.
@@ -331,13 +331,13 @@ namespace VimIntegrityClient.Settings
 
          PatchSourcePO po = new PatchSourcePO(description, sourceUrl);
          po.SetUrlTypes(urlTypes);
-         // NotTested and ErrorValidating are not copied over; those sources are retested below.
+         // Validating and ErrorValidating are not copied over; those sources are retested below.
          if (status == PatchSourceConnectivity.Connected || status == PatchSourceConnectivity.NotConnected)
             po.ConnectivityStatus = status;
 
          mBindingList.Add(po);
 
-         if (status == PatchSourceConnectivity.NotTested || status == PatchSourceConnectivity.ErrorValidating)
+         if (status == PatchSourceConnectivity.Validating || status == PatchSourceConnectivity.ErrorValidating)
             TestPatchSourceConnectivity(po);
       }
 

@@ -1,5 +1,4 @@
 using VimIntegrityClient.Common;
-using VimIntegrityClient.Resources;
 
 namespace VimIntegrityClient.Settings
 {

@@ -1,8 +1,7 @@
 #region
 using System.Windows.Forms;
 using VimIntegrityClient.Common;
-using VimIntegrityClient.Common.Entity;
-using VimIntegrityClient.Common.UiCommands;
+using TaskScheduler = VimIntegrityClient.Common.UiCommands.TaskScheduler;
 using VimIntegrityClient.Common.Utils;
 using VimIntegrityClient.Resources;
 using VimIntegrityClient.SyncCache;

@@ -1,14 +1,12 @@
 using System;
 using System.ComponentModel;
 using System.Windows.Forms;
-using Vmomi = Vmodl.Esx;
 using VimIntegrityClient.Common;
-using VimIntegrityClient.Common.UiCommands;
+using static VimIntegrityClient.Common.UiCommands;
 using VimIntegrityClient.Common.Utils;
 using VimIntegrityClient.SyncCache;
 using VimIntegrityClient.Resources;
 using VpxClientCommon.Util;
-using Integrity = IntegrityVmodl.VUM;
 using VirtualInfrastructure;
 using EvteTo.Presentation.DataLoaders;
 

@@ -2,7 +2,6 @@ using System;
 using Integrity;
 using Integrity.Option;
 using VimIntegrityClient.Common;
-using VirtualInfrastructure;
 using VimIntegrityClient.Resources;
 
 namespace VimIntegrityClient.Settings

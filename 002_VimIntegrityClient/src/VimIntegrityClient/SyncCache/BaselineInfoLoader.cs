@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 
 using Integrity;
+using Va = Integrity.Va;
 
 namespace VimIntegrityClient.SyncCache
 {
@@ -177,7 +178,7 @@ namespace VimIntegrityClient.SyncCache
             {
                // Update baselines are split by their type attribute. Anything other than the
                // extension type counts as a patch baseline.
-               if (bi.Spec.Attribute.Type == Common.Utils.EnumUtils.ConvertEnumToString(BaselineAttribute.BaselineType.EXTENSION_BASELINE))
+               if (bi.Spec.Attribute.Type == Common.Utils.EnumUtils.ConvertEnumToString(BaselineAttribute.BaselineType.Extension))
                {
                   ExtensionBaselines.Add(bi.Key, (UpdateBaselineInfo)bi);
                }
@@ -243,7 +244,7 @@ namespace VimIntegrityClient.SyncCache
             }
             else if (oldValue is UpdateBaselineInfo)
             {
-               if (oldValue.Spec.Attribute.Type == Common.Utils.EnumUtils.ConvertEnumToString(BaselineAttribute.BaselineType.EXTENSION_BASELINE))
+               if (oldValue.Spec.Attribute.Type == Common.Utils.EnumUtils.ConvertEnumToString(BaselineAttribute.BaselineType.Extension))
                {
                   ExtensionBaselines[oldValue.Key] = (UpdateBaselineInfo)newValue;
                }

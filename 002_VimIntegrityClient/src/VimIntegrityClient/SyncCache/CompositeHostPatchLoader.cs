@@ -1,8 +1,7 @@
 using System.Collections.Generic;
 using Integrity;
-using Integrity.BaselineManager;
+using static Integrity.BaselineManager;
 using Integrity.Option;
-using VirtualInfrastructure;
 using VimIntegrityClient.Common;
 using EvteTo.Presentation.DataLoaders;
 

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Specialized;
 using Integrity;
 using VimIntegrityClient.Common;
-using VirtualInfrastructure;
 using System.Collections.Generic;
 
 namespace VimIntegrityClient.SyncCache

@@ -1,12 +1,11 @@
 using System.Collections.Generic;
 using VirtualInfrastructure;
-using VirtualInfrastructure.Utils;
 using VmomiSupport;
 using VimIntegrityClient.Common;
 using VimIntegrityClient.Common.Data;
 
 using Integrity;
-using Integrity.UpgradeProductManager;
+using static Integrity.UpgradeProductManager;
 
 namespace VimIntegrityClient.SyncCache
 {

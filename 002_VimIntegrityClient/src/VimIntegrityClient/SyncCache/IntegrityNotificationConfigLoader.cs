@@ -1,6 +1,7 @@
 using Integrity;
 using VirtualInfrastructure;
 using VmomiSupport;
+using MetaTypes = VmomiSupport.MetaTypes;
 using VimIntegrityClient.Common;
 using VimIntegrityClient.Common.Data;
 

@@ -1,9 +1,10 @@
 using System.Collections.Generic;
 using Integrity;
 using Vmomi;
-using Vmomi.Core.PropertyCollector;
+using static Vmomi.Core.PropertyCollector;
 using VirtualInfrastructure;
 using VmomiSupport;
+using MetaTypes = VmomiSupport.MetaTypes;
 using VimIntegrityClient.Common;
 using VimIntegrityClient.Common.Utils;
 using EvteTo.Presentation.DataLoaders;
@@ -68,7 +69,7 @@ namespace VimIntegrityClient.SyncCache
 
          // VM and tools targets read VM properties; every other target type reads host properties.
          if (targetType == SoftwareUpdateInfo.TargetType.VM ||
-            targetType == SoftwareUpdateInfo.TargetType.EvteToTools)
+            targetType == SoftwareUpdateInfo.TargetType.VA)
          {
             properties.Add(mVmHardwareVersionProperty);
             properties.Add(mVmProductNameProperty);
@@ -104,7 +105,7 @@ namespace VimIntegrityClient.SyncCache
          var pSpec = PropertySpec.NewInstance();
          // Only the Host target queries HostSystem; any other type, including ones routed to host
          // paths above, queries VirtualMachine.
-         if (mTargetType == SoftwareUpdateInfo.TargetType.Host)
+         if (mTargetType == SoftwareUpdateInfo.TargetType.HOST)
          {
             pSpec.Type = typeof(HostSystem);
          }

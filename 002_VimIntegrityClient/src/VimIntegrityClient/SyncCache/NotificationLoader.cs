@@ -2,6 +2,7 @@ using System.Collections.Generic;
 using Integrity;
 using VirtualInfrastructure;
 using VmomiSupport;
+using MetaTypes = VmomiSupport.MetaTypes;
 using VimIntegrityClient.Common;
 using VimIntegrityClient.Common.Data;
 

@@ -3,6 +3,7 @@ using Integrity;
 using Integrity.Option;
 using VirtualInfrastructure;
 using VmomiSupport;
+using MetaTypes = VmomiSupport.MetaTypes;
 using VimIntegrityClient.Common;
 using VimIntegrityClient.Common.Data;
 using VimIntegrityClient.Common.Utils;
@@ -116,7 +117,7 @@ namespace VimIntegrityClient.SyncCache
          if (item.UrlTypes.Count == 1)
          {
             var name = EnumUtils.ConvertStringToEnum<SoftwareUpdateURL.URLType>(item.UrlTypes[0]);
-            if (name == SoftwareUpdateURL.URLType.patch)
+            if (name == SoftwareUpdateURL.URLType.IntranetPatchSource)
             {
                isInternal = true;
             }

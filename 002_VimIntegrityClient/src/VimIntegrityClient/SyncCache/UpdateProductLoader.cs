@@ -1,12 +1,11 @@
 using System.Collections.Generic;
 using VirtualInfrastructure;
-using VirtualInfrastructure.Utils;
 using VmomiSupport;
 using VimIntegrityClient.Common;
 using VimIntegrityClient.Common.Data;
 
 using Integrity;
-using Integrity.UpdateManager;
+using static Integrity.UpdateManager;
 
 namespace VimIntegrityClient.SyncCache
 {

@@ -5,7 +5,7 @@ using VimIntegrityClient.Common;
 using VimIntegrityClient.Common.Data;
 
 using Integrity;
-using Integrity.UpgradeReleaseManager;
+using static Integrity.UpgradeReleaseManager;
 
 namespace VimIntegrityClient.SyncCache
 {

@@ -3,13 +3,12 @@ using System.Collections.Generic;
 using VirtualInfrastructure;
 using VirtualInfrastructure.Utils;
 using EvteTo.Presentation.DataLoaders;
-using Vmomi.Core.PropertyCollector;
+using static Vmomi.Core.PropertyCollector;
 using Vmomi.View;
 using EvteTo.Presentation.GridViewEx;
 using VimIntegrityClient.EntityComplianceStatus.Data;
 using VimIntegrityClient.Common;
 using VimIntegrityClient.Common.Data;
-using ArrayObj = VirtualInfrastructure.ArrayObject;
 
 namespace VimIntegrityClient.SyncCache {
    /// <summary>

@@ -1,6 +1,6 @@
 using System;
 using System.Windows.Forms;
-using VirtualInfrastructure.Utils;
+using VimIntegrityClient.Common;
 using VimIntegrityClient.Controls;
 using VimIntegrityClient.Resources;
 

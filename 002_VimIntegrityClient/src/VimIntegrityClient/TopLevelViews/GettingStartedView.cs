@@ -74,7 +74,7 @@ namespace VimIntegrityClient.TopLevelViews
                     if (Globals.PermissionManager.IsManageBaselinesEnabled())
                     {
                         // New groups made from this page always start with the host target type.
-                        var newGroup = UiCommands.BaselineGroupManager.NewBaselineGroup(Integrity.SoftwareUpdateInfo.TargetType.Host);
+                        var newGroup = UiCommands.BaselineGroupManager.NewBaselineGroup(Integrity.SoftwareUpdateInfo.TargetType.HOST);
                         if (newGroup != null)
                         {
                             RaiseNewBaselineGroupCreated(newGroup);

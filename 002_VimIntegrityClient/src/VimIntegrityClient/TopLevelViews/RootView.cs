@@ -1,10 +1,8 @@
 using System;
 using System.Windows.Forms;
 
-using VpxClientCommon;
 using EvteTo.VIClient.Plugins2;
 
-using VimIntegrityClient.Resources;
 
 using VimIntegrityClient.Common;
 

@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using EvteTo.CustomControls;
 using EvteTo.Presentation.GridViewEx.Data;
 
 namespace VimIntegrityClient.UpgradeProducts

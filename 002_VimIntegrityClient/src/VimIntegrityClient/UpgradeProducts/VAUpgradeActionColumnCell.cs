@@ -138,7 +138,7 @@ namespace VimIntegrityClient.UpgradeProducts
 
         /// <summary>
         /// The two generic actions are added once and always come first; each call then appends one
-        /// PRODUCT_VERSION option per version, so a second call with the same versions would list
+        /// SpecificVersion option per version, so a second call with the same versions would list
         /// them twice.
         /// </summary>
         private void InitAvailableUpgradeActions(IEnumerable<string> versions)
@@ -147,8 +147,8 @@ namespace VimIntegrityClient.UpgradeProducts
             {
                 mUpgradeActions = new EvteTo.Presentation.GridViewEx.Data.PredefinedValuesList<VAUpgradeToOption>();
                 // Both generic options carry a null version, since they name no specific version.
-                mUpgradeActions.AddValue(new VAUpgradeToOption(Integrity.Va.UpgradeBaselineSelector.UpgradeAction.DISTRO_LATEST_ANY_VERSION, null));
-                mUpgradeActions.AddValue(new VAUpgradeToOption(Integrity.Va.UpgradeBaselineSelector.UpgradeAction.NO_UPGRADE, null));
+                mUpgradeActions.AddValue(new VAUpgradeToOption(Integrity.Va.UpgradeBaselineSelector.UpgradeAction.Latest, null));
+                mUpgradeActions.AddValue(new VAUpgradeToOption(Integrity.Va.UpgradeBaselineSelector.UpgradeAction.DontUpgrade, null));
             }
 
             // With null versions only the two generic actions are offered.
@@ -157,7 +157,7 @@ namespace VimIntegrityClient.UpgradeProducts
 
             foreach (var version in versions)
             {
-                mUpgradeActions.AddValue(new VAUpgradeToOption(Integrity.Va.UpgradeBaselineSelector.UpgradeAction.PRODUCT_VERSION, version));
+                mUpgradeActions.AddValue(new VAUpgradeToOption(Integrity.Va.UpgradeBaselineSelector.UpgradeAction.SpecificVersion, version));
             }
         }
         #endregion

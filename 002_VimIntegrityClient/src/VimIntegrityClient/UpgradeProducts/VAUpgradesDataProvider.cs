@@ -106,8 +106,8 @@ namespace VimIntegrityClient.UpgradeProducts
         {
             // These two fixed actions always come first. Version choices are appended after them
             // in the order each version is first met.
-            mUpgradeActions.Add(new VAUpgradeToOption(UpgradeBaselineSelector.UpgradeAction.UPGRADE_BY_SEVERITY, null));
-            mUpgradeActions.Add(new VAUpgradeToOption(UpgradeBaselineSelector.UpgradeAction.DONT_UPGRADE, null));
+            mUpgradeActions.Add(new VAUpgradeToOption(UpgradeBaselineSelector.UpgradeAction.Latest, null));
+            mUpgradeActions.Add(new VAUpgradeToOption(UpgradeBaselineSelector.UpgradeAction.DontUpgrade, null));
         }
 
         private void InitializeCombinations()
@@ -227,7 +227,7 @@ namespace VimIntegrityClient.UpgradeProducts
                 if (!mAddedVersions.Contains(version))
                 {
                     // Add the version to the 'From version' selectors
-                    mUpgradeActions.Add(new VAUpgradeToOption(UpgradeBaselineSelector.UpgradeAction.UPGRADE_FROM_VERSION, version));
+                    mUpgradeActions.Add(new VAUpgradeToOption(UpgradeBaselineSelector.UpgradeAction.SpecificVersion, version));
                     mAddedVersions.Add(version);
                 }
             }
@@ -375,16 +375,16 @@ namespace VimIntegrityClient.UpgradeProducts
             set 
             {
                 // Setting the version also resets the action. Null or empty gives
-                // UPGRADE_TO_LATEST, anything else gives UPGRADE_FROM_VERSION.
+                // Latest, anything else gives SpecificVersion.
                 mSpecificVersion = value;
 
                 if (String.IsNullOrEmpty(mSpecificVersion))
                 {
-                    mUpgradeAction = UpgradeBaselineSelector.UpgradeAction.UPGRADE_TO_LATEST;
+                    mUpgradeAction = UpgradeBaselineSelector.UpgradeAction.Latest;
                 }
                 else
                 {
-                    mUpgradeAction = UpgradeBaselineSelector.UpgradeAction.UPGRADE_FROM_VERSION;
+                    mUpgradeAction = UpgradeBaselineSelector.UpgradeAction.SpecificVersion;
                 }
             }
         }
@@ -394,11 +394,11 @@ namespace VimIntegrityClient.UpgradeProducts
         {
             this.mSpecificVersion = specificVersion;
 
-            // A non-empty version forces UPGRADE_FROM_VERSION whatever action is passed. The
+            // A non-empty version forces SpecificVersion whatever action is passed. The
             // passed action is used only when the version is null or empty.
             if (!String.IsNullOrEmpty(mSpecificVersion))
             {
-                mUpgradeAction = UpgradeBaselineSelector.UpgradeAction.UPGRADE_FROM_VERSION;
+                mUpgradeAction = UpgradeBaselineSelector.UpgradeAction.SpecificVersion;
             }
             else
             {
@@ -441,18 +441,18 @@ namespace VimIntegrityClient.UpgradeProducts
 
             switch (mUpgradeAction)
             {
-                case UpgradeBaselineSelector.UpgradeAction.DONT_UPGRADE:
+                case UpgradeBaselineSelector.UpgradeAction.DontUpgrade:
                     actionName = StringResources.VAUpgradeToOption_DontUpgrade;
                     break;
-                case UpgradeBaselineSelector.UpgradeAction.UPGRADE_BY_SEVERITY:
+                case UpgradeBaselineSelector.UpgradeAction.LatestImportant:
                     actionName = StringResources.VAUpgradeToOption_Latest;
                     break;
-                case UpgradeBaselineSelector.UpgradeAction.UPGRADE_BY_CRITICALITY:
-                case UpgradeBaselineSelector.UpgradeAction.UPGRADE_TO_LATEST_MINOR:
-                case UpgradeBaselineSelector.UpgradeAction.UPGRADE_TO_LATEST:
+                case UpgradeBaselineSelector.UpgradeAction.LatestCritical:
+                case UpgradeBaselineSelector.UpgradeAction.LatestModerate:
+                case UpgradeBaselineSelector.UpgradeAction.Latest:
                     actionName = StringResources.VAUpgradeToOption_Latest;
                     break;
-                case UpgradeBaselineSelector.UpgradeAction.UPGRADE_FROM_VERSION:
+                case UpgradeBaselineSelector.UpgradeAction.SpecificVersion:
                     // For version choices the display text is the version itself.
                     actionName = mSpecificVersion;
                     break;
@@ -463,7 +463,7 @@ namespace VimIntegrityClient.UpgradeProducts
         
         /// <summary>
         /// The string is first tried as an action name, ignoring case. Anything that fails to parse
-        /// is kept as a specific version, for example "6.5.0" becomes UPGRADE_FROM_VERSION with
+        /// is kept as a specific version, for example "6.5.0" becomes SpecificVersion with
         /// that version.
         /// </summary>
         public static VAUpgradeToOption FromUpgradeAction(string upgradeAction)
@@ -478,7 +478,7 @@ namespace VimIntegrityClient.UpgradeProducts
             }
             catch
             {
-                actionToUpgrade = UpgradeBaselineSelector.UpgradeAction.UPGRADE_FROM_VERSION;
+                actionToUpgrade = UpgradeBaselineSelector.UpgradeAction.SpecificVersion;
                 specificVersion = upgradeAction;
             }
 
@@ -594,7 +594,7 @@ namespace VimIntegrityClient.UpgradeProducts
             {
                 VAUpgradeToOption option = (obj as VAUpgradeToOption);
                 
-                if (option.UpgradeAction != UpgradeBaselineSelector.UpgradeAction.UPGRADE_FROM_VERSION)
+                if (option.UpgradeAction != UpgradeBaselineSelector.UpgradeAction.SpecificVersion)
                 {
                     result = true;
                 }

@@ -1,6 +1,6 @@
 using System;
 using VimIntegrityClient.Common;
-using Integrity.UpgradeProductManager;
+using static Integrity.UpgradeProductManager;
 using VimIntegrityClient.Resources;
 
 namespace VimIntegrityClient.UpgradeReleases {

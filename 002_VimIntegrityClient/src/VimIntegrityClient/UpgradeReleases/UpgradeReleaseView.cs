@@ -3,20 +3,18 @@ namespace VimIntegrityClient.UpgradeReleases
    using System;
    using System.Drawing;
    using EvteTo.Presentation.GridViewEx;
-   using VirtualInfrastructure;
-   using VimIntegrityClient.Common;
+      using VimIntegrityClient.Common;
    using VimIntegrityClient.Common.Utils;
    using EvteTo.Presentation.GridViewEx.Columns;
    using EvteTo.Presentation.GridViewEx.Data;
    using VpxClientCommon;
    using VimIntegrityClient.Resources;
    using System.Windows.Forms;
-   using Integrity.UpgradeProductManager;
+   using static Integrity.UpgradeProductManager;
    using VimIntegrityClient.TopLevelViews;
    using VimIntegrityClient;
    using EvteTo.Presentation;
-   using EvteTo.Presentation.GridViewEx.Sort;
-   using Integrity;
+      using Integrity;
    using System.ComponentModel;
    using EvteTo.Presentation.GridViewEx.Painters;
 

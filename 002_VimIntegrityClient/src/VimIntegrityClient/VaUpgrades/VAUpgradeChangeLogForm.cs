@@ -5,8 +5,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using Integrity;
 using Integrity.Va;
-using EvteTo.CustomControls.GridViewEx.Columns;
-using EvteTo.CustomControls.GridViewEx.Painters;
 using VimIntegrityClient.Common;
 using VimIntegrityClient.Common.Utils;
 using VimIntegrityClient.Resources;
@@ -28,12 +26,12 @@ namespace VimIntegrityClient.VaUpgrades
       #region Private Fields
 
       private IContainer components;
-      private EvteTo.CustomControls.GridViewEx.Columns.GridViewExTextImageColumn gridViewExTextImageColumn1;
-      private EvteTo.CustomControls.GridViewEx.Columns.GridViewExTextImageColumn gridViewExTextImageColumn2;
-      private EvteTo.CustomControls.GridViewEx.Columns.GridViewExTextImageColumn gridViewExTextImageColumn3;
-      private EvteTo.CustomControls.GridViewEx.Columns.GridViewExTextImageColumn gridViewExTextImageColumn4;
-      private EvteTo.CustomControls.GridViewEx.Columns.GridViewExLinkColumn gridViewExLinkColumn1;
-      private EvteTo.CustomControls.GridViewEx.Columns.GridViewExTextImageColumn gridViewExTextImageColumn5;
+      private EvteTo.Presentation.GridViewEx.Columns.GridViewExTextImageColumn gridViewExTextImageColumn1;
+      private EvteTo.Presentation.GridViewEx.Columns.GridViewExTextImageColumn gridViewExTextImageColumn2;
+      private EvteTo.Presentation.GridViewEx.Columns.GridViewExTextImageColumn gridViewExTextImageColumn3;
+      private EvteTo.Presentation.GridViewEx.Columns.GridViewExTextImageColumn gridViewExTextImageColumn4;
+      private EvteTo.Presentation.GridViewEx.Columns.GridViewExLinkColumn gridViewExLinkColumn1;
+      private EvteTo.Presentation.GridViewEx.Columns.GridViewExTextImageColumn gridViewExTextImageColumn5;
       private Label mIntroLabel;
       private EvteTo.Presentation.GridViewEx.GridViewEx mChangeLogGridView;
       private Button mCloseButton;
@@ -274,12 +272,12 @@ namespace VimIntegrityClient.VaUpgrades
          this.mCloseButton = new System.Windows.Forms.Button();
          this.mIntroLabel = new System.Windows.Forms.Label();
          this.mChangeLogGridView = new EvteTo.Presentation.GridViewEx.GridViewEx();
-         this.gridViewExTextImageColumn1 = new EvteTo.CustomControls.GridViewEx.Columns.GridViewExTextImageColumn();
-         this.gridViewExTextImageColumn2 = new EvteTo.CustomControls.GridViewEx.Columns.GridViewExTextImageColumn();
-         this.gridViewExTextImageColumn3 = new EvteTo.CustomControls.GridViewEx.Columns.GridViewExTextImageColumn();
-         this.gridViewExTextImageColumn4 = new EvteTo.CustomControls.GridViewEx.Columns.GridViewExTextImageColumn();
-         this.gridViewExLinkColumn1 = new EvteTo.CustomControls.GridViewEx.Columns.GridViewExLinkColumn();
-         this.gridViewExTextImageColumn5 = new EvteTo.CustomControls.GridViewEx.Columns.GridViewExTextImageColumn();
+         this.gridViewExTextImageColumn1 = new EvteTo.Presentation.GridViewEx.Columns.GridViewExTextImageColumn();
+         this.gridViewExTextImageColumn2 = new EvteTo.Presentation.GridViewEx.Columns.GridViewExTextImageColumn();
+         this.gridViewExTextImageColumn3 = new EvteTo.Presentation.GridViewEx.Columns.GridViewExTextImageColumn();
+         this.gridViewExTextImageColumn4 = new EvteTo.Presentation.GridViewEx.Columns.GridViewExTextImageColumn();
+         this.gridViewExLinkColumn1 = new EvteTo.Presentation.GridViewEx.Columns.GridViewExLinkColumn();
+         this.gridViewExTextImageColumn5 = new EvteTo.Presentation.GridViewEx.Columns.GridViewExTextImageColumn();
          this.mNameColumn = new EvteTo.Presentation.GridViewEx.Columns.GridViewExTextImageColumn();
          this.mCategoryColumn = new EvteTo.Presentation.GridViewEx.Columns.GridViewExTextImageColumn();
          this.mSeverityColumn = new EvteTo.Presentation.GridViewEx.Columns.GridViewExTextImageColumn();
@@ -361,44 +359,44 @@ namespace VimIntegrityClient.VaUpgrades
          // 
          this.gridViewExTextImageColumn1.DataPropertyName = "Name";
          resources.ApplyResources(this.gridViewExTextImageColumn1, "gridViewExTextImageColumn1");
-         this.gridViewExTextImageColumn1.ImagePosition = EvteTo.CustomControls.GridViewEx.Painters.PaintPosition.Left;
+         this.gridViewExTextImageColumn1.ImagePosition = EvteTo.Presentation.GridViewEx.Painters.PaintPosition.Left;
          this.gridViewExTextImageColumn1.Name = "gridViewExTextImageColumn1";
          this.gridViewExTextImageColumn1.ReadOnly = true;
-         this.gridViewExTextImageColumn1.TextPosition = EvteTo.CustomControls.GridViewEx.Painters.PaintPosition.Left;
+         this.gridViewExTextImageColumn1.TextPosition = EvteTo.Presentation.GridViewEx.Painters.PaintPosition.Left;
          // 
          // gridViewExTextImageColumn2
          // 
          this.gridViewExTextImageColumn2.DataPropertyName = "Category";
          resources.ApplyResources(this.gridViewExTextImageColumn2, "gridViewExTextImageColumn2");
-         this.gridViewExTextImageColumn2.ImagePosition = EvteTo.CustomControls.GridViewEx.Painters.PaintPosition.Left;
+         this.gridViewExTextImageColumn2.ImagePosition = EvteTo.Presentation.GridViewEx.Painters.PaintPosition.Left;
          this.gridViewExTextImageColumn2.Name = "gridViewExTextImageColumn2";
          this.gridViewExTextImageColumn2.ReadOnly = true;
-         this.gridViewExTextImageColumn2.TextPosition = EvteTo.CustomControls.GridViewEx.Painters.PaintPosition.Left;
+         this.gridViewExTextImageColumn2.TextPosition = EvteTo.Presentation.GridViewEx.Painters.PaintPosition.Left;
          // 
          // gridViewExTextImageColumn3
          // 
          this.gridViewExTextImageColumn3.DataPropertyName = "Severity";
          resources.ApplyResources(this.gridViewExTextImageColumn3, "gridViewExTextImageColumn3");
-         this.gridViewExTextImageColumn3.ImagePosition = EvteTo.CustomControls.GridViewEx.Painters.PaintPosition.Left;
+         this.gridViewExTextImageColumn3.ImagePosition = EvteTo.Presentation.GridViewEx.Painters.PaintPosition.Left;
          this.gridViewExTextImageColumn3.Name = "gridViewExTextImageColumn3";
          this.gridViewExTextImageColumn3.ReadOnly = true;
-         this.gridViewExTextImageColumn3.TextPosition = EvteTo.CustomControls.GridViewEx.Painters.PaintPosition.Left;
+         this.gridViewExTextImageColumn3.TextPosition = EvteTo.Presentation.GridViewEx.Painters.PaintPosition.Left;
          // 
          // gridViewExTextImageColumn4
          // 
          this.gridViewExTextImageColumn4.DataPropertyName = "ReferenceType";
          resources.ApplyResources(this.gridViewExTextImageColumn4, "gridViewExTextImageColumn4");
-         this.gridViewExTextImageColumn4.ImagePosition = EvteTo.CustomControls.GridViewEx.Painters.PaintPosition.Left;
+         this.gridViewExTextImageColumn4.ImagePosition = EvteTo.Presentation.GridViewEx.Painters.PaintPosition.Left;
          this.gridViewExTextImageColumn4.Name = "gridViewExTextImageColumn4";
          this.gridViewExTextImageColumn4.ReadOnly = true;
-         this.gridViewExTextImageColumn4.TextPosition = EvteTo.CustomControls.GridViewEx.Painters.PaintPosition.Left;
+         this.gridViewExTextImageColumn4.TextPosition = EvteTo.Presentation.GridViewEx.Painters.PaintPosition.Left;
          // 
          // gridViewExLinkColumn1
          // 
          resources.ApplyResources(this.gridViewExLinkColumn1, "gridViewExLinkColumn1");
-         this.gridViewExLinkColumn1.ImagePosition = EvteTo.CustomControls.GridViewEx.Painters.PaintPosition.Left;
+         this.gridViewExLinkColumn1.ImagePosition = EvteTo.Presentation.GridViewEx.Painters.PaintPosition.Left;
          this.gridViewExLinkColumn1.LinkColor = System.Drawing.Color.Blue;
-         this.gridViewExLinkColumn1.LinksPosition = EvteTo.CustomControls.GridViewEx.Painters.PaintPosition.Left;
+         this.gridViewExLinkColumn1.LinksPosition = EvteTo.Presentation.GridViewEx.Painters.PaintPosition.Left;
          this.gridViewExLinkColumn1.Name = "gridViewExLinkColumn1";
          this.gridViewExLinkColumn1.ReadOnly = true;
          // 
@@ -407,10 +405,10 @@ namespace VimIntegrityClient.VaUpgrades
          this.gridViewExTextImageColumn5.AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.Fill;
          this.gridViewExTextImageColumn5.DataPropertyName = "IntroducedInVersion";
          resources.ApplyResources(this.gridViewExTextImageColumn5, "gridViewExTextImageColumn5");
-         this.gridViewExTextImageColumn5.ImagePosition = EvteTo.CustomControls.GridViewEx.Painters.PaintPosition.Left;
+         this.gridViewExTextImageColumn5.ImagePosition = EvteTo.Presentation.GridViewEx.Painters.PaintPosition.Left;
          this.gridViewExTextImageColumn5.Name = "gridViewExTextImageColumn5";
          this.gridViewExTextImageColumn5.ReadOnly = true;
-         this.gridViewExTextImageColumn5.TextPosition = EvteTo.CustomControls.GridViewEx.Painters.PaintPosition.Left;
+         this.gridViewExTextImageColumn5.TextPosition = EvteTo.Presentation.GridViewEx.Painters.PaintPosition.Left;
          // 
          // mNameColumn
          // 

@@ -19,7 +19,7 @@ namespace VimIntegrityClient.VaUpgrades {
          Icon                = Resources.ImageResources.PluginIcon;
          mVaUpgrade          = vaUpgrade;
          // Any status other than Accept preselects the do-not-accept button.
-         if (mVaUpgrade.EulaStatus == Integrity.EulaManager.EulaStatus.Accept) {
+         if (mVaUpgrade.EulaStatus == Integrity.EulaManager.EulaStatus.EULA_ACCEPTED) {
             mAcceptRadioButton.Checked = true;
          }
          else {
@@ -104,8 +104,8 @@ namespace VimIntegrityClient.VaUpgrades {
       }
 
       private void OnOKClicked(object sender, EventArgs e) {
-         var eulaStatus = mAcceptRadioButton.Checked ? Integrity.EulaManager.EulaStatus.Accept : 
-                                                       Integrity.EulaManager.EulaStatus.Decline;
+         var eulaStatus = mAcceptRadioButton.Checked ? Integrity.EulaManager.EulaStatus.EULA_ACCEPTED : 
+                                                       Integrity.EulaManager.EulaStatus.EULA_NOTACCEPTED;
          // The server is called only when the choice differs from the stored status, so OK with no
          // change sends nothing.
          if (mVaUpgrade.EulaStatus != eulaStatus) {

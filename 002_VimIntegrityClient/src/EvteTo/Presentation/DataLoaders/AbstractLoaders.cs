@@ -1,6 +1,6 @@
 using System;
 using VirtualInfrastructure;
-using EvteTo.CustomControls.GridViewEx.Data;
+using EvteTo.Presentation.GridViewEx.Data;
 
 namespace EvteTo.Presentation.DataLoaders {
    /// <summary>

@@ -2,7 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Reflection;
 using System.Diagnostics;
-using Vmomi.Core.PropertyCollector;
+using static Vmomi.Core.PropertyCollector;
 using VirtualInfrastructure;
 using VirtualInfrastructure.Utils;
 using EvteTo.Presentation.GridViewEx;

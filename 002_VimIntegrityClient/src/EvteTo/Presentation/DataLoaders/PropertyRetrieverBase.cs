@@ -6,7 +6,7 @@ using VirtualInfrastructure;
 using VirtualInfrastructure.Utils;
 using Vmomi.Core;
 using PropertyCollector = Vmomi.Core.PropertyCollector;
-using VimIntegrityClient.Common;
+using Log = VimIntegrityClient.Common.Log;
 
 namespace EvteTo.Presentation.DataLoaders {
    /// <summary>

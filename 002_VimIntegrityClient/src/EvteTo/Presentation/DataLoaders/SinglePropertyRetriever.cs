@@ -2,8 +2,8 @@ using System;
 using System.Reflection;
 using VirtualInfrastructure;
 using VirtualInfrastructure.Utils;
-using Vmomi.Core.PropertyCollector;
-using VimIntegrityClient.Common;
+using static Vmomi.Core.PropertyCollector;
+using Log = VimIntegrityClient.Common.Log;
 
 namespace EvteTo.Presentation.DataLoaders {
    /// <summary>
@@ -43,14 +43,14 @@ namespace EvteTo.Presentation.DataLoaders {
          } else {
             String dataObjId = change.Name.ArrayKey;
             switch (change.Op_) {
-               case Change.Op.add:
+               case Change.Op.Add:
                   ObjectAdded(change.Val as DataObjectType);
                   break;
-               case Change.Op.assign:
+               case Change.Op.Assign:
                   ObjectUpdated(change.Val as DataObjectType);
                   break;
-               case Change.Op.indirectRemove:
-               case Change.Op.remove:
+               case Change.Op.IndirectRemove:
+               case Change.Op.Remove:
                   ObjectRemoved(dataObjId);
                   break;
             }

@@ -4,7 +4,6 @@ using System.Drawing;
 using System.Windows.Forms;
 
 using Integrity;
-using VirtualInfrastructure;
 
 using VimIntegrityClient.Common;
 using VimIntegrityClient.Common.Utils;
@@ -53,10 +52,10 @@ namespace VimIntegrityClient.Baseline.AttachBaseline {
                 if (inContainer || managedEntity is VirtualApp) {
                     targetTypeList.Add(SoftwareUpdateInfo.TargetType.VM);
                     targetTypeList.Add(
-                        SoftwareUpdateInfo.TargetType.VIRTUAL_APPLIANCE);
+                        SoftwareUpdateInfo.TargetType.VA);
                 } else if (VUMUtils.IsVirtualAppliance(managedEntity)) {
                     targetTypeList.Add(
-                        SoftwareUpdateInfo.TargetType.VIRTUAL_APPLIANCE);
+                        SoftwareUpdateInfo.TargetType.VA);
                 } else {
                     targetTypeList.Add(SoftwareUpdateInfo.TargetType.VM);
                 }

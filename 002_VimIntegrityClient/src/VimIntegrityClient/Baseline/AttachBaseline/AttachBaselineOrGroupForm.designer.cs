@@ -60,11 +60,11 @@ namespace VimIntegrityClient.Baseline.AttachBaseline {
             this.mButtonCancel = new System.Windows.Forms.Button();
             this.mBaselineList = new VimIntegrityClient
                                    .Baseline
-                                   .BaselineInfoList();
+                                   .AttachBaseline.BaselineInfoList();
             this.mInfoLabel = new System.Windows.Forms.Label();
             this.mBaselineGroupList = new VimIntegrityClient
                                           .Baseline
-                                          .BaselineGroupList();
+                                          .AttachBaseline.BaselineGroupList();
 
             sAttachCancelPanel = new System.Windows.Forms.Panel();
             sMainPanel         = new System.Windows.Forms.TableLayoutPanel();

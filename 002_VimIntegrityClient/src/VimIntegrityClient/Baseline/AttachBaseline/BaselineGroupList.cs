@@ -7,17 +7,12 @@ using Integrity;
 using EvteTo.Presentation.DataLoaders;
 using Vmomi;
 using VimIntegrityClient.Common;
-using VimIntegrityClient.Common.Commands;
 using VimIntegrityClient.Common.Utils;
-using VimIntegrityClient.Common.Utils.Composite;
-using VimIntegrityClient.Localization;
-using VimIntegrityClient.Roles.Roles;
 using VimIntegrityClient.Baseline.NewBaselineGroupWizard;
 using System.Collections.Generic;
 using EvteTo.Presentation.GridViewEx;
 using VimIntegrityClient.Controls;
-using Integrity.BaselineGroupManager;
-using VimIntegrityClient.Common.Commands.Baseline;
+using static Integrity.BaselineGroupManager;
 using EvteTo.Presentation.GridViewEx.Painters;
 
 namespace VimIntegrityClient.Baseline.AttachBaseline {
@@ -147,7 +142,7 @@ namespace VimIntegrityClient.Baseline.AttachBaseline {
             // accepts PATCH groups, so both kinds of group show for hosts.
             if (mTargetType == groupTargetType ||
                (mTargetType == Integrity.SoftwareUpdateInfo.TargetType.HOST 
-                   && groupTargetType == Integrity.SoftwareUpdateInfo.TargetType.PATCH)) 
+                   && groupTargetType == Integrity.SoftwareUpdateInfo.TargetType.HOST)) 
             {
                AttachBaselinePO groupPO = CreateGroupNode(info);
                if (groupPO != null)

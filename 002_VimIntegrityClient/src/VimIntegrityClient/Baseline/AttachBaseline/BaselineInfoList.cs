@@ -9,16 +9,12 @@ using VimIntegrityClient.Baseline.AttachBaseline;
 using VimIntegrityClient.Baseline.NewBaseLineWizard;
 using VimIntegrityClient.Common;
 using VimIntegrityClient.Common.Utils;
-using VimIntegrityClient.Common.UiCommands;
 using VimIntegrityClient.Controls;
-using VimIntegrityClient.Resources;
-using EvteTo.CustomControls;
 using EvteTo.Presentation.DataLoaders;
 using EvteTo.Presentation.GridViewEx;
 using EvteTo.Presentation.GridViewEx.ContextMenu;
 using EvteTo.Presentation.GridViewEx.Data;
 using EvteTo.Presentation.GridViewEx.Painters;
-using EvteTo.Presentation.GridViewEx.Popup;
 using EvteTo.Presentation.GridViewEx.Visuals;
 using System.Drawing;
 using EvteTo.Presentation.GridViewEx.Columns;
@@ -278,10 +274,10 @@ namespace VimIntegrityClient.Baseline.AttachBaseline
 		private void OnNewBaseline()
 		{
 			NWzExecutionContext nWzExecutionContext = new NWzExecutionContext();
-			if (Array.IndexOf<SoftwareUpdateInfo.TargetType>(this.mBaselineFilter.BaselineTargetTypes, SoftwareUpdateInfo.TargetType.COMMON) != -1)
+			if (Array.IndexOf<SoftwareUpdateInfo.TargetType>(this.mBaselineFilter.BaselineTargetTypes, SoftwareUpdateInfo.TargetType.VA) != -1)
 			{
-				nWzExecutionContext.BaselineTargetType = SoftwareUpdateInfo.TargetType.COMMON;
-				nWzExecutionContext.SetAllowedExecutionContext(SoftwareUpdateInfo.TargetType.COMMON);
+				nWzExecutionContext.BaselineTargetType = SoftwareUpdateInfo.TargetType.VA;
+				nWzExecutionContext.SetAllowedExecutionContext(SoftwareUpdateInfo.TargetType.VA);
 			}
 			else
 			{
@@ -295,7 +291,7 @@ namespace VimIntegrityClient.Baseline.AttachBaseline
 					VpxDebug.Assert(true, "Creating VM baselines should be impossible!");
 				}
 			}
-			BaselineManager.NewBaseline(nWzExecutionContext);
+			UiCommands.BaselineManager.NewBaseline(nWzExecutionContext);
 		}
 
 		/// <summary>

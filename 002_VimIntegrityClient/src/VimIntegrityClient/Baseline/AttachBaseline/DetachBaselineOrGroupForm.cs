@@ -4,8 +4,6 @@ using System.ComponentModel;
 
 using System.Windows.Forms;
 
-using Integrity = EvteTo.Vim.VIUM.Integrity;
-using Vmomi = EvteTo.Vim.VIUM.Vmomi;
 
 namespace VimIntegrityClient.Baseline.AttachBaseline
 {

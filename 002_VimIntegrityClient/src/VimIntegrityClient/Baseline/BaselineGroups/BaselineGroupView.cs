@@ -8,15 +8,12 @@ using Integrity;
 using VimIntegrityClient.Controls;
 using VimIntegrityClient.Baseline.Data;
 using VimIntegrityClient.Common;
-using VimIntegrityClient.Common.UiCommands;
 using VimIntegrityClient.Resources;
 using EvteTo.Presentation.DataLoaders;
 using EvteTo.Presentation.GridViewEx;
 using EvteTo.Presentation.GridViewEx.ContextMenu;
 using EvteTo.Presentation.GridViewEx.Columns;
-using VirtualInfrastructure;
-using Integrity.BaselineGroupManager;
-using VimIntegrityClient.Utilities;
+using static Integrity.BaselineGroupManager;
 
 namespace VimIntegrityClient.Baseline.BaselineGroups
 {
@@ -85,11 +82,11 @@ namespace VimIntegrityClient.Baseline.BaselineGroups
             // are not recomputed.
             if (value != mTargetType)
             {
-               if (value == SoftwareUpdateInfo.TargetType.All)
+               if (value == SoftwareUpdateInfo.TargetType.HOST)
                {
                   // All is mapped to Host for this view's own use, e.g. when creating a new group,
                   // so a new group never gets the All type.
-                  mTargetType = SoftwareUpdateInfo.TargetType.Host;
+                  mTargetType = SoftwareUpdateInfo.TargetType.HOST;
                }
                else
                {
@@ -112,7 +109,7 @@ namespace VimIntegrityClient.Baseline.BaselineGroups
          InitializeComponent();
          // The view starts on virtual machines. The adapter is built with that same type, so the
          // two agree until TargetType is set.
-         mTargetType = SoftwareUpdateInfo.TargetType.VirtualMachine;
+         mTargetType = SoftwareUpdateInfo.TargetType.VM;
          mBaselineGroupsAdapter = new BaselineGroupsAdapter(mTargetType);
          mGroupNameColumn.DefaultImage = ImageResources.baseline_group;
 
@@ -216,7 +213,7 @@ namespace VimIntegrityClient.Baseline.BaselineGroups
          if (selectedGroups.Count == 1)
          {
             BaselineGroupPO groupPO = selectedGroups[0];
-            BaselineGroupManager.EditBaselineGroup(
+            UiCommands.BaselineGroupManager.EditBaselineGroup(
                groupPO.BaselineGroupInfo);
          }
       }
@@ -234,14 +231,14 @@ namespace VimIntegrityClient.Baseline.BaselineGroups
          // An empty selection makes no call to the manager.
          if (selectedGroups.Count > 0)
          {
-            BaselineGroupManager.RemoveBaselineGroups(selectedGroups);
+            UiCommands.BaselineGroupManager.RemoveBaselineGroups(selectedGroups);
          }
       }
 
       private void CreateBaselineGroup()
       {
          BaselineGroupInfo newGroup =
-         BaselineGroupManager.NewBaselineGroup(mTargetType);
+         UiCommands.BaselineGroupManager.NewBaselineGroup(mTargetType);
          // A null result is treated as the group not being created, for example when the dialog
          // was cancelled, and no event is raised.
          if (newGroup != null)

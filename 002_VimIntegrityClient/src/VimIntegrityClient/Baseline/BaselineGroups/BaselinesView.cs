@@ -9,14 +9,11 @@ using EvteTo.Presentation.GridViewEx;
 using EvteTo.Presentation.GridViewEx.Columns;
 using EvteTo.Presentation.GridViewEx.ContextMenu;
 using EvteTo.Presentation.GridViewEx.Data;
-using EvteTo.Presentation.GridViewEx.Renderers.ExpandableGrids;
-using VimIntegrityClient.Default.Extensions;
 using VimIntegrityClient.Common;
-using VimIntegrityClient.Common.Globals;
+using static VimIntegrityClient.Common.Globals;
 using VimIntegrityClient.Baseline.BaselineGroups;
 using VimIntegrityClient.Baseline.Data;
 using VimIntegrityClient.Baseline.Controls;
-using VimIntegrityClient.Baseline.Tasks;
 using VimIntegrityClient.Common.Utils;
 using VimIntegrityClient.Controls;
 using VimIntegrityClient.Resources;
@@ -64,9 +61,9 @@ namespace VimIntegrityClient.Baseline.BaselineGroups
          {
             // VmVa is folded into Vm because the VM list holds both Vm and VmVa baselines, so Host
             // and Vm are the only values ever stored.
-            if (value == Integrity.SoftwareUpdateInfo.TargetType.VmVa)
+            if (value == Integrity.SoftwareUpdateInfo.TargetType.VA)
             {
-               value = Integrity.SoftwareUpdateInfo.TargetType.Vm;
+               value = Integrity.SoftwareUpdateInfo.TargetType.VM;
             }
 
             mTargetType = value;
@@ -99,7 +96,7 @@ namespace VimIntegrityClient.Baseline.BaselineGroups
 
          // Set after InitializeComponent so the grid starts on the host list once data arrives;
          // the field is assigned directly, so ChangeView does not run here.
-         mTargetType = Integrity.SoftwareUpdateInfo.TargetType.Host;
+         mTargetType = Integrity.SoftwareUpdateInfo.TargetType.HOST;
       }
 
       /// <summary>
@@ -141,7 +138,7 @@ namespace VimIntegrityClient.Baseline.BaselineGroups
       {
          SortableBindingList<BaselineInfoPO> currentBindingList;
 
-         if (mTargetType == Integrity.SoftwareUpdateInfo.TargetType.Host)
+         if (mTargetType == Integrity.SoftwareUpdateInfo.TargetType.HOST)
          {
             currentBindingList = mHostBaselinesBindingList;
          }
@@ -239,7 +236,7 @@ namespace VimIntegrityClient.Baseline.BaselineGroups
       /// </summary>
       private void ChangeView()
       {
-         if (mTargetType == Integrity.SoftwareUpdateInfo.TargetType.Host)
+         if (mTargetType == Integrity.SoftwareUpdateInfo.TargetType.HOST)
          {
             mBaselinesList.Grid.DataSource = mHostBaselinesBindingList;
          }
@@ -286,7 +283,7 @@ namespace VimIntegrityClient.Baseline.BaselineGroups
          BaselineInfoPO baselinePO = null;
 
          Integrity.SoftwareUpdateInfo.TargetType targetType = EnumUtils.ConvertStringToEnum<Integrity.SoftwareUpdateInfo.TargetType>(baselineInfo.Spec.Attribute.TargetType);
-         if (targetType == Integ.SoftwareUpdateInfo.TargetType.Host)
+         if (targetType == Integ.SoftwareUpdateInfo.TargetType.HOST)
          {
             baselinePO = new BaselineInfoPO(baselineInfo);
          }
@@ -300,7 +297,7 @@ namespace VimIntegrityClient.Baseline.BaselineGroups
          // Both Vm and VmVa baselines go into the VM list, which is why the TargetType setter maps
          // VmVa to Vm.
          Integrity.SoftwareUpdateInfo.TargetType targetType = EnumUtils.ConvertStringToEnum<Integrity.SoftwareUpdateInfo.TargetType>(baselineInfo.Spec.Attribute.TargetType);
-         if (targetType == Integ.SoftwareUpdateInfo.TargetType.Vm || targetType == Integ.SoftwareUpdateInfo.TargetType.VmVa)
+         if (targetType == Integ.SoftwareUpdateInfo.TargetType.VM || targetType == Integ.SoftwareUpdateInfo.TargetType.VA)
          {
             baselinePO = new BaselineInfoPO(baselineInfo);
          }

@@ -14,7 +14,6 @@ using EvteTo.Presentation.GridViewEx.Painters;
 
 using VimIntegrityClient.EntityComplianceStatus;
 using VimIntegrityClient.EntityComplianceStatus.Data;
-using VimIntegrityClient.EntityComplianceStatus.SummaryByEntity.Controls;
 using VimIntegrityClient.Baseline.Data;
 using VimIntegrityClient.Common;
 using VimIntegrityClient.Common.Utils;
@@ -361,37 +360,38 @@ namespace VimIntegrityClient.Baseline.Controls
 
          switch( status )
          {
-            case Integrity.ComplianceStatusManager.UpdateStatus.updateAppliedByTest:
-            case Integrity.ComplianceStatusManager.UpdateStatus.iupdateAppliedByTest:
-            case Integrity.ComplianceStatusManager.UpdateStatus.vaUpgradeInstalled:
-            case Integrity.ComplianceStatusManager.UpdateStatus.updateInstalled:
+            case Integrity.ComplianceStatusManager.UpdateStatus.Installed:
+            case Integrity.ComplianceStatusManager.UpdateStatus.InstalledRecalled:
+            case Integrity.ComplianceStatusManager.UpdateStatus.PrerequisiteRecalledInstalled:
                isGoodStatus = mSelectedStatuses.Contains( ComplianceStatusSummaryList.EntityStatus.Compliant );
                break;
 
-            case Integrity.ComplianceStatusManager.UpdateStatus.updateIsApplicable:
-            case Integrity.ComplianceStatusManager.UpdateStatus.updateMissingDependencies:
-            case Integrity.ComplianceStatusManager.UpdateStatus.iupdateRequiresUpdate:
-            case Integrity.ComplianceStatusManager.UpdateStatus.vaUpgradeRequiresUpdate:
+            case Integrity.ComplianceStatusManager.UpdateStatus.Missing:
+            case Integrity.ComplianceStatusManager.UpdateStatus.MissingPackage:
+            case Integrity.ComplianceStatusManager.UpdateStatus.MissingRecalled:
+            case Integrity.ComplianceStatusManager.UpdateStatus.Staged:
+            case Integrity.ComplianceStatusManager.UpdateStatus.NewModule:
+            case Integrity.ComplianceStatusManager.UpdateStatus.NewModuleRecalled:
                isGoodStatus = mSelectedStatuses.Contains( ComplianceStatusSummaryList.EntityStatus.NotCompliant );
                break;
 
-            case Integrity.ComplianceStatusManager.UpdateStatus.updateIsNotApplicable:
+            case Integrity.ComplianceStatusManager.UpdateStatus.Unknown:
                isGoodStatus = mSelectedStatuses.Contains( ComplianceStatusSummaryList.EntityStatus.Unknown );
                break;
 
-            case Integrity.ComplianceStatusManager.UpdateStatus.iupdateEBHasPatchForHostHardware:
-            case Integrity.ComplianceStatusManager.UpdateStatus.iupdateIncompatiblePatch:
-            case Integrity.ComplianceStatusManager.UpdateStatus.iupdateInOlderRollup:
-            case Integrity.ComplianceStatusManager.UpdateStatus.iupdateNotApplicable:
-            case Integrity.ComplianceStatusManager.UpdateStatus.iupdateObsolete:
-            case Integrity.ComplianceStatusManager.UpdateStatus.iupdatePreReqIncompatible:
-            case Integrity.ComplianceStatusManager.UpdateStatus.vaUpgradeIncompatible:
+            case Integrity.ComplianceStatusManager.UpdateStatus.Conflict:
+            case Integrity.ComplianceStatusManager.UpdateStatus.ConflictingNewModule:
+            case Integrity.ComplianceStatusManager.UpdateStatus.IncompatibleHardware:
+            case Integrity.ComplianceStatusManager.UpdateStatus.IncompatibleSoftwareConfig:
+            case Integrity.ComplianceStatusManager.UpdateStatus.NotInstallable:
+            case Integrity.ComplianceStatusManager.UpdateStatus.UnsupportedUpgrade:
+            case Integrity.ComplianceStatusManager.UpdateStatus.PrerequisiteRecalled:
                isGoodStatus = mSelectedStatuses.Contains( ComplianceStatusSummaryList.EntityStatus.Incompatible );
                break;
 
-            case Integrity.ComplianceStatusManager.UpdateStatus.updateNotAvailable:
-            case Integrity.ComplianceStatusManager.UpdateStatus.iupdateSuperceeded:
-            case Integrity.ComplianceStatusManager.UpdateStatus.vaUpgradeNotApplicable:
+            case Integrity.ComplianceStatusManager.UpdateStatus.NotApplicable:
+            case Integrity.ComplianceStatusManager.UpdateStatus.ObsoletedByHost:
+            case Integrity.ComplianceStatusManager.UpdateStatus.NotApplicableRecalled:
                isGoodStatus = mSelectedStatuses.Contains( ComplianceStatusSummaryList.EntityStatus.Compliant );
                break;
          }

@@ -4,7 +4,7 @@ namespace VimIntegrityClient.Baseline.Controls
 
 	using System;
 	using System.Windows.Forms;
-	using Integrity.UpdateManager;
+	using static Integrity.UpdateManager;
 	using VimIntegrityClient.Controls;
 	using VimIntegrityClient.Common;
 	using VimIntegrityClient.Patches;

@@ -8,7 +8,6 @@ using Integrity;
 using VimIntegrityClient.Common;
 using VimIntegrityClient.Controls;
 using VimIntegrityClient.Resources;
-using VimIntegrityClient.Common.UILib;
 using VimIntegrityClient.Patches;
 using VimIntegrityClient.Patches.Data;
 using VimIntegrityClient.SyncCache;
@@ -343,7 +342,7 @@ namespace VimIntegrityClient.Baseline.Controls
          mBaselineType = baselineType;
 
          // mPatchLoader is assigned only for the vuHost target type. LoadPatches dereferences it.
-         if (baselineTargetType == SoftwareUpdateInfo.TargetType.vuHost)
+         if (baselineTargetType == SoftwareUpdateInfo.TargetType.HOST)
          {
             mPatchLoader = Globals.ActiveVumServer.HostPatchLoader;
          }

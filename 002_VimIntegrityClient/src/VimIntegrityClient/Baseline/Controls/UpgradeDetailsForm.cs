@@ -3,11 +3,9 @@ using System.Collections.Generic;
 using System.Drawing;
 using System.Windows.Forms;
 
-using EvteTo.CustomControls;
 using EvteTo.Presentation;
 using EvteTo.Presentation.DataLoaders;
 using VirtualInfrastructure;
-using Vmomi;
 
 using Integrity;
 using VimIntegrityClient.Common.Utils;
@@ -169,7 +167,7 @@ namespace VimIntegrityClient.Baseline.Controls
          for (int i = 0; i < upgradeBaselineSpec.Selectors.Count; i++)
          {
             Integrity.Va.UpgradeBaselineSelector selector = upgradeBaselineSpec.Selectors[i];
-            var upgradePO = new VAUpgradePO(selector, null);
+            var upgradePO = new VimIntegrityClient.UpgradeProducts.VAUpgradePO(selector, null);
             var upgradeRuleString = GetVAUpgradeRuleString(upgradePO);
             if (i == 0)
             {
@@ -188,7 +186,7 @@ namespace VimIntegrityClient.Baseline.Controls
          mBaselineIdToDetailRowIndexMap.Add(baselineInfo.Key + UPGRADE_DETAILS, upgradeDetailsIndex);
       }
 
-      string GetVAUpgradeRuleString(VAUpgradePO upgradePO)
+      string GetVAUpgradeRuleString(VimIntegrityClient.UpgradeProducts.VAUpgradePO upgradePO)
       {
          // Builds "Vendor Product " with a trailing space so it can be placed directly before the
          // action text in the format string. With no vendor and a product the result starts with a

@@ -8,7 +8,7 @@ namespace VimIntegrityClient.Baseline.Data
 	using Integrity;
 	using EvteTo.Presentation.GridViewEx.Data;
     using EvteTo.Presentation.DataLoaders;
-    using Integrity.BaselineGroupManager;
+    using static Integrity.BaselineGroupManager;
     using VirtualInfrastructure;
 	using VimIntegrityClient.Common.Utils;
 	using VimIntegrityClient.Resources;
@@ -44,11 +44,11 @@ namespace VimIntegrityClient.Baseline.Data
             {
                 // HOST_UPGRADES_BASELINE_TYPE is deprecated and mapped to HOST_PATCHES_BASELINE_TYPE.
                 
-                if (value == SoftwareUpdateInfo.TargetType.HOST_UPGRADES_BASELINE_TYPE)
+                if (value == SoftwareUpdateInfo.TargetType.HOST)
 			    {
 				    // Upgrade baselines are treated as patch baselines, and every assignment
 				    // rebuilds the tree through Reset.
-				    value = SoftwareUpdateInfo.TargetType.HOST_PATCHES_BASELINE_TYPE;
+				    value = SoftwareUpdateInfo.TargetType.HOST;
 			    }
             
                 this.mTargetType = value;

@@ -1,8 +1,8 @@
 using System;
 using System.Collections.Generic;
 using Integrity;
-using Integrity.BaselineManager;
-using Integrity.ComplianceStatusManager;
+using static Integrity.BaselineManager;
+using static Integrity.ComplianceStatusManager;
 using VimIntegrityClient.Common;
 using VimIntegrityClient.Common.Utils;
 using VirtualInfrastructure;

@@ -331,7 +331,7 @@ namespace VimIntegrityClient.Baseline.Data
         {
             switch (mBaselineTargetType)
             {
-                case SoftwareUpdateInfo.TargetType.Host:
+                case SoftwareUpdateInfo.TargetType.HOST:
                     {
                         mUpgradeRelease = VUMUtils.GetUpgradeReleaseFromBaselineSpec(baselineSpec);
                         // The key is kept so callers can tell whether the release changed during
@@ -342,7 +342,7 @@ namespace VimIntegrityClient.Baseline.Data
                     }
                     break;
 
-                case SoftwareUpdateInfo.TargetType.Virtual:
+                case SoftwareUpdateInfo.TargetType.VA:
                     {
                         mVAUpgradesProvider.LoadData();
                         Integrity.Va.UpgradeBaselineSpec vaBaseline = (Integrity.Va.UpgradeBaselineSpec)baselineSpec;
@@ -392,13 +392,13 @@ namespace VimIntegrityClient.Baseline.Data
                     {
                         switch (mBaselineTargetType)
                         {
-                            case SoftwareUpdateInfo.TargetType.Host:
+                            case SoftwareUpdateInfo.TargetType.HOST:
                                 {
                                     baselineSpec = new HostUpgradeBaselineSpec();
                                 }
                                 break;
 
-                            case SoftwareUpdateInfo.TargetType.Virtual:
+                            case SoftwareUpdateInfo.TargetType.VA:
                                 {
                                     baselineSpec = new Integrity.Va.UpgradeBaselineSpec();
                                 }
@@ -445,11 +445,11 @@ namespace VimIntegrityClient.Baseline.Data
                     }
                 case BaselineAttribute.BaselineType.Upgrade:
                     {
-                        if (mBaselineTargetType == SoftwareUpdateInfo.TargetType.Host)
+                        if (mBaselineTargetType == SoftwareUpdateInfo.TargetType.HOST)
                         {
                             CopyToHostUpgradeBaselineSpec(baselineSpec as UpgradeBaselineSpec);
                         }
-                        else if (mBaselineTargetType == SoftwareUpdateInfo.TargetType.Virtual)
+                        else if (mBaselineTargetType == SoftwareUpdateInfo.TargetType.VA)
                         {
                             CopyToVaUpgradeBaselineSpec(baselineSpec as Integrity.Va.UpgradeBaselineSpec);
                         }

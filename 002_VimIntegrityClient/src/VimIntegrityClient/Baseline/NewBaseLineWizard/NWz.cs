@@ -163,13 +163,13 @@ namespace VimIntegrityClient.Baseline.NewBaseLineWizard
          // table of contents.
          switch (mWizardData.BaselineType)
          {
-            case BaselineAttribute.BaselineType.PATCH:
+            case BaselineAttribute.BaselineType.Patch:
                UpdateTOCForPatch();
                break;
-            case BaselineAttribute.BaselineType.UPGRADE:
+            case BaselineAttribute.BaselineType.Upgrade:
                UpdateTOCForUpgrade();
                break;
-            case BaselineAttribute.BaselineType.EXTENSION:
+            case BaselineAttribute.BaselineType.Extension:
                UpdateTOCForExtension();
                break;
             default:
@@ -291,23 +291,23 @@ namespace VimIntegrityClient.Baseline.NewBaseLineWizard
                  
          switch (mWizardData.BaselineType)
          {
-            case BaselineAttribute.BaselineType.EXTENSION:
+            case BaselineAttribute.BaselineType.Extension:
                mPages.AddPage(mInclusionPage);
                break;
-            case BaselineAttribute.BaselineType.PATCH:
+            case BaselineAttribute.BaselineType.Patch:
                mPages.AddPage(mBaselineDynamicStaticPage);
                mPages.AddPage(mCriteriaPage);
                mPages.AddPage(mExclusionPage);
                mPages.AddPage(mInclusionPage);
                break;
-            case BaselineAttribute.BaselineType.UPGRADE:
-               // For an upgrade with a target other than HOST or VM, only the name page and
+            case BaselineAttribute.BaselineType.Upgrade:
+               // For an upgrade with a target other than HOST or VA, only the name page and
                // summary are shown.
                if (mWizardData.BaselineTargetType ==
                    Integrity.SoftwareUpdateInfo.TargetType.HOST)
                   mPages.AddPage(mHostUpgradePage);
                else if (mWizardData.BaselineTargetType ==
-                   Integrity.SoftwareUpdateInfo.TargetType.VM)
+                   Integrity.SoftwareUpdateInfo.TargetType.VA)
                {
                   mPages.AddPage(mVAUpgradeCustomizeListPage);
                }
@@ -366,15 +366,15 @@ namespace VimIntegrityClient.Baseline.NewBaseLineWizard
             {
                VUMUtils.OpenHelp("VUM_0046", this);
             }
-            else if (this.mWizardData.BaselineType == BaselineAttribute.BaselineType.UPGRADE)
+            else if (this.mWizardData.BaselineType == BaselineAttribute.BaselineType.Upgrade)
             {
                CallHelpForCreateUpgradeBaseline();
             }
-            else if (this.mWizardData.BaselineType == BaselineAttribute.BaselineType.PATCH)
+            else if (this.mWizardData.BaselineType == BaselineAttribute.BaselineType.Patch)
             {
                CallHelpForCreatePatchBaseline();
             }
-            else if (this.mWizardData.BaselineType == BaselineAttribute.BaselineType.EXTENSION)
+            else if (this.mWizardData.BaselineType == BaselineAttribute.BaselineType.Extension)
             {
                CallHelpForCreateExtensionBaseline();
             }
@@ -391,15 +391,15 @@ namespace VimIntegrityClient.Baseline.NewBaseLineWizard
 
       private void CallHelpForEditing()
       {
-         if (this.mWizardData.BaselineType == BaselineAttribute.BaselineType.UPGRADE)
+         if (this.mWizardData.BaselineType == BaselineAttribute.BaselineType.Upgrade)
          {
             this.CallHelpForEditUpgradeBaseline();
          }
-         else if (this.mWizardData.BaselineType == BaselineAttribute.BaselineType.PATCH)
+         else if (this.mWizardData.BaselineType == BaselineAttribute.BaselineType.Patch)
          {
             CallHelpForEditPatchBaseline();
          }
-         else if (mWizardData.BaselineType == BaselineAttribute.BaselineType.EXTENSION)
+         else if (mWizardData.BaselineType == BaselineAttribute.BaselineType.Extension)
          {
             CallHelpForEditExtensionBaseline();
          }
@@ -684,7 +684,7 @@ namespace VimIntegrityClient.Baseline.NewBaseLineWizard
                mPages.Rethread(mHostUpgradePage, mSummaryPage);
                break;
 
-            case Integrity.SoftwareUpdateInfo.TargetType.VM:
+            case Integrity.SoftwareUpdateInfo.TargetType.VA:
                mPages.Rethread(mBaselineNameAndTypePage, mVAUpgradeCustomizeListPage);
                mPages.Rethread(mVAUpgradeCustomizeListPage, mSummaryPage);
                break;
@@ -827,27 +827,27 @@ namespace VimIntegrityClient.Baseline.NewBaseLineWizard
 
          // On creation every page is built, because the user can still switch type; on edit only
          // the edited type's pages exist.
-         if ((mBaselineInfo == null) || (this.mWizardData.BaselineType == BaselineAttribute.BaselineType.EXTENSION))
+         if ((mBaselineInfo == null) || (this.mWizardData.BaselineType == BaselineAttribute.BaselineType.Extension))
          {
             this.InitExtensionPages();
          }
 
-         if ((mBaselineInfo == null) || (this.mWizardData.BaselineType == BaselineAttribute.BaselineType.PATCH))
+         if ((mBaselineInfo == null) || (this.mWizardData.BaselineType == BaselineAttribute.BaselineType.Patch))
          {
             // Also builds the inclusion page, which patch and extension flows share.
             this.InitPatchesPages();
          }
 
          if ((mBaselineInfo == null) || 
-             ((this.mWizardData.BaselineType == BaselineAttribute.BaselineType.UPGRADE) &&
+             ((this.mWizardData.BaselineType == BaselineAttribute.BaselineType.Upgrade) &&
               (this.mWizardData.BaselineTargetType == Integrity.SoftwareUpdateInfo.TargetType.HOST)))
          {
             this.InitHostUpgradePages();
          }
 
          if ((mBaselineInfo == null) ||
-             ((this.mWizardData.BaselineType == BaselineAttribute.BaselineType.UPGRADE) &&
-              (this.mWizardData.BaselineTargetType == Integrity.SoftwareUpdateInfo.TargetType.VM)))
+             ((this.mWizardData.BaselineType == BaselineAttribute.BaselineType.Upgrade) &&
+              (this.mWizardData.BaselineTargetType == Integrity.SoftwareUpdateInfo.TargetType.VA)))
          {
             this.InitVAUpgradePages();
          }

@@ -1,4 +1,3 @@
-using VimIntegrityClient.Resources;
 
 namespace VimIntegrityClient.Baseline.NewBaseLineWizard
 {

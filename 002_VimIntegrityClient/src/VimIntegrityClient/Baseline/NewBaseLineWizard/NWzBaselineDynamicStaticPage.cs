@@ -92,11 +92,11 @@ namespace VimIntegrityClient.Baseline.NewBaseLineWizard
          // Only patch and upgrade have labels; any other type sets empty strings.
          switch (mWizardData.BaselineType)
          {
-            case Integrity.BaselineAttribute.BaselineType.PATCH:
+            case Integrity.BaselineAttribute.BaselineType.Patch:
                displayString = StringResources.NewBaselineWz_Baseline_PatchOptions;
                break;
 
-            case Integrity.BaselineAttribute.BaselineType.UPGRADE:
+            case Integrity.BaselineAttribute.BaselineType.Upgrade:
                displayString = StringResources.NewBaselineWz_Baseline_UpgradeOptions;
                break;
          }

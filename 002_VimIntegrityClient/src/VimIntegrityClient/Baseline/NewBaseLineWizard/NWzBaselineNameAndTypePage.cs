@@ -8,7 +8,6 @@ using VpxClientCommon.WizardFramework;
 using VimIntegrityClient.Baseline.Controls;
 using VimIntegrityClient.Common;
 using VimIntegrityClient.Resources;
-using VimIntegrityClient.Utils;
 using VimIntegrityClient.Common.Utils;
 using VimIntegrityClient.Baseline.Data;
 using VpxClientCommon.Util;
@@ -201,7 +200,7 @@ namespace VimIntegrityClient.Baseline.NewBaseLineWizard
       {
          // Any target other than Host selects the appliance upgrade button, whatever BaselineType
          // holds.
-         if(mExecutionContext.BaselineTargetType == SoftwareUpdateInfo.TargetType.Host)
+         if(mExecutionContext.BaselineTargetType == SoftwareUpdateInfo.TargetType.HOST)
          {
             switch (mExecutionContext.BaselineType)
             {
@@ -251,28 +250,28 @@ namespace VimIntegrityClient.Baseline.NewBaseLineWizard
 
       private void UpdateWizardData()
       {
-         // If no button is checked, the target stays None with type Patch.
-         SoftwareUpdateInfo.TargetType target = SoftwareUpdateInfo.TargetType.None;
+         // If no button is checked, the target stays HOST with type Patch.
+         SoftwareUpdateInfo.TargetType target = SoftwareUpdateInfo.TargetType.HOST;
          BaselineAttribute.BaselineType type = BaselineAttribute.BaselineType.Patch;
 
          if (mHostPatchRadioButton.Checked)
          {
-            target = SoftwareUpdateInfo.TargetType.Host;
+            target = SoftwareUpdateInfo.TargetType.HOST;
             type = BaselineAttribute.BaselineType.Patch;
          }
          else if (mHostExtensionRadioButton.Checked)
          {
-            target = SoftwareUpdateInfo.TargetType.Host;
+            target = SoftwareUpdateInfo.TargetType.HOST;
             type = BaselineAttribute.BaselineType.Extension;
          }
          else if (mHostUpgradeRadioButton.Checked)
          {
-            target = SoftwareUpdateInfo.TargetType.Host;
+            target = SoftwareUpdateInfo.TargetType.HOST;
             type = BaselineAttribute.BaselineType.Upgrade;
          }
          else if (mVAUpgradeRadioButton.Checked)
          {
-            target = SoftwareUpdateInfo.TargetType.VirtualMachine;
+            target = SoftwareUpdateInfo.TargetType.VA;
             type = BaselineAttribute.BaselineType.Upgrade;
          }
 

@@ -47,7 +47,7 @@ namespace VimIntegrityClient.Baseline.NewBaseLineWizard
 
         public NWzExecutionContext()
         {
-            mBaselineTargetType = SoftwareUpdateInfo.TargetType.Host;
+            mBaselineTargetType = SoftwareUpdateInfo.TargetType.HOST;
             mBaselineType = BaselineAttribute.BaselineType.Patch;
         }
 
@@ -104,7 +104,7 @@ namespace VimIntegrityClient.Baseline.NewBaseLineWizard
                 return;
             }
 
-            if (baselineTargetType == SoftwareUpdateInfo.TargetType.Host)
+            if (baselineTargetType == SoftwareUpdateInfo.TargetType.HOST)
             {
                 mAllowedExecutionContext.Add(ExecutionContextType.HostPatch);
                 mAllowedExecutionContext.Add(ExecutionContextType.HostExtension);

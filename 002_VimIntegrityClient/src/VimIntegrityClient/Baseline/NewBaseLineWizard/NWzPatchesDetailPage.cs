@@ -1,7 +1,6 @@
 using System;
 using System.ComponentModel;
 using System.Drawing;
-using VIPlugins=EvteTo.VIClient.Plugins2;
 using System.Windows.Forms;
 
 using Integrity;

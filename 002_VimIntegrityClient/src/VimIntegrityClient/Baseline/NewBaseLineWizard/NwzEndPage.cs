@@ -3,9 +3,8 @@ using System.Collections.Generic;
 using System.Drawing;
 using System.Windows.Forms;
 
-using VIPlugins = EvteTo.VIClient.Plugins2;
 using VirtualInfrastructure;
-using Integrity.Va.UpgradeBaselineSelector;
+using static Integrity.Va.UpgradeBaselineSelector;
 using VpxClientCommon.WizardFramework;
 
 using VimIntegrityClient;
@@ -139,7 +138,7 @@ namespace VimIntegrityClient.Baseline.NewBaseLineWizard
                AddPatchesTree();
                break;
 
-            case BaselineAttribute.BaselineType.HostUpgrade:
+            case BaselineAttribute.BaselineType.Upgrade:
                {
                   // A host upgrade baseline whose target is neither host nor appliance gets no
                   // upgrade rows at all.
@@ -147,7 +146,7 @@ namespace VimIntegrityClient.Baseline.NewBaseLineWizard
                   {
                      BuildHostUpgradeSummary();
                   }
-                  else if (mWizardData.BaselineTargetType == SoftwareUpdateInfo.TargetType.APPLIANCE)
+                  else if (mWizardData.BaselineTargetType == SoftwareUpdateInfo.TargetType.VA)
                   {
                      BuildVAUpgradeSummary();
                   }

@@ -150,7 +150,7 @@ namespace VimIntegrityClient.Baseline.NewBaselineGroupWizard
       private void InitializeTargetType()
       {
           // Setting Checked raises OnCheckChanged, which writes TargetType back from the button
-          // state. For any non-host type, the stored value then becomes VA.
+          // state. For any non-host type, the stored value then becomes VM.
           if (mWizardData.TargetType == SoftwareUpdateInfo.TargetType.HOST)
           {
               // This is the default choice in New Group wizard.
@@ -206,8 +206,8 @@ namespace VimIntegrityClient.Baseline.NewBaselineGroupWizard
       private void OnCheckChanged(object sender, EventArgs e)
       {
           // This runs for both buttons, on checking and on unchecking. Any state where Host is not
-          // checked maps to VA.
-          SoftwareUpdateInfo.TargetType targetType = SoftwareUpdateInfo.TargetType.VA;
+          // checked maps to VM (the group of VMs and virtual appliances).
+          SoftwareUpdateInfo.TargetType targetType = SoftwareUpdateInfo.TargetType.VM;
           if(mHostGroupRadioButton.Checked)
           {
               targetType = SoftwareUpdateInfo.TargetType.HOST;

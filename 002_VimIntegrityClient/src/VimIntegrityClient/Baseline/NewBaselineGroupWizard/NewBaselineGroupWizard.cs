@@ -6,10 +6,10 @@ using System.Drawing;
 using System.Windows.Forms;
 
 using Integrity;
-using Integrity.BaselineAttribute;
-using Integrity.BaselineGroupManager;
+using static Integrity.BaselineAttribute;
+using static Integrity.BaselineGroupManager;
 using Integrity.Fault;
-using Integrity.SoftwareUpdateInfo;
+using static Integrity.SoftwareUpdateInfo;
 
 using VimIntegrityClient.Baseline.Data;
 using VimIntegrityClient.Common;
@@ -21,7 +21,6 @@ using EvteTo.CustomControls;
 using VpxClientCommon.WizardFramework;
 
 using VirtualInfrastructure;
-using VpxClientCommon;
 using VpxClientCommon.Util;
 
 namespace VimIntegrityClient.Baseline.NewBaselineGroupWizard
@@ -208,7 +207,7 @@ namespace VimIntegrityClient.Baseline.NewBaselineGroupWizard
          // Only Host targets get the patch and extension pages. Other targets show name and type,
          // upgrades and the summary, so Back, Next and SetButtonsState must find positions with
          // IndexOf rather than fixed indexes.
-         if ( mWizardData.TargetType == TargetType.Host )
+         if ( mWizardData.TargetType == TargetType.HOST )
          {
             mTreeView.Nodes.Add( mPatchesNode );
             mTreeView.Nodes.Add( mExtensionNode );
@@ -395,7 +394,7 @@ namespace VimIntegrityClient.Baseline.NewBaselineGroupWizard
          {
             VUMUtils.OpenHelp( "VUM_0085", this );
          }
-         else if ( mWizardData.TargetType == TargetType.Host )
+         else if ( mWizardData.TargetType == TargetType.HOST )
          {
             if ( mActivePage == mUpgradesPage )
             {

@@ -3,11 +3,9 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 using Integrity;
-using VimIntegrityClient.Application;
 using VimIntegrityClient.Baseline.Data;
 using VimIntegrityClient.Baseline.NewBaseLineWizard;
 using VimIntegrityClient.Common;
-using VimIntegrityClient.Common.UiCommands;
 using VimIntegrityClient.Common.Utils;
 using VimIntegrityClient.Controls;
 using VimIntegrityClient.Resources;
@@ -124,7 +122,7 @@ namespace VimIntegrityClient.Baseline.NewBaselineGroupWizard
          context.BaselineType = mBaselineType;
          context.SetAllowedExecutionContext( mWizardData.TargetType, mBaselineType );
 
-         BaselineManager.NewBaseline( context );
+         UiCommands.BaselineManager.NewBaseline( context );
       }
 
       /// <summary>

@@ -3,18 +3,12 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-using EvteTo.Vim;
-using Integrity = EvteTo.Vim.Integrity;
-using VirtualInfrastructure = EvteTo.Vim;
 
 using VpxClientCommon.WizardFramework;
-using EvteTo.VirtualInfrastructure.Views.Icons;
-using EvteTo.Vim.UI.Integrity;
-using EvteTo.Vim.UI.Integrity.UiCommands;
 using VimIntegrityClient.Baseline.Data;
 using VimIntegrityClient.Baseline.NewBaseLineWizard;
 using VimIntegrityClient.Common;
-using VimIntegrityClient.Common.UiCommands;
+using static VimIntegrityClient.Common.UiCommands;
 using VimIntegrityClient.Common.Utils;
 using VimIntegrityClient.Resources;
 using EvteTo.Presentation;
@@ -257,7 +251,7 @@ namespace VimIntegrityClient.Baseline.NewBaselineGroupWizard
       {
          // Show wizard
          NWzExecutionContext executionContext = new NWzExecutionContext();
-         executionContext.BaselineType = VirtualInfrastructure.Integrity.BaselineAttribute.BaselineType.UPGRADE;
+         executionContext.BaselineType = Integrity.BaselineAttribute.BaselineType.Upgrade;
          Integrity.SoftwareUpdateInfo.TargetType targetType = Integrity.SoftwareUpdateInfo.TargetType.HOST;
 
          // For a VM baseline group, the new baseline wizard is opened for the VA target type.
@@ -269,7 +263,7 @@ namespace VimIntegrityClient.Baseline.NewBaselineGroupWizard
 
          executionContext.BaselineTargetType = targetType;
          executionContext.SetAllowedExecutionContext(
-            targetType, VirtualInfrastructure.Integrity.BaselineAttribute.BaselineType.UPGRADE);
+            targetType, Integrity.BaselineAttribute.BaselineType.Upgrade);
 
          // The new baseline is not added to this page here; it appears only when the baseline
          // loader raises DataUpdated and the list is rebuilt.

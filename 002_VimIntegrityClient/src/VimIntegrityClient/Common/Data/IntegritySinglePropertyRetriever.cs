@@ -1,4 +1,3 @@
-using VirtualInfrastructure;
 using EvteTo.Presentation.DataLoaders;
 
 namespace VimIntegrityClient.Common.Data {

@@ -1,8 +1,6 @@
 using EvteTo.Presentation.GridViewEx.Painters;
-using VirtualInfrastructure.Utils;
 using EvteTo.Presentation.DataLoaders;
 using VimIntegrityClient.Common.Data;
-using VirtualInfrastructure;
 using EvteTo.Presentation.GridViewEx.Columns;
 
 namespace VimIntegrityClient.Common.GridViewEx {

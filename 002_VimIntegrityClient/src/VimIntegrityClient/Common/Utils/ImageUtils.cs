@@ -6,9 +6,7 @@ using System.Collections.Generic;
 using System.Drawing;
 using System.Reflection;
 using Integrity;
-using EvteTo.CustomControls;
 using VmomiSupport;
-using VirtualInfrastructure;
 using VpxClientCommon;
 using EvteTo.Presentation.GridViewEx.Data;
 
@@ -53,7 +51,7 @@ namespace VimIntegrityClient.Common.Utils
                   resName = "inventory/" + field.Name;
                   // Add throws if two constants share a value. That is why each constant must be
                   // unique.
-                  sInventoryImages.Add(resConst, Localization.Resource.GetImage(resName));
+                  sInventoryImages.Add(resConst, VpxClientCommon.Localization.Resource.GetImage(resName));
                }
             }
          }
@@ -72,7 +70,7 @@ namespace VimIntegrityClient.Common.Utils
             case SoftwareUpdateInfo.TargetType.VM:
                return Resources.ImageResources.vm_baseline;
 
-            case SoftwareUpdateInfo.TargetType.VIRTUAL_APP:
+            case SoftwareUpdateInfo.TargetType.VA:
                return Resources.ImageResources.va_baseline;
 
             // Any other target type shows the host baseline icon.
@@ -85,13 +83,13 @@ namespace VimIntegrityClient.Common.Utils
       {
          switch (status)
          {
-            case BaselineComplianceStatus.Status.COMPLIANT:
+            case BaselineComplianceStatus.Status.Compliant:
                return Resources.ImageResources.compliant_12x;
 
-            case BaselineComplianceStatus.Status.NON_COMPLIANT:
+            case BaselineComplianceStatus.Status.NotCompliant:
                return Resources.ImageResources.non_compliant_12x;
 
-            case BaselineComplianceStatus.Status.UNAVAILABLE:
+            case BaselineComplianceStatus.Status.Incompatible:
                return Resources.ImageResources.warning;
 
             // Statuses without their own icon fall back to the unknown icon.
@@ -581,27 +579,27 @@ namespace VimIntegrityClient.Common.Utils
          string updateDisplayString = Globals.ActiveVumServer.EnumDescriptions.PatchComplianceStatus.Val(updateStatus);
          switch (updateStatus)
          {
-            case ComplianceStatusManager.UpdateStatus.INCOMPLIANT:
-            case ComplianceStatusManager.UpdateStatus.NOT_COMPLIANT:
+            case ComplianceStatusManager.UpdateStatus.Missing:
+            case ComplianceStatusManager.UpdateStatus.NewModule:
                return new TextWithImage(updateDisplayString, Resources.ImageResources.non_compliant_12x);
 
-            case ComplianceStatusManager.UpdateStatus.PATCH_STAGE_SUCCEEDED:
+            case ComplianceStatusManager.UpdateStatus.Staged:
                return new TextWithImage(updateDisplayString, Resources.ImageResources.staged_update);
 
-            case ComplianceStatusManager.UpdateStatus.UNKNOWN:
+            case ComplianceStatusManager.UpdateStatus.Unknown:
                return new TextWithImage(updateDisplayString, Resources.ImageResources.unknown_12x);
 
-            case ComplianceStatusManager.UpdateStatus.SCAN_ERROR:
+            case ComplianceStatusManager.UpdateStatus.Conflict:
                // Scan errors get no icon. A "-- " prefix is added to the text instead.
                updateDisplayString = "-- " + updateDisplayString;
                return new TextWithImage(updateDisplayString, null);
 
-            case ComplianceStatusManager.UpdateStatus.TRANSITION:
-            case ComplianceStatusManager.UpdateStatus.UPGRADE_OK:
+            case ComplianceStatusManager.UpdateStatus.InstalledRecalled:
+            case ComplianceStatusManager.UpdateStatus.MissingRecalled:
                return new TextWithImage(updateDisplayString, Resources.ImageResources.warning);
 
             default:
-               updateDisplayString = Globals.ActiveVumServer.EnumDescriptions.PatchComplianceStatus.Val(ComplianceStatusManager.UpdateStatus.UNKNOWN);
+               updateDisplayString = Globals.ActiveVumServer.EnumDescriptions.PatchComplianceStatus.Val(ComplianceStatusManager.UpdateStatus.Unknown);
                return new TextWithImage(updateDisplayString, Resources.ImageResources.unknown_12x);
          }
 
@@ -618,47 +616,47 @@ namespace VimIntegrityClient.Common.Utils
 
          switch (status)
          {
-            case ComplianceStatusManager.UpdateStatus.COMPLIANT:
-            case ComplianceStatusManager.UpdateStatus.PATCH_SCAN_SUCCEEDED:
-            case ComplianceStatusManager.UpdateStatus.UBERALL_JAM_SCAN_SUCCEEDED:
-            case ComplianceStatusManager.UpdateStatus.SCAN_SUCCEEDED:
+            case ComplianceStatusManager.UpdateStatus.Installed:
+            case ComplianceStatusManager.UpdateStatus.NotApplicable:
+            case ComplianceStatusManager.UpdateStatus.ObsoletedByHost:
+            case ComplianceStatusManager.UpdateStatus.NotApplicableRecalled:
                icon = Resources.ImageResources.compliant_12x;
                break;
 
-            case ComplianceStatusManager.UpdateStatus.NOT_COMPLIANT:
-            case ComplianceStatusManager.UpdateStatus.UPGRADE_SCAN_SUCCEEDED:
-            case ComplianceStatusManager.UpdateStatus.UPGRADE_CHECK_SUCCEEDED:
+            case ComplianceStatusManager.UpdateStatus.Missing:
+            case ComplianceStatusManager.UpdateStatus.NewModule:
+            case ComplianceStatusManager.UpdateStatus.MissingPackage:
                icon = Resources.ImageResources.non_compliant_12x;
                break;
 
-            case ComplianceStatusManager.UpdateStatus.PATCH_STAGE_SUCCEEDED:
+            case ComplianceStatusManager.UpdateStatus.Staged:
                icon = Resources.ImageResources.staged_update;
                break;
 
-            case ComplianceStatusManager.UpdateStatus.UNKNOWN:
+            case ComplianceStatusManager.UpdateStatus.Unknown:
                icon = Resources.ImageResources.unknown_12x;
                break;
 
-            case ComplianceStatusManager.UpdateStatus.TRANSITION:
-            case ComplianceStatusManager.UpdateStatus.UPGRADE_OK:
-            case ComplianceStatusManager.UpdateStatus.UPGRADE_NOT_APPLICABLE:
-            case ComplianceStatusManager.UpdateStatus.UPGRADE_HOST_NOT_RESPONDING_ERROR:
-            case ComplianceStatusManager.UpdateStatus.UPGRADE_UNABLE_TO_ENTER_MAINTENANCE_MODE_ERROR:
-            case ComplianceStatusManager.UpdateStatus.UPGRADE_INSTALLATION_ERROR:
-            case ComplianceStatusManager.UpdateStatus.UPGRADE_VM_DEVICE_BACKING_ERROR:
-            case ComplianceStatusManager.UpdateStatus.UPGRADE_COMPONENT_NOT_AVAILABLE:
+            case ComplianceStatusManager.UpdateStatus.InstalledRecalled:
+            case ComplianceStatusManager.UpdateStatus.MissingRecalled:
+            case ComplianceStatusManager.UpdateStatus.NewModuleRecalled:
+            case ComplianceStatusManager.UpdateStatus.PrerequisiteRecalled:
+            case ComplianceStatusManager.UpdateStatus.PrerequisiteRecalledInstalled:
+            case ComplianceStatusManager.UpdateStatus.UnsupportedUpgrade:
+            case ComplianceStatusManager.UpdateStatus.IncompatibleSoftwareConfig:
+            case ComplianceStatusManager.UpdateStatus.IncompatibleHardware:
                icon = Resources.ImageResources.warning;
                break;
 
-            case ComplianceStatusManager.UpdateStatus.PATCH_SCAN_ERROR:
-            case ComplianceStatusManager.UpdateStatus.SCAN_ERROR:
+            case ComplianceStatusManager.UpdateStatus.Conflict:
+            case ComplianceStatusManager.UpdateStatus.ConflictingNewModule:
                display = "-- " + display;
                break;
 
-            case ComplianceStatusManager.UpdateStatus.INCOMPLIANT:
-               // INCOMPLIANT gets the non-compliant icon only for UBERALL_JAM baselines. For other
+            case ComplianceStatusManager.UpdateStatus.NotInstallable:
+               // NotInstallable gets the non-compliant icon only for upgrade baselines. For other
                // baselines it is shown like an error, with "--" and no icon.
-               if (baselineType == BaselineAttribute.BaselineType.UBERALL_JAM)
+               if (baselineType == BaselineAttribute.BaselineType.Upgrade)
                {
                   icon = Resources.ImageResources.non_compliant_12x;
                }

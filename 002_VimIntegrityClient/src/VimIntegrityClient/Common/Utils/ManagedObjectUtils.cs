@@ -8,7 +8,6 @@ using VIM = VirtualInfrastructure;
 
 using VimIntegrityClient.Resources;
 using VimIntegrityClient.Common.Data;
-using VimIntegrityClient.Common.UI;
 
 namespace VimIntegrityClient.Common.Utils
 {

@@ -1,13 +1,5 @@
 using System.Windows.Forms;
-using VpxClientCommon;
-using VpxClientCommon.Util;
 using Integrity;
-using EvteTo.CustomControls;
-using VirtualInfrastructure;
-using EvteTo.CustomControls.Binding;
-using EvteTo.CustomControls.Binding.Builders;
-using EvteTo.Presentation.GridViewEx.Commands;
-using VimIntegrityClient.Common.Customizing;
 
 namespace VimIntegrityClient.Common.Utils
 {

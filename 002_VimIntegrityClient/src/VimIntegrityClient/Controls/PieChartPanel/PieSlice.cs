@@ -3,7 +3,6 @@ using System.Drawing.Drawing2D;
 using System.ComponentModel;
 using System.Windows.Forms;
 using System.Windows.Forms.Design;
-using VIPlugins2;
 
 namespace VimIntegrityClient.Controls.PieChartPanel
 {

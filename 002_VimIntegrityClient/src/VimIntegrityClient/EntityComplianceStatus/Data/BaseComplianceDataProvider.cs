@@ -13,6 +13,7 @@ using VirtualInfrastructure.Utils;
 using VimIntegrityClient.Resources;
 using BaselineGroupInfo = Integrity.BaselineGroupManager.BaselineGroupInfo;
 using BaselineComplianceStatus = Integrity.BaselineComplianceStatus;
+using Log = VimIntegrityClient.Common.Log;
 
 namespace VimIntegrityClient.EntityComplianceStatus.Data
 {
@@ -440,15 +441,15 @@ namespace VimIntegrityClient.EntityComplianceStatus.Data
 
             switch (po.Status)
             {
-               case BaselineComplianceStatus.Status.NOT_COMPLIANT:
+               case BaselineComplianceStatus.Status.NotCompliant:
                   hasNotcompliant = true;
                   continue;
 
-               case BaselineComplianceStatus.Status.NOT_COMPATIBLE:
+               case BaselineComplianceStatus.Status.Incompatible:
                   hasNotCompatible = true;
                   continue;
 
-               case BaselineComplianceStatus.Status.UNKNOWN:
+               case BaselineComplianceStatus.Status.Unknown:
                   hasUnknownStatus = true;
                   continue;
             }
@@ -457,19 +458,19 @@ namespace VimIntegrityClient.EntityComplianceStatus.Data
          BaselineComplianceStatus.Status allItemStatus;
          if (hasNotcompliant)
          {
-            allItemStatus = BaselineComplianceStatus.Status.NOT_COMPLIANT;
+            allItemStatus = BaselineComplianceStatus.Status.NotCompliant;
          }
          else if (hasNotCompatible)
          {
-            allItemStatus = BaselineComplianceStatus.Status.NOT_COMPATIBLE;
+            allItemStatus = BaselineComplianceStatus.Status.Incompatible;
          }
          else if (hasUnknownStatus)
          {
-            allItemStatus = BaselineComplianceStatus.Status.UNKNOWN;
+            allItemStatus = BaselineComplianceStatus.Status.Unknown;
          }
          else
          {
-            allItemStatus = BaselineComplianceStatus.Status.COMPLIANT;
+            allItemStatus = BaselineComplianceStatus.Status.Compliant;
          }
 
          return allItemStatus;
@@ -482,10 +483,10 @@ namespace VimIntegrityClient.EntityComplianceStatus.Data
       {
          // The order of appends follows the severity order used by GetAllItemStatus.
          mStatuses = new StringArray();
-         mStatuses.Append(EnumUtils.ConvertEnumToString(BaselineComplianceStatus.Status.NOT_COMPLIANT));
-         mStatuses.Append(EnumUtils.ConvertEnumToString(BaselineComplianceStatus.Status.NOT_COMPATIBLE));
-         mStatuses.Append(EnumUtils.ConvertEnumToString(BaselineComplianceStatus.Status.UNKNOWN));
-         mStatuses.Append(EnumUtils.ConvertEnumToString(BaselineComplianceStatus.Status.COMPLIANT));
+         mStatuses.Append(EnumUtils.ConvertEnumToString(BaselineComplianceStatus.Status.NotCompliant));
+         mStatuses.Append(EnumUtils.ConvertEnumToString(BaselineComplianceStatus.Status.Incompatible));
+         mStatuses.Append(EnumUtils.ConvertEnumToString(BaselineComplianceStatus.Status.Unknown));
+         mStatuses.Append(EnumUtils.ConvertEnumToString(BaselineComplianceStatus.Status.Compliant));
       }
 
       /// <summary>
@@ -545,10 +546,10 @@ namespace VimIntegrityClient.EntityComplianceStatus.Data
          // both VM and virtual appliance ones. Any other view style rejects everything.
          Integrity.SoftwareUpdateInfo.TargetType target = EnumUtils.ConvertStringToEnum<Integrity.SoftwareUpdateInfo.TargetType>(targetType);
          return (Globals.InventoryViewStyle == Globals.ViewStyle.HostAndClusters &&
-                 target == Integrity.SoftwareUpdateInfo.TargetType.TargetType_HOST) ||
+                 target == Integrity.SoftwareUpdateInfo.TargetType.HOST) ||
                 (Globals.InventoryViewStyle == Globals.ViewStyle.VMsAndTemplates &&
-                 (target == Integrity.SoftwareUpdateInfo.TargetType.TargetType_VM ||
-                  target == Integrity.SoftwareUpdateInfo.TargetType.TargetType_VA));
+                 (target == Integrity.SoftwareUpdateInfo.TargetType.VM ||
+                  target == Integrity.SoftwareUpdateInfo.TargetType.VA));
       }
       #endregion Private Methods
 

@@ -196,7 +196,7 @@ namespace VimIntegrityClient.EntityComplianceStatus.Data
             mBaselineIds = new IntArray();
             // The overall status starts as COMPLIANT, the lowest severity, and nothing here lowers
             // it; subclasses must raise it.
-            mStatus = BaselineComplianceStatus.Status.COMPLIANT;
+            mStatus = BaselineComplianceStatus.Status.Compliant;
             
             SetEntityName();
             SetEntityType();
@@ -214,9 +214,9 @@ namespace VimIntegrityClient.EntityComplianceStatus.Data
         {
             // COMPLIANT is the neutral starting value for severity merging, so any later worse
             // status wins.
-            mPatchStatus = BaselineComplianceStatus.Status.COMPLIANT;
-            mUpgradeStatus = BaselineComplianceStatus.Status.COMPLIANT;
-            mExtensionStatus = BaselineComplianceStatus.Status.COMPLIANT;
+            mPatchStatus = BaselineComplianceStatus.Status.Compliant;
+            mUpgradeStatus = BaselineComplianceStatus.Status.Compliant;
+            mExtensionStatus = BaselineComplianceStatus.Status.Compliant;
         }
 
         public virtual void UpdateForNoBaselines()
@@ -297,19 +297,19 @@ namespace VimIntegrityClient.EntityComplianceStatus.Data
             BaselineComplianceStatus.Status status;
             if (hasNotCompliant)
             { 
-                status = BaselineComplianceStatus.Status.NOT_COMPLIANT; 
+                status = BaselineComplianceStatus.Status.NotCompliant; 
             }
             else if (hasNotCompatible)
             { 
-                status = BaselineComplianceStatus.Status.NOT_COMPATIBLE; 
+                status = BaselineComplianceStatus.Status.Incompatible; 
             }
             else if (hasUnknown)
             { 
-                status = BaselineComplianceStatus.Status.UNKNOWN; 
+                status = BaselineComplianceStatus.Status.Unknown; 
             } 
             else
             { 
-                status = BaselineComplianceStatus.Status.COMPLIANT; 
+                status = BaselineComplianceStatus.Status.Compliant; 
             }
             
             return status;
@@ -333,15 +333,15 @@ namespace VimIntegrityClient.EntityComplianceStatus.Data
         {
             // Merges the three categories with the same severity order. For example, patch
             // COMPLIANT, extension UNKNOWN and upgrade NOT_COMPATIBLE give NOT_COMPATIBLE.
-            bool hasNotCompliant = (patchStatus == BaselineComplianceStatus.Status.NOT_COMPLIANT || 
-                                    extensionStatus == BaselineComplianceStatus.Status.NOT_COMPLIANT || 
-                                    upgradeStatus == BaselineComplianceStatus.Status.NOT_COMPLIANT);
-            bool hasNotCompatible = (patchStatus == BaselineComplianceStatus.Status.NOT_COMPATIBLE || 
-                                     extensionStatus == BaselineComplianceStatus.Status.NOT_COMPATIBLE || 
-                                     upgradeStatus == BaselineComplianceStatus.Status.NOT_COMPATIBLE);
-            bool hasUnknown = (patchStatus == BaselineComplianceStatus.Status.UNKNOWN || 
-                     extensionStatus == BaselineComplianceStatus.Status.UNKNOWN || 
-                     upgradeStatus == BaselineComplianceStatus.Status.UNKNOWN);
+            bool hasNotCompliant = (patchStatus == BaselineComplianceStatus.Status.NotCompliant || 
+                                    extensionStatus == BaselineComplianceStatus.Status.NotCompliant || 
+                                    upgradeStatus == BaselineComplianceStatus.Status.NotCompliant);
+            bool hasNotCompatible = (patchStatus == BaselineComplianceStatus.Status.Incompatible || 
+                                     extensionStatus == BaselineComplianceStatus.Status.Incompatible || 
+                                     upgradeStatus == BaselineComplianceStatus.Status.Incompatible);
+            bool hasUnknown = (patchStatus == BaselineComplianceStatus.Status.Unknown || 
+                     extensionStatus == BaselineComplianceStatus.Status.Unknown || 
+                     upgradeStatus == BaselineComplianceStatus.Status.Unknown);
 
             return GetStatus(hasNotCompliant, hasNotCompatible, hasUnknown);
         }

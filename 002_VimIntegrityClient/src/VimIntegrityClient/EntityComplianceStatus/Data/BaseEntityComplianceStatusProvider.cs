@@ -1,14 +1,9 @@
 using System;
 using System.Collections.Generic;
-using Vmomi = EvteTo.Vim;
-using Integrity = EvteTo.Integrity;
 using EvteTo.Presentation.DataLoaders;
-using EvteTo.Vim;
+using Vmomi;
 using VirtualInfrastructure;
-using EvteTo.Vim.VimClient;
 using VimIntegrityClient.Common;
-using VimIntegrityClient.Common.ExternalResources;
-using VimIntegrityClient.Resources;
 using VimIntegrityClient.SyncCache;
 
 namespace VimIntegrityClient.EntityComplianceStatus.Data
@@ -172,16 +167,16 @@ namespace VimIntegrityClient.EntityComplianceStatus.Data
             // in none of the totals.
             switch (po.Status)
             {
-               case Integrity.BaselineComplianceStatus.Status.COMPLIANT:
+               case Integrity.BaselineComplianceStatus.Status.Compliant:
                   ++mCompliantEntities;
                   break;
-               case Integrity.BaselineComplianceStatus.Status.NOT_COMPLIANT:
+               case Integrity.BaselineComplianceStatus.Status.NotCompliant:
                   ++mNotCompliantEntities;
                   break;
-               case Integrity.BaselineComplianceStatus.Status.UNKNOWN:
+               case Integrity.BaselineComplianceStatus.Status.Unknown:
                   ++mUnknownEntities;
                   break;
-               case Integrity.BaselineComplianceStatus.Status.NOT_COMPATIBLE:
+               case Integrity.BaselineComplianceStatus.Status.Incompatible:
                   ++mNotCompatibleEntities;
                   break;
             }
@@ -193,16 +188,16 @@ namespace VimIntegrityClient.EntityComplianceStatus.Data
          ComplianceStatusSummaryList.EntityStatus summaryStatus;
          switch (status)
          {
-            case Integrity.BaselineComplianceStatus.Status.COMPLIANT:
+            case Integrity.BaselineComplianceStatus.Status.Compliant:
                summaryStatus = ComplianceStatusSummaryList.EntityStatus.Compliant;
                break;
-            case Integrity.BaselineComplianceStatus.Status.NOT_COMPATIBLE:
+            case Integrity.BaselineComplianceStatus.Status.Incompatible:
                summaryStatus = ComplianceStatusSummaryList.EntityStatus.Incompatible;
                break;
-            case Integrity.BaselineComplianceStatus.Status.NOT_COMPLIANT:
+            case Integrity.BaselineComplianceStatus.Status.NotCompliant:
                summaryStatus = ComplianceStatusSummaryList.EntityStatus.NotCompliant;
                break;
-            case Integrity.BaselineComplianceStatus.Status.UNKNOWN:
+            case Integrity.BaselineComplianceStatus.Status.Unknown:
                summaryStatus = ComplianceStatusSummaryList.EntityStatus.Unknown;
                break;
             // Any unlisted status maps to Unknown so the filter never gets an unmapped value.

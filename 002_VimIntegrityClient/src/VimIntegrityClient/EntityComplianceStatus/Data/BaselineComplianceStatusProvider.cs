@@ -3,16 +3,13 @@ using System.Diagnostics;
 using EvteTo.Presentation.DataLoaders;
 using VimIntegrityClient.Common;
 using VimIntegrityClient.Common.Data;
-using VirtualInfrastructure = Vim.Vi;
-using VmomiSupport = Vim.Client.VmomiSupport;
-using Vmomi = Vim.Client;
 
 namespace VimIntegrityClient.EntityComplianceStatus.Data {
    /// <summary>
    /// Reads the Status property of the per-entity status collector. It loads only after both the
    /// collector and the server's baseline loader are up to date.
    /// </summary>
-   public class BaselineComplianceStatusProvider : IntegritySinglePropertyRetriever<Vim.Integrity.BaselineComplianceStatus> {
+   public class BaselineComplianceStatusProvider : IntegritySinglePropertyRetriever<Integrity.BaselineComplianceStatus> {
       #region Fields
       private VirtualInfrastructure.ManagedObject mPropertyOwner;
       private StatusCollectorLoader mStatusCollectorLoader;
@@ -116,8 +113,8 @@ namespace VimIntegrityClient.EntityComplianceStatus.Data {
    public class StatusCollectorLoader : EvteTo.Presentation.DataLoaders.BaseLoader, System.IDisposable {
       #region Fields
       protected VirtualInfrastructure.MethodInvocation mMethodInvocation;
-      protected Vim.Client.ManagedEntity mManagedEntity;
-      protected Vim.Integrity.BaselineComplianceStatusCollector mStatusCollector;
+      protected Vmomi.ManagedEntity mManagedEntity;
+      protected Integrity.BaselineComplianceStatusCollector mStatusCollector;
       #endregion
 
       #region Events
@@ -125,7 +122,7 @@ namespace VimIntegrityClient.EntityComplianceStatus.Data {
       #endregion
 
       #region Properties
-      public Vim.Integrity.BaselineComplianceStatusCollector BaselineComplianceStatusCollector {
+      public Integrity.BaselineComplianceStatusCollector BaselineComplianceStatusCollector {
          get {
             return mStatusCollector;
          }
@@ -147,7 +144,7 @@ namespace VimIntegrityClient.EntityComplianceStatus.Data {
       /// Each Load cancels the previous request. Late replies to that request are then discarded by
       /// the invocation check in OnStatusCollectorReturn.
       /// </summary>
-      public void Load(IntegrityServerContext serverContext, Vim.Client.ManagedEntity managedEntity) {
+      public void Load(IntegrityServerContext serverContext, Vmomi.ManagedEntity managedEntity) {
          // Unload any existing stuff
          Unload();
 
@@ -234,7 +231,7 @@ namespace VimIntegrityClient.EntityComplianceStatus.Data {
                // Return failure
                OnStatusChangedOrDataUpdated(EvteTo.Presentation.DataLoaders.LoaderStatus.Failed);
             } else {
-               mStatusCollector = (Vim.Integrity.BaselineComplianceStatusCollector)method.ReturnValue;
+               mStatusCollector = (Integrity.BaselineComplianceStatusCollector)method.ReturnValue;
 
                // Return completion
                OnStatusChangedOrDataUpdated(EvteTo.Presentation.DataLoaders.LoaderStatus.UpToDate);
@@ -242,7 +239,7 @@ namespace VimIntegrityClient.EntityComplianceStatus.Data {
          } else {
             // A reply to a request that has been superseded still created a collector on the
             // server, so that collector is removed right away.
-            Vim.Integrity.BaselineComplianceStatusCollector oldStatusCollector = (Vim.Integrity.BaselineComplianceStatusCollector)method.ReturnValue;
+            Integrity.BaselineComplianceStatusCollector oldStatusCollector = (Integrity.BaselineComplianceStatusCollector)method.ReturnValue;
             if (oldStatusCollector != null) {
                oldStatusCollector.Remove();
             }

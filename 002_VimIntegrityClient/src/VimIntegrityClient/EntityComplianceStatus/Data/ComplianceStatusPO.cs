@@ -2,7 +2,6 @@ using EvteTo.Presentation.GridViewEx.Data;
 using VimIntegrityClient.Common;
 using VimIntegrityClient.Common.Utils;
 using VimIntegrityClient.Resources;
-using Integrity = Vim.Integrity;
 
 namespace VimIntegrityClient.EntityComplianceStatus.Data {
    /// <summary>
@@ -101,13 +100,13 @@ namespace VimIntegrityClient.EntityComplianceStatus.Data {
          get {
             // Any status not listed falls back to the unknown icon.
             switch (mStatus) {
-               case Integrity.BaselineComplianceStatus.Status.COMPLIANT:
+               case Integrity.BaselineComplianceStatus.Status.Compliant:
                   return new TextWithImage(mBaselineGroupName, ImageResources.compliant_12x);
-               case Integrity.BaselineComplianceStatus.Status.NONCOMPLIANT:
+               case Integrity.BaselineComplianceStatus.Status.NotCompliant:
                   return new TextWithImage(mBaselineGroupName, ImageResources.non_compliant_12x);
-               case Integrity.BaselineComplianceStatus.Status.UNKNOWN:
+               case Integrity.BaselineComplianceStatus.Status.Unknown:
                   return new TextWithImage(mBaselineGroupName, ImageResources.unknown_12x);
-               case Integrity.BaselineComplianceStatus.Status.INCOMPATIBLE:
+               case Integrity.BaselineComplianceStatus.Status.Incompatible:
                   return new TextWithImage(mBaselineGroupName, ImageResources.warning);
                default:
                   return new TextWithImage(mBaselineGroupName, ImageResources.unknown_12x);
@@ -118,13 +117,13 @@ namespace VimIntegrityClient.EntityComplianceStatus.Data {
       public TextWithImage BaselineNameStatus {
          get {
             switch (mStatus) {
-               case Integrity.BaselineComplianceStatus.Status.COMPLIANT:
+               case Integrity.BaselineComplianceStatus.Status.Compliant:
                   return new TextWithImage(mBaselineName, ImageResources.compliant_12x);
-               case Integrity.BaselineComplianceStatus.Status.NONCOMPLIANT:
+               case Integrity.BaselineComplianceStatus.Status.NotCompliant:
                   return new TextWithImage(mBaselineName, ImageResources.non_compliant_12x);
-               case Integrity.BaselineComplianceStatus.Status.UNKNOWN:
+               case Integrity.BaselineComplianceStatus.Status.Unknown:
                   return new TextWithImage(mBaselineName, ImageResources.unknown_12x);
-               case Integrity.BaselineComplianceStatus.Status.INCOMPATIBLE:
+               case Integrity.BaselineComplianceStatus.Status.Incompatible:
                   return new TextWithImage(mBaselineName, ImageResources.warning);
                default:
                   return new TextWithImage(mBaselineName, ImageResources.unknown_12x);

@@ -109,7 +109,7 @@ namespace VimIntegrityClient.EntityComplianceStatus.Data
       {
          int result = 0;
 
-         // Status rank: Incompatible, then Unknown, then NotApplicable, then Compliant and any
+         // Status rank: Incompatible, then Unknown, then NotCompliant, then Compliant and any
          // other status. Any pair not ranked lower returns 1.
          if (x.Status != y.Status)
          {
@@ -124,7 +124,7 @@ namespace VimIntegrityClient.EntityComplianceStatus.Data
                      result = -1;
                   }
                   break;
-               case Integrity.BaselineComplianceStatus.Status.NotApplicable:
+               case Integrity.BaselineComplianceStatus.Status.NotCompliant:
                   if (y.Status == Integrity.BaselineComplianceStatus.Status.Compliant)
                   {
                      result = -1;

@@ -105,7 +105,7 @@ namespace VimIntegrityClient.EntityComplianceStatus.Data
             mIcon = ImageResources.warning;
             return;
          }
-         if (mStatus == ComplianceStatusSummaryList.EntityStatus.Total)
+         if (mStatus == ComplianceStatusSummaryList.EntityStatus.AllStatuses)
          {
             // The Total label depends on the inventory view style at construction time; a later
             // switch of view style does not update an existing row.

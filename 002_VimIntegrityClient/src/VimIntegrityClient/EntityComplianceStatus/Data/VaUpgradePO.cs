@@ -80,7 +80,7 @@ namespace VimIntegrityClient.EntityComplianceStatus.Data {
 			mProduct = vaUpgrade.ProductName;
 			mReleaseDate = vaUpgrade.ReleaseDate;
 			mKey = vaUpgrade.Key;
-			mCompliance = ImageUtils.GetUpdateComplianceIcon(status, BaselineAttribute.BaselineType.VAUpgrade);
+			mCompliance = ImageUtils.GetUpdateComplianceIcon(status, BaselineAttribute.BaselineType.Upgrade);
 			
 			// Statuses outside this list, or any added later, leave the change-log cell empty.
 			if (ShoudShowChangeLogDetails(status)) {
@@ -116,12 +116,12 @@ namespace VimIntegrityClient.EntityComplianceStatus.Data {
 		/// </summary>
 		private void SetEulaAcceptanceState(EulaManager.EulaStatus eulaStatus) {
 			string statusText = string.Empty;
-			if (eulaStatus == EulaManager.EulaStatus.Unknown) {
+			if (eulaStatus == EulaManager.EulaStatus.EULA_NOTAPPLICABLE) {
 				mEulaImageWithLinks = null;
 				return;
-			} else if(eulaStatus == EulaManager.EulaStatus.Accepted) {
+			} else if(eulaStatus == EulaManager.EulaStatus.EULA_ACCEPTED) {
 				statusText = StringResources.VAUpgrade_EULA_Accepted;
-			} else if(eulaStatus == EulaManager.EulaStatus.NotAccepted) {
+			} else if(eulaStatus == EulaManager.EulaStatus.EULA_NOTACCEPTED) {
 				statusText = StringResources.VAUpgrade_EULA_NotAccepted;
 			}
 
@@ -143,17 +143,13 @@ namespace VimIntegrityClient.EntityComplianceStatus.Data {
 			switch (status) {
 				case ComplianceStatusManager.UpdateStatus.Unknown:
 				case ComplianceStatusManager.UpdateStatus.NotApplicable:
-				case ComplianceStatusManager.UpdateStatus.Incompatible:
+				case ComplianceStatusManager.UpdateStatus.IncompatibleHardware:
 				case ComplianceStatusManager.UpdateStatus.Missing:
-				case ComplianceStatusManager.UpdateStatus.New:
-				case ComplianceStatusManager.UpdateStatus.Obsolete:
-				case ComplianceStatusManager.UpdateStatus.NotInstalled:
-				case ComplianceStatusManager.UpdateStatus.NotUpgraded:
+				case ComplianceStatusManager.UpdateStatus.NewModule:
+				case ComplianceStatusManager.UpdateStatus.ObsoletedByHost:
+				case ComplianceStatusManager.UpdateStatus.NotInstallable:
 				case ComplianceStatusManager.UpdateStatus.Conflict:
 				case ComplianceStatusManager.UpdateStatus.Installed:
-				case ComplianceStatusManager.UpdateStatus.Rebooting:
-				case ComplianceStatusManager.UpdateStatus.PartiallyInstalled:
-				case ComplianceStatusManager.UpdateStatus.PendingInstall:
 					shouldShow = true;
 					break;
 				default:

@@ -2,10 +2,7 @@ namespace VimIntegrityClient.EntityComplianceStatus.Data {
    using System;
    using System.Drawing;
    using System.Windows.Forms;
-   using VimUiFramework.Common.Common;
    using VirtualInfrastructure;
-   using VirtualInfrastructureEx;
-   using VirtualInfrastructureEx.Vpx;
 
    //------------------------------------------------------------------------
    // Class to hold the ToolsUpgradePolicy information for views or a VM.
@@ -59,7 +56,6 @@ namespace VimIntegrityClient.EntityComplianceStatus {
    using VimIntegrityClient.Common;
    using VimIntegrityClient.Common.Utils;
    using EvteTo.Presentation.GridViewEx.Data;
-   using Vmomi = EvteTo.Vim;
 
    //-------------------------------------------------------------------------
    public class ToolsUpgradePO : POBase {

@@ -1,7 +1,5 @@
 using System;
 
-using Integrity = global::EvteTo.Update.Manager.Integrity;
-using FileUploadManager = global::EvteTo.Update.Manager.Integrity.FileUploadManager;
 using VimIntegrityClient.Common;
 
 namespace VimIntegrityClient.ImportBundle.Data

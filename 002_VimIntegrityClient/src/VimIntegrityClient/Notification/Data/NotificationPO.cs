@@ -44,7 +44,7 @@ namespace VimIntegrityClient.Notification.Data
       }
 
       public NotificationPO(NotificationInfo notificationInfo)
-         : base(notificationInfo, ComplianceStatusManager.UpdateStatus.unknown, false)
+         : base(notificationInfo, ComplianceStatusManager.UpdateStatus.Unknown, false)
       {
          mNotificationInfo = notificationInfo;
 
@@ -61,19 +61,19 @@ namespace VimIntegrityClient.Notification.Data
          // and mNotificationType at its default value.
          switch (impactLevel)
          {
-            case SoftwareUpdateInfo.ImpactLevel.critical:
+            case SoftwareUpdateInfo.ImpactLevel.Critical:
                typeName = StringResources.NotificationType_Alert;
                typeImage = ImageResources.alert;
                mNotificationType = NotificationType.Alert;
                break;
-            case SoftwareUpdateInfo.ImpactLevel.high:
+            case SoftwareUpdateInfo.ImpactLevel.Important:
                typeName = StringResources.NotificationType_Warning;
                typeImage = ImageResources.warning;
                mNotificationType = NotificationType.Warning;
                break;
             // Low and moderate severities both map to Information.
-            case SoftwareUpdateInfo.ImpactLevel.low:
-            case SoftwareUpdateInfo.ImpactLevel.moderate:
+            case SoftwareUpdateInfo.ImpactLevel.Low:
+            case SoftwareUpdateInfo.ImpactLevel.Moderate:
                typeName = StringResources.NotificationType_Information;
                typeImage = ImageResources.info;
                mNotificationType = NotificationType.Information;

@@ -2,7 +2,6 @@ using System;
 using EvteTo.Presentation.GridViewEx.Data;
 using VirtualInfrastructure;
 using VirtualInfrastructure.Utils;
-using VirtualInfrastructure.VI.Utils;
 
 namespace VimIntegrityClient.Patches.Data
 {

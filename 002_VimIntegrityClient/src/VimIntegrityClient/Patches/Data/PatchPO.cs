@@ -8,7 +8,6 @@ using VimIntegrityClient.Properties;
 using VimIntegrityClient.Resources;
 using VimIntegrityClient.SyncCache;
 using Integrity;
-using VimIntegrityClient.Common.UIElements;
 
 namespace VimIntegrityClient.Patches.Data
 {
@@ -377,12 +376,12 @@ namespace VimIntegrityClient.Patches.Data
       }
 
       public PatchPO(SoftwareUpdateInfo softwareUpdateInfo)
-         : this(false, softwareUpdateInfo, ComplianceStatusManager.UpdateStatus.unknown, true, false, false)
+         : this(false, softwareUpdateInfo, ComplianceStatusManager.UpdateStatus.Unknown, true, false, false)
       {
       }
 
       public PatchPO(SoftwareUpdateInfo softwareUpdateInfo, bool disableShowBaselinesLink)
-         : this(false, softwareUpdateInfo, ComplianceStatusManager.UpdateStatus.unknown, true, false, disableShowBaselinesLink)
+         : this(false, softwareUpdateInfo, ComplianceStatusManager.UpdateStatus.Unknown, true, false, disableShowBaselinesLink)
       {
       }
 

@@ -9,7 +9,6 @@ using VirtualInfrastructure;
 using EvteTo.Presentation.DataLoaders;
 using EvteTo.Presentation.GridViewEx.Data;
 using VimIntegrityClient.Patches.Data;
-using EvteTo.CustomControls.UIHelpers;
 using EvteTo.Presentation;
 
 namespace VimIntegrityClient.Patches.RepositoryView
@@ -230,7 +229,7 @@ namespace VimIntegrityClient.Patches.RepositoryView
                var type = EnumUtils.ConvertStringToEnum<BaselineInfo.ContentType>(baselineInfo.ContentType_);
                // Only patch and upgrade-and-patch content types count as dynamic. Every other type
                // only has its update list changed.
-               bool isDynamic = (type == BaselineInfo.ContentType._BaselineContent_Patch || type == BaselineInfo.ContentType._BaselineContent_UpgradesAndPatches);
+               bool isDynamic = (type == BaselineInfo.ContentType.DYNAMIC || type == BaselineInfo.ContentType.BOTH);
 
                UpdateBaseline((UpdateBaselineInfo)baselineInfo, baselineData.Checked, isDynamic);
             }

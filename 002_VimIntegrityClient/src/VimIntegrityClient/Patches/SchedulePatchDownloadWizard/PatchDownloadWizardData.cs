@@ -1,5 +1,3 @@
-using VirtualInfrastructure.Utils; 
-
 namespace VimIntegrityClient.Patches.SchedulePatchDownloadWizard
 {
     /// <summary>

@@ -4,18 +4,12 @@ using System.Drawing;
 using System.Windows.Forms;
 
 using VimIntegrityClient.Resources;
-using VimIntegrityClient.WizardFramework;
 
 using VimIntegrityClient.Common;
-using VimIntegrityClient.Common.UiCommands;
+using static VimIntegrityClient.Common.UiCommands;
 using VimIntegrityClient.Common.Utils;
 
-using EvteToMethodAction          = Vmomi.Action.MethodAction;
-using EvteToMethodActionArgument  = Vmomi.Action.MethodActionArgument;
 using EvteToScheduledTaskInfo     = Vmomi.Scheduler.ScheduledTaskInfo;
-using EvteToScheduleManagerScheduleMode = Vmomi.Scheduler.ScheduleManagerScheduleMode;
-using EvteToManagedEntity         = Vmomi.ManagedEntity;
-using EvteToMethodActionArgumentArray = Vmomi.Action.MethodActionArgumentArray;
 
 namespace VimIntegrityClient.Patches.SchedulePatchDownloadWizard
 {

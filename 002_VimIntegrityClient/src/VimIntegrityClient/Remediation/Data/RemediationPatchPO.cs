@@ -20,30 +20,14 @@ namespace VimIntegrityClient.Remediation.Data
       private readonly System.Collections.Generic.Dictionary<ComplianceStatusManager.UpdateStatus, int> statusValue =
          new System.Collections.Generic.Dictionary<ComplianceStatusManager.UpdateStatus, int>()
          {
-            { ComplianceStatusManager.UpdateStatus.Error, 0 },
-            { ComplianceStatusManager.UpdateStatus.Completed, 0 },
             { ComplianceStatusManager.UpdateStatus.Unknown, 0 },
             { ComplianceStatusManager.UpdateStatus.NotApplicable, 0 },
             { ComplianceStatusManager.UpdateStatus.Installed, 0 },
             { ComplianceStatusManager.UpdateStatus.Staged, 0 },
             { ComplianceStatusManager.UpdateStatus.Conflict, 0 },
-            { ComplianceStatusManager.UpdateStatus.Obsolete, 0 },
-            { ComplianceStatusManager.UpdateStatus.Succeeded, 0 },
-            { ComplianceStatusManager.UpdateStatus.Failed, 0 },
-            { ComplianceStatusManager.UpdateStatus.Cancelled, 0 },
-            { ComplianceStatusManager.UpdateStatus.Skipped, 0 },
+            { ComplianceStatusManager.UpdateStatus.ObsoletedByHost, 0 },
 
-            { ComplianceStatusManager.UpdateStatus.TaskStarted, 10 },
-
-            { ComplianceStatusManager.UpdateStatus.InvalidState, 20 },
-            { ComplianceStatusManager.UpdateStatus.StatusUnavailable, 20 },
-
-            { ComplianceStatusManager.UpdateStatus.RemediationPending, 30 },
-            { ComplianceStatusManager.UpdateStatus.Pending, 30 },
-
-            { ComplianceStatusManager.UpdateStatus.Initializing, 40 },
-            { ComplianceStatusManager.UpdateStatus.RemediationInProgress, 40 },
-            { ComplianceStatusManager.UpdateStatus.ScanInProgress, 40 }
+            { ComplianceStatusManager.UpdateStatus.Missing, 30 },
          };
 
       /// <summary>
@@ -68,7 +52,7 @@ namespace VimIntegrityClient.Remediation.Data
       }
 
       public RemediationPatchPO(bool isChecked, SoftwareUpdateInfo softwareUpdateInfo, bool isAvailable)
-         : base(isChecked, softwareUpdateInfo, ComplianceStatusManager.UpdateStatus.Pending, isAvailable)
+         : base(isChecked, softwareUpdateInfo, ComplianceStatusManager.UpdateStatus.Missing, isAvailable)
       {
          // Each entity may be added only once; the map's Add throws on a duplicate entity.
          mEntityStatusMap = new System.Collections.Generic.Dictionary<ManagedEntity, ComplianceStatusManager.UpdateStatus>();
@@ -79,8 +63,8 @@ namespace VimIntegrityClient.Remediation.Data
       /// </summary>
       private ComplianceStatusManager.UpdateStatus GetWorstStatus()
       {
-         // Unknown has rank 0, so a status must rank strictly higher to replace it. For example,
-         // Pending (30) and ScanInProgress (40) give ScanInProgress. Ties keep the status found
+         // Unknown has rank 0, so a status must rank strictly higher to replace it: only Missing
+         // (30) does. Ties keep the status found
          // first.
          ComplianceStatusManager.UpdateStatus worstStatus = ComplianceStatusManager.UpdateStatus.Unknown;
 

@@ -1,10 +1,8 @@
 using System.Windows.Forms;
 
-using Vim = Vmomi;
 using VimIntegrityClient.Common;
 using VimIntegrityClient.Common.Utils;
 using VimIntegrityClient.SyncCache;
-using VpxClientCommon.Util;
 
 using Integrity;
 using System;

@@ -1,6 +1,6 @@
 using System.Drawing;
 using System.Windows.Forms;
-using Integrity.BaselineGroupManager;
+using static Integrity.BaselineGroupManager;
 using VirtualInfrastructure;
 using EvteTo.Presentation.GridViewEx.Data;
 

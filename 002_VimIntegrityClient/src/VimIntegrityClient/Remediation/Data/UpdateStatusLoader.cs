@@ -1,5 +1,5 @@
 using System.Collections.Generic;
-using Integrity.ComplianceStatusManager;
+using static Integrity.ComplianceStatusManager;
 using Vmomi;
 using VimIntegrityClient.Common;
 using VirtualInfrastructure;

@@ -13,7 +13,6 @@ namespace VimIntegrityClient.Remediation.RemediationWizard
    using VpxClientCommon.WizardFramework;
    using System.Windows.Forms;
    using Integrity;
-   using VirtualInfrastructure;
    using System.Drawing;
    #endregion
 
@@ -122,7 +121,7 @@ namespace VimIntegrityClient.Remediation.RemediationWizard
          string propertyVal = string.Empty;
 
          // Every target type other than Vm is labelled as a host task.
-         if (mWizardData.TargetType == TargetType.Vm)
+         if (mWizardData.TargetType == RemediationTargetType.VirtualMachine)
          {
             propertyVal = StringResources.RWz_SummaryPage_VmTask;
          }
@@ -160,7 +159,7 @@ namespace VimIntegrityClient.Remediation.RemediationWizard
          if (!mWizardData.IsInScheduleTasks &&
                (Globals.InventoryViewStyle == Globals.ViewStyle.VMsAndTemplates) ||
             mWizardData.IsInScheduleTasks &&
-               (mWizardData.TargetType == TargetType.Vm))
+               (mWizardData.TargetType == RemediationTargetType.VirtualMachine))
          {
             AddVmScheduleItems();
             AddRollbackItem();

@@ -35,7 +35,7 @@ namespace VimIntegrityClient.Remediation.RemediationWizard
             // Block until the server configuration has loaded, because
             // SetDefaultGuestRollbackOption reads its ConfigSpec when configuration is enabled.
             if (Globals.ActiveVumServer.ConfigurationLoader.LoaderStatus ==
-                EvteTo.Presentation.DataLoaders.LoaderStatus.Unloaded ||
+                EvteTo.Presentation.DataLoaders.LoaderStatus.Initial ||
                 Globals.ActiveVumServer.ConfigurationLoader.LoaderStatus ==
                 EvteTo.Presentation.DataLoaders.LoaderStatus.Loading)
             {

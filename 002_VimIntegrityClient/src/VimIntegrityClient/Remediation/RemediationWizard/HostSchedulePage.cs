@@ -64,7 +64,7 @@ namespace VimIntegrityClient.Remediation.RemediationWizard
          {
             DialogBox.ShowError(StringResources.RWz_HostFailureResponsePage_TimeErrorText,
                                     StringResources.RWz_HostFailureResponsePage_TimeErrorCaption);
-            return PageValidationResult.Invalid;
+            return PageValidationResult.InvalidData;
          }
 
          return base.ValidateData();

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
-using System.Data;
 using System.Drawing;
 using System.Text.RegularExpressions;
 using System.Windows.Forms;
@@ -29,8 +28,8 @@ using VimIntegrityClient.Resources;
 using VimIntegrityClient.SyncCache;
 
 using Integrity;
-using Integrity.ComplianceStatusManager;
-using Integrity.UpgradeProductManager;
+using static Integrity.ComplianceStatusManager;
+using static Integrity.UpgradeProductManager;
 
 namespace VimIntegrityClient.Remediation.RemediationWizard
 {

@@ -1,10 +1,8 @@
 using System;
 using System.Collections.Generic;
-using Vmomi = EvteTo.Vim;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
-using Integrity = EvteTo.Integrity;
 using EvteTo.Presentation.GridViewEx.Controls;
 using EvteTo.Presentation.GridViewEx.Data;
 using VsiResources = VimIntegrityClient.Resources;
@@ -88,7 +86,7 @@ namespace VimIntegrityClient.Remediation.RemediationWizard
             mNameColumn.HeaderText = VsiResources.StringResources.EntityStatusForm_NameColumn_Host;
 
             string summaryLabel_Suffix = VsiResources.StringResources.EntityStatusForm_SummaryLabel_HostSuffix;
-            if (targetType == RemediationTargetType.VM)
+            if (targetType == RemediationTargetType.VirtualMachine)
             {
                 mNameColumn.HeaderText = VsiResources.StringResources.EntityStatusForm_NameColumn_VM;
                 summaryLabel_Suffix = VsiResources.StringResources.EntityStatusForm_SummaryLabel_VMSuffix;
@@ -126,27 +124,26 @@ namespace VimIntegrityClient.Remediation.RemediationWizard
                 var item = new EntityStatusPO(entity.Key, entity.Value);
                 this.mSortableBindingList.Add(item);
 
-                // Incompatible entries count as conflicting, and powered-off entries count as
-                // missing. Statuses not listed here, such as compliant ones, still get a grid row
+                // Incompatible entries count as conflicting.
+                // Statuses not listed here, such as compliant ones, still get a grid row
                 // but add to no count.
                 switch (entity.Value)
                 {
-                    case Integrity.ComplianceStatusManager.UpdateStatus.INCOMPATIBLE:
-                    case Integrity.ComplianceStatusManager.UpdateStatus.CONFLICT:
-                    case Integrity.ComplianceStatusManager.UpdateStatus.CONFLICT_AND_UNKNOWN:
+                    case Integrity.ComplianceStatusManager.UpdateStatus.IncompatibleHardware:
+                    case Integrity.ComplianceStatusManager.UpdateStatus.Conflict:
+                    case Integrity.ComplianceStatusManager.UpdateStatus.ConflictingNewModule:
                         mConflictingStatusCount++;
                         break;
-                    case Integrity.ComplianceStatusManager.UpdateStatus.UNKNOWN:
+                    case Integrity.ComplianceStatusManager.UpdateStatus.Unknown:
                         mUnknownStatusCount++;
                         break;
-                    case Integrity.ComplianceStatusManager.UpdateStatus.NA:
+                    case Integrity.ComplianceStatusManager.UpdateStatus.NotApplicable:
                         mNotApplicableStatusCount++;
                         break;
-                    case Integrity.ComplianceStatusManager.UpdateStatus.STAGED:
+                    case Integrity.ComplianceStatusManager.UpdateStatus.Staged:
                         mStagedStatusCount++;
                         break;
-                    case Integrity.ComplianceStatusManager.UpdateStatus.NOT_COMPLIANT:
-                    case Integrity.ComplianceStatusManager.UpdateStatus.POWER_OFF:
+                    case Integrity.ComplianceStatusManager.UpdateStatus.Missing:
                         mMissingStatusCount++;
                         break;
                 }

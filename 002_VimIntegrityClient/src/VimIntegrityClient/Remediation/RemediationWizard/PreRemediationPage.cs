@@ -124,7 +124,7 @@ namespace VimIntegrityClient.Remediation.RemediationWizard
 
             // Blocks behind a loading dialog while the configuration is not yet loaded or is still
             // loading, so the status checks below see its final state.
-            if (Globals.ActiveVumServer.ConfigurationLoader.LoaderStatus == LoaderStatus.NotLoaded ||
+            if (Globals.ActiveVumServer.ConfigurationLoader.LoaderStatus == LoaderStatus.Initial ||
                (Globals.ActiveVumServer.ConfigurationLoader.LoaderStatus == LoaderStatus.Loading))
             {
                 LoadingForm.ShowDialogWithBlockWaitOnLoadable((ILoader)Globals.ActiveVumServer.ConfigurationLoader);

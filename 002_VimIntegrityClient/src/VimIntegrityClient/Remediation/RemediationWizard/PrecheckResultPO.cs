@@ -1,4 +1,4 @@
-using Integrity.UpdateManager;
+using static Integrity.UpdateManager;
 using VimIntegrityClient.Common.Utils;
 
 namespace VimIntegrityClient.Remediation.RemediationWizard

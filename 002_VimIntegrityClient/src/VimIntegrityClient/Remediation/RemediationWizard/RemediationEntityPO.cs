@@ -125,7 +125,7 @@ namespace VimIntegrityClient.Remediation.RemediationWizard
          {
             // An empty acceptance state counts as accepted, so entities with no appliance upgrade
             // or an unknown status never block the wizard.
-            return string.IsNullOrEmpty(mAcceptanceState) || (mVAUpgradeInfo != null && (mVAUpgradeInfo.EulaStatus != EulaManager.EulaStatus.NOT_ACCEPTED));
+            return string.IsNullOrEmpty(mAcceptanceState) || (mVAUpgradeInfo != null && (mVAUpgradeInfo.EulaStatus != EulaManager.EulaStatus.EULA_NOTACCEPTED));
          }
       }
 
@@ -146,7 +146,7 @@ namespace VimIntegrityClient.Remediation.RemediationWizard
          {
             BaselineComplianceStatus.Status status = EnumUtils.ConvertStringToEnum<BaselineComplianceStatus.Status>(updateStatus.Status);
             // Only baselines that are non-compliant, unknown or incompatible add to the counts.
-            if (status == BaselineComplianceStatus.Status.NonCompliant
+            if (status == BaselineComplianceStatus.Status.NotCompliant
                || status == BaselineComplianceStatus.Status.Unknown
                || status == BaselineComplianceStatus.Status.Incompatible)
             {
@@ -275,13 +275,13 @@ namespace VimIntegrityClient.Remediation.RemediationWizard
             ++mUpgradesCount;
             switch (upgrade.EulaStatus)
             {
-               case EulaManager.EulaStatus.ACCEPTED:
+               case EulaManager.EulaStatus.EULA_ACCEPTED:
                   mAcceptanceState = StringResources.VAUpgrade_EULA_Accepted;
                   break;
-               case EulaManager.EulaStatus.NOT_ACCEPTED:
+               case EulaManager.EulaStatus.EULA_NOTACCEPTED:
                   mAcceptanceState = StringResources.VAUpgrade_EULA_NotAccepted;
                   break;
-               case EulaManager.EulaStatus.UNKNOWN:
+               case EulaManager.EulaStatus.EULA_NOTAPPLICABLE:
                   // Empty text hides the EULA link and counts as accepted.
                   mAcceptanceState = string.Empty;
                   break;

@@ -283,7 +283,7 @@ namespace VimIntegrityClient.Remediation.RemediationWizard
 						{
 							RestoreSelection();
 							mWizardData.ShouldRepopulatePatches = false;
-							return PageValidationResult.Invalid;
+							return PageValidationResult.InvalidData;
 						}
 					}
 				}
@@ -315,7 +315,7 @@ namespace VimIntegrityClient.Remediation.RemediationWizard
 						MessageBoxDefaultButton.Button1,
 						StringResources.RWz_VA_Accept_EULA_Error,
 						StringResources.ErrorCaption);
-					return PageValidationResult.Invalid;
+					return PageValidationResult.InvalidData;
 				}
 			}
 
@@ -776,7 +776,7 @@ namespace VimIntegrityClient.Remediation.RemediationWizard
 			Integrity.SoftwareUpdateInfo.TargetType targetType = Integrity.SoftwareUpdateInfo.TargetType.HOST;
 			if (mWizardData.TargetType == RemediationTargetType.VirtualMachine)
 			{
-				targetType = Integrity.SoftwareUpdateInfo.TargetType.VIRTUAL_MACHINE;
+				targetType = Integrity.SoftwareUpdateInfo.TargetType.VM;
 			}
 
 			if (mWizardData.VersionLoader != null)
@@ -785,7 +785,7 @@ namespace VimIntegrityClient.Remediation.RemediationWizard
 			}
 
 			mWizardData.VersionLoader = new SyncCache.ManagedEntityVersionLoader(Common.Globals.ActiveVumServer,
-				mEntities.CopyKeysToArray(), targetType);
+				CollectionUtils.CopyKeysToArray(mEntities), targetType);
 			mWizardData.VersionLoader.DataUpdated += OnVersionLoaderDataUpdated;
 		}
 
@@ -838,7 +838,7 @@ namespace VimIntegrityClient.Remediation.RemediationWizard
 				{
 					if (baselineModel.BaselineInfo is Integrity.UpdateBaselineInfo)
 					{
-						if (baselineModel.BaselineType == BaselineAttribute.BaselineType.PATCH)
+						if (baselineModel.BaselineType == BaselineAttribute.BaselineType.Patch)
 						{
 							patchBaselines.Append(baselineModel.BaselineInfo);
 						}
@@ -1355,9 +1355,9 @@ namespace VimIntegrityClient.Remediation.RemediationWizard
 				// baselines.
 				string[] queryStauses = new string[]
 				{
-					EnumUtils.ConvertEnumToString(BaselineComplianceStatus.Status.OUT_OF_DATE),
-					EnumUtils.ConvertEnumToString(BaselineComplianceStatus.Status.ALREADY_UPGRADED),
-					EnumUtils.ConvertEnumToString(BaselineComplianceStatus.Status.INCOMPATIBLE)
+					EnumUtils.ConvertEnumToString(BaselineComplianceStatus.Status.NotCompliant),
+					EnumUtils.ConvertEnumToString(BaselineComplianceStatus.Status.Compliant),
+					EnumUtils.ConvertEnumToString(BaselineComplianceStatus.Status.Incompatible)
 				};
 
                 mEntityLoaders.Add(mQueryBaselineStatusLoader);

@@ -111,7 +111,7 @@ namespace VimIntegrityClient.Remediation.RemediationWizard
                {
                   DialogBox.ShowError(StringResources.RWz_HostFailureResponsePage_TimeErrorText,
                                       StringResources.RWz_HostFailureResponsePage_TimeErrorCaption);
-                  return VpxClientCommon.WizardFramework.PageValidationResult.Abort;
+                  return VpxClientCommon.WizardFramework.PageValidationResult.InvalidData;
                }
             }
             if (mRadioAtTimeOff.Checked)
@@ -120,7 +120,7 @@ namespace VimIntegrityClient.Remediation.RemediationWizard
                {
                   DialogBox.ShowError(StringResources.RWz_HostFailureResponsePage_TimeErrorText,
                                       StringResources.RWz_HostFailureResponsePage_TimeErrorCaption);
-                  return VpxClientCommon.WizardFramework.PageValidationResult.Abort;
+                  return VpxClientCommon.WizardFramework.PageValidationResult.InvalidData;
                }
             }
 
@@ -130,7 +130,7 @@ namespace VimIntegrityClient.Remediation.RemediationWizard
                {
                   DialogBox.ShowError(StringResources.RWz_HostFailureResponsePage_TimeErrorText,
                                       StringResources.RWz_HostFailureResponsePage_TimeErrorCaption);
-                  return VpxClientCommon.WizardFramework.PageValidationResult.Abort;
+                  return VpxClientCommon.WizardFramework.PageValidationResult.InvalidData;
                }
             }
          }
@@ -176,14 +176,11 @@ namespace VimIntegrityClient.Remediation.RemediationWizard
             SoftwareUpdateInfo.TargetComponent targetComponent = EnumUtils.ConvertStringToEnum<SoftwareUpdateInfo.TargetComponent>(baseline.Spec.Attribute.TargetComponent);
             switch (targetComponent)
             {
-               case SoftwareUpdateInfo.TargetComponent.vmVaCorePatch:
+               case SoftwareUpdateInfo.TargetComponent.VA_GENERAL:
                   numVmToolsVaCoreBaselines++;
                   break;
-               case SoftwareUpdateInfo.TargetComponent.vm:
+               case SoftwareUpdateInfo.TargetComponent.VM_TOOLS:
                   numVmToolsHostBaselines++;
-                  break;
-               case SoftwareUpdateInfo.TargetComponent.vmVaNonCorePatch:
-                  numVmToolsVaNonCoreBaselines++;
                   break;
             }
          }
@@ -256,7 +253,7 @@ namespace VimIntegrityClient.Remediation.RemediationWizard
             }
             else
             {
-               scheduler.PowerOpOnline = EnumUtils.ConvertEnumToString<Integrity.GuestRemediationScheduleOption.ActionTime>(Integrity.GuestRemediationScheduleOption.ActionTime.AtTime);
+               scheduler.PowerOpOnline = EnumUtils.ConvertEnumToString<Integrity.GuestRemediationScheduleOption.ActionTime>(Integrity.GuestRemediationScheduleOption.ActionTime.Later);
                scheduler.PowerOpOnlineTime = mDateTimeOn.Value;
             }
 
@@ -266,7 +263,7 @@ namespace VimIntegrityClient.Remediation.RemediationWizard
             }
             else
             {
-               scheduler.PowerOpOffline = EnumUtils.ConvertEnumToString<Integrity.GuestRemediationScheduleOption.ActionTime>(Integrity.GuestRemediationScheduleOption.ActionTime.AtTime);
+               scheduler.PowerOpOffline = EnumUtils.ConvertEnumToString<Integrity.GuestRemediationScheduleOption.ActionTime>(Integrity.GuestRemediationScheduleOption.ActionTime.Later);
                scheduler.PowerOpOfflineTime = mDateTimeOff.Value;
             }
 
@@ -276,7 +273,7 @@ namespace VimIntegrityClient.Remediation.RemediationWizard
             }
             else
             {
-               scheduler.PowerOpSuspended = EnumUtils.ConvertEnumToString<Integrity.GuestRemediationScheduleOption.ActionTime>(Integrity.GuestRemediationScheduleOption.ActionTime.AtTime);
+               scheduler.PowerOpSuspended = EnumUtils.ConvertEnumToString<Integrity.GuestRemediationScheduleOption.ActionTime>(Integrity.GuestRemediationScheduleOption.ActionTime.Later);
                scheduler.PowerOpSuspendedTime = mDateTimeSuspended.Value;
             }
          }

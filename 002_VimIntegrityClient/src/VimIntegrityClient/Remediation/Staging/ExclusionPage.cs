@@ -35,16 +35,16 @@ namespace VimIntegrityClient.Remediation.Staging
          // Entities not selected for remediation contribute no rows.
          if (mWizardData.RemediatingEntities.Contains(statusGroup.Key))
          {
-            AddPatchStatusGroup(ComplianceStatusManager.UpdateStatus.MISSING, statusGroup.MissingUpdate, statusGroup.Key);
-            AddPatchStatusGroup(ComplianceStatusManager.UpdateStatus.UNKNOWN, statusGroup.UnknownUpdate, statusGroup.Key);
-            AddPatchStatusGroup(ComplianceStatusManager.UpdateStatus.CONFLICT, statusGroup.Conflict, statusGroup.Key);
-            AddPatchStatusGroup(ComplianceStatusManager.UpdateStatus.PREREQUISITE_RECALLED, statusGroup.PrerequisiteRecalled, statusGroup.Key);
+            AddPatchStatusGroup(ComplianceStatusManager.UpdateStatus.Missing, statusGroup.MissingUpdate, statusGroup.Key);
+            AddPatchStatusGroup(ComplianceStatusManager.UpdateStatus.Unknown, statusGroup.UnknownUpdate, statusGroup.Key);
+            AddPatchStatusGroup(ComplianceStatusManager.UpdateStatus.Conflict, statusGroup.Conflict, statusGroup.Key);
+            AddPatchStatusGroup(ComplianceStatusManager.UpdateStatus.PrerequisiteRecalled, statusGroup.PrerequisiteRecalled, statusGroup.Key);
             // The new-module and conflicting-new-module groups are added only when the baseline is
             // an extension baseline.
             if (Globals.ActiveVumServer.BaselineLoader.ExtensionBaselines.ContainsKey(baseline.Key))
             {
-               AddPatchStatusGroup(ComplianceStatusManager.UpdateStatus.NEW_MODULE, statusGroup.NewModule, statusGroup.Key);
-               AddPatchStatusGroup(ComplianceStatusManager.UpdateStatus.CONFLICT_NEW_MODULE, statusGroup.ConflictingNewModule, statusGroup.Key);
+               AddPatchStatusGroup(ComplianceStatusManager.UpdateStatus.NewModule, statusGroup.NewModule, statusGroup.Key);
+               AddPatchStatusGroup(ComplianceStatusManager.UpdateStatus.ConflictingNewModule, statusGroup.ConflictingNewModule, statusGroup.Key);
             }
 
          }

@@ -1,4 +1,3 @@
-using Vmomi;
 using VimIntegrityClient.Common;
 using VimIntegrityClient.Common.Utils;
 using EvteTo.Presentation.GridViewEx.Data;
@@ -57,7 +56,7 @@ namespace VimIntegrityClient.Remediation.Staging
          foreach (ComplianceStatusManager.UpdateStatusSummary updateStatus in entityStatus.UpdateStatus)
          {
             BaselineComplianceStatus.Status status = EnumUtils.ConvertStringToEnum<BaselineComplianceStatus.Status>(updateStatus.Status);
-            if (status == BaselineComplianceStatus.Status.NonCompliant
+            if (status == BaselineComplianceStatus.Status.NotCompliant
                || status == BaselineComplianceStatus.Status.Unknown
                || status == BaselineComplianceStatus.Status.Incompatible)
             {

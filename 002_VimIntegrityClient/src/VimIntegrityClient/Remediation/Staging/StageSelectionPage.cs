@@ -5,18 +5,11 @@ using System.Collections.Generic;
 using Integrity;
 using VimIntegrityClient.Common;
 using VimIntegrityClient.Common.Utils;
-using VmomiResources = VimIntegrityClient.Common.Vmomi.Resources;
-using Resources = VimIntegrityClient.Resources.StringResources;
+using VimIntegrityClient.Resources;
 using VpxClientCommon.WizardFramework;
-using Vim = VirtualInfrastructure.Vmodl.Vim;
 using VirtualInfrastructure;
-using Integrity.Helpers;
 using VimIntegrityClient.Remediation.RemediationWizard;
 using VimIntegrityClient.Remediation.Data;
-using VimUIFramework;
-using VimUIFramework.Utils;
-using VI = VirtualInfrastructure;
-using VimUICommon.Common;
 
 namespace VimIntegrityClient.Remediation.Staging
 {
@@ -39,9 +32,9 @@ namespace VimIntegrityClient.Remediation.Staging
             // Must run before any control is touched below, since the controls are set up here.
             InitializeComponent();
 
-            mTocEntry = Resources.StagingWz_SelectionPage_PageTitle;
-            mSubtitle = Resources.StagingWz_SelectionPage_PageSubtitle;
-            mTitle = Resources.StagingWz_SelectionPage_PageTitle;
+            mTocEntry = StringResources.StagingWz_SelectionPage_PageTitle;
+            mSubtitle = StringResources.StagingWz_SelectionPage_PageSubtitle;
+            mTitle = StringResources.StagingWz_SelectionPage_PageTitle;
 
             // So far there will be no notion of staging groups. When called from Standalone this control will hide it.
             mBaselineGroupsGridView.Visible = false;
@@ -84,7 +77,7 @@ namespace VimIntegrityClient.Remediation.Staging
         }
 
         // Only entities that are connected and allow staging are displayed in the entities grid.
-        protected override bool IsEntityGoodToBeAdded(EntityComplianceStatus entityStatus)
+        protected override bool IsEntityGoodToBeAdded(ComplianceStatusManager.EntityComplianceStatus entityStatus)
         {
             // An entity is listed once only: the key check skips any later status for the same
             // entity, and every condition must hold, including at least one baseline.

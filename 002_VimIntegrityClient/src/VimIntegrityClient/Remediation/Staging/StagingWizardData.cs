@@ -1,5 +1,4 @@
 using VimIntegrityClient.Common;
-using Vim = Vmomi;
 
 namespace VimIntegrityClient.Remediation.Staging
 {

@@ -1,9 +1,6 @@
 using System.Windows.Forms;
-using Vim = EvteTo.Vim;
 
-using VpxClientCommon;
 using VpxClientCommon.WizardFramework;
-using VimInventoryControl;
 using VimIntegrityClient.Controls;
 
 namespace VimIntegrityClient.Scan.ScheduleScanWizard

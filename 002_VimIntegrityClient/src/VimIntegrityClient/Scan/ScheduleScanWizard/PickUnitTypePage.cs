@@ -1,7 +1,5 @@
 using System.Windows.Forms;
-using Vim = EvteTo.Vim;
 
-using VpxClientCommon;
 using VpxClientCommon.WizardFramework;
 
 namespace VimIntegrityClient.Scan.ScheduleScanWizard

@@ -5,11 +5,9 @@ using System.Windows.Forms;
 
 using VimIntegrityClient.Resources;
 
-using EvteToManagedObject = Vmomi.ManagedObject;
 using EvteToManagedEntity = Vmomi.ManagedEntity;
 using EvteToMethodAction = Vmomi.Action.MethodAction;
 using EvteToMethodActionArgument = Vmomi.Action.MethodActionArgument;
-using EvteToMethodActionArgumentArray = Vmomi.Action.MethodActionArgumentArray;
 using EvteToManagedObjectArray = VirtualInfrastructure.ManagedObjectArray;
 using EvteToManagedEntityArray = Vmomi.ManagedEntityArray;
 using Integrity;

@@ -51,7 +51,7 @@ namespace VimIntegrityClient.UpgradeReleases.UpgradeReleaseWizard
 
 			// Labels are only filled after an upload task; other task types leave them with their
 			// designer text.
-			if (mUploader.CurrentTask == FileTaskType.FILE_TASK_UPLOAD)
+			if (mUploader.CurrentTask == UploaderTask.None)
 			{
 				mProfileNameLabel.Text = myUpgrade.ProfileName;
 				mProductLabel.Text = myUpgrade.Name;

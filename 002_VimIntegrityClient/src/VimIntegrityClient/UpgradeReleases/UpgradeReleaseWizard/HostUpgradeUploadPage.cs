@@ -78,7 +78,7 @@ namespace VimIntegrityClient.UpgradeReleases.UpgradeReleaseWizard
 
             mUploadControl.Initialize(mWizardData.FilePath,
                                       Integrity.FileUploadManager.
-                                         FileFunctionalType.Installer);
+                                         FileFunctionalType.Upgrade);
 
             // The handler is attached before BeginUpload so no task change from the start of the
             // upload is missed.

@@ -5,7 +5,6 @@ using Integrity;
 using System.Windows.Forms;
 using VimIntegrityClient.Common;
 using VimIntegrityClient.Common.Utils;
-using VpxClientCommon.BaseLib;
 using VpxClientCommon.Util;
 using VpxClientCommon.WizardFramework;
 

@@ -1,7 +1,7 @@
 using System;
 using Integrity;
-using Integrity.UpgradeProductManager;
-using Integrity.UpgradeReleaseManager;
+using static Integrity.UpgradeProductManager;
+using static Integrity.UpgradeReleaseManager;
 using VimIntegrityClient.Baseline.Data;
 using VimIntegrityClient.Common.Utils;
 

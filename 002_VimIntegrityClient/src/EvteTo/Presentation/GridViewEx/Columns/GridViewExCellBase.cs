@@ -1,9 +1,7 @@
 using System;
 using System.Windows.Forms;
 using System.Drawing;
-using VirtualInfrastructure;
 using EvteTo.Presentation.GridViewEx.Painters;
-using EvteTo.VIClient.Plugins2;
 
 namespace EvteTo.Presentation.GridViewEx.Columns {
    public abstract class GridViewExCellBase : DataGridViewCell {

@@ -1,5 +1,4 @@
 using EvteTo.Presentation.GridViewEx.Data;
-using EvteTo.Presentation.GridViewEx.Exceptions;
 
 namespace EvteTo.Presentation.GridViewEx.Columns
 {

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Reflection;
 using System.Windows.Forms;
 using EvteTo.Presentation.GridViewEx.Data;
-using EvteTo.Presentation.GridViewEx.Exceptions;
 
 namespace EvteTo.Presentation.GridViewEx.Columns
 {

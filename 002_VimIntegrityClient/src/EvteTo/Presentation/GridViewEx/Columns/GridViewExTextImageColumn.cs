@@ -1,8 +1,5 @@
-using EvteTo.Presentation.DataLoaders;
 using System.Windows.Forms;
 using EvteTo.Presentation.GridViewEx.Painters;
-using VimIntegrityClient.Common.Data;
-using VirtualInfrastructure;
 using System.ComponentModel;
 
 namespace EvteTo.Presentation.GridViewEx.Columns {

@@ -120,9 +120,9 @@ namespace EvteTo.Presentation.GridViewEx.Data
             }
             set
             {
-                // Inherited has no parent to inherit from at the list level, so it is stored as
+                // Inherit has no parent to inherit from at the list level, so it is stored as
                 // None.
-                if (value == CheckStyle.Inherited)
+                if (value == CheckStyle.Inherit)
                 {
                     value = CheckStyle.None;
                 }

@@ -4,7 +4,6 @@ using System;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-using EvteTo.Presentation.GridViewEx.Commands;
 using EvteTo.Presentation.GridViewEx.Data;
 using EvteTo.Presentation.GridViewEx.Visuals;
 using EvteTo.Presentation.GridViewEx.Columns;

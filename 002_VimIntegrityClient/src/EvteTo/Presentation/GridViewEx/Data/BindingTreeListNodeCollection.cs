@@ -1,5 +1,5 @@
 using System;
-using Resources = EvteTo.Presentation.GridViewEx.Data.Resource;
+using Resources = EvteTo.Presentation.Resource;
 
 namespace EvteTo.Presentation.GridViewEx.Data
 {

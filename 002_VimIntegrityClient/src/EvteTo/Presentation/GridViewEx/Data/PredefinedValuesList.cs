@@ -3,7 +3,7 @@ namespace EvteTo.Presentation.GridViewEx.Data
    using System;
    using System.Collections.Generic;
 
-   public class PredefinedValuesList<T> : IGenericPredefinedValuesList<T>
+   public class PredefinedValuesList<T> : IGenericPredefinedValuesList<T>, IPredefinedValuesList
    {
       #region Public Methods
 

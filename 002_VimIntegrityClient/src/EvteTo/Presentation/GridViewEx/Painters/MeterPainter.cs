@@ -89,7 +89,7 @@ namespace EvteTo.Presentation.GridViewEx.Painters
          {
             // DrawRectangle covers Width+1 by Height+1 pixels, hence the minus one to stay inside
             // the segment.
-            if (Appearance.Shape == MeterShape.RectangleWithSharpCorners)
+            if (Appearance.Shape == MeterShape.Rectangle)
             {
                graphics.Clip = new Region(segmentAvailableArea);
                graphics.DrawRectangle(Appearance.BorderPen, new Rectangle(segmentArea.X, segmentArea.Y,
@@ -161,7 +161,7 @@ namespace EvteTo.Presentation.GridViewEx.Painters
       private GraphicsPath CreatMeterBorderPath(Rectangle position)
       {
          GraphicsPath path = new GraphicsPath();
-         if (Appearance.Shape == MeterShape.RectangleWithSharpCorners)
+         if (Appearance.Shape == MeterShape.Rectangle)
          {
             path.AddRectangle(new Rectangle(position.X, position.Y, position.Width, position.Height));
             return path;

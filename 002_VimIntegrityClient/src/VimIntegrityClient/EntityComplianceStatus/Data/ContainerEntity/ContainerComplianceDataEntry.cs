@@ -1,5 +1,5 @@
 using System;
-using Integrity.BaselineGroupManager;
+using static Integrity.BaselineGroupManager;
 using Vmomi;
 using VimIntegrityClient.Common.Utils;
 

@@ -10,9 +10,9 @@ namespace VimIntegrityClient.EntityComplianceStatus.Data.ContainerEntity {
 
    using Integrity;
 
-   using Integrity.BaselineGroupManager;
-   using Integrity.BaselineManager;
-   using Integrity.ComplianceStatusManager;
+   using static Integrity.BaselineGroupManager;
+   using static Integrity.BaselineManager;
+   using static Integrity.ComplianceStatusManager;
    using EvteTo.Presentation.DataLoaders;
 
    /// <summary>

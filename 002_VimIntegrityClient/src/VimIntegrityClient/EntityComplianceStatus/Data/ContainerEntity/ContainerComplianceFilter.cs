@@ -1,9 +1,7 @@
 using System.Collections.Generic;
 
-using Common;
 using Integrity;
 
-using VirtualInfrastructure;
 
 namespace VimIntegrityClient.EntityComplianceStatus.Data.ContainerEntity {
    /// <summary>

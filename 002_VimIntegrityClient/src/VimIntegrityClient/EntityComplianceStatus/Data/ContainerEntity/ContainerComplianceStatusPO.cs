@@ -1,9 +1,8 @@
 using System.Collections.Generic;
 using System.Drawing;
-using Integrity = EvteTo.Integrity;
 using VirtualInfrastructure;
 using EvteTo.Presentation.GridViewEx.Data;
-using EvteTo.Vim;
+using Vmomi;
 using VimIntegrityClient.Common;
 using VimIntegrityClient.Common.Utils;
 using VimIntegrityClient.Resources;
@@ -135,7 +134,7 @@ namespace VimIntegrityClient.EntityComplianceStatus.Data.ContainerEntity
 				var baselineType = EnumUtils.ConvertStringToEnum<Integrity.BaselineAttribute.BaselineType>(compliance.BaselineType);
                foreach (int baselineId in compliance.BaselineId)
                {
-                  if (baselineType != Integrity.BaselineAttribute.BaselineType.UPGRADE || IsUpgradeBaselineGoodToBeAdded(compliance.Entity, baselineId))
+                  if (baselineType != Integrity.BaselineAttribute.BaselineType.Upgrade || IsUpgradeBaselineGoodToBeAdded(compliance.Entity, baselineId))
                   {
                      newBaselineIdList.Add(baselineId);
                      if (!mIsFirstUpdate)
@@ -235,7 +234,7 @@ namespace VimIntegrityClient.EntityComplianceStatus.Data.ContainerEntity
          mHasUpgrades = false;
          // Overall status starts as compliant and is recomputed from the per-type statuses after
          // the loop.
-         mStatus = Integrity.BaselineComplianceStatus.Status.COMPLIANT;
+         mStatus = Integrity.BaselineComplianceStatus.Status.Compliant;
       }
 
       private void CalculateStatus()
@@ -249,17 +248,17 @@ namespace VimIntegrityClient.EntityComplianceStatus.Data.ContainerEntity
                var currentStatus = EnumUtils.ConvertStringToEnum<Integrity.BaselineComplianceStatus.Status>(compliance.Status);
                switch (baselineType)
                {
-                  case Integrity.BaselineAttribute.BaselineType.EXTENSION:
+                  case Integrity.BaselineAttribute.BaselineType.Extension:
                      mHasExtensions = true;
                      // Later entries of the same type overwrite earlier ones; only the last
                      // extension or patch status is kept.
                      mExtensionStatus = currentStatus;
                      break;
-                  case Integrity.BaselineAttribute.BaselineType.PATCH:
+                  case Integrity.BaselineAttribute.BaselineType.Patch:
                      mHasPatches = true;
                      mPatchStatus = currentStatus;
                      break;
-                  case Integrity.BaselineAttribute.BaselineType.UPGRADE:
+                  case Integrity.BaselineAttribute.BaselineType.Upgrade:
                      foreach (int baselineId in compliance.BaselineId)
                      {
                         if (IsUpgradeBaselineGoodToBeAdded(compliance.Entity, baselineId))

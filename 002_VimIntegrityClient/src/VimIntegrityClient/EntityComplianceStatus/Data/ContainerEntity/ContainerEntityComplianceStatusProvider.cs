@@ -1,11 +1,10 @@
 using System;
 using System.Collections;
 using System.Collections.Generic;
-using Integrity.BaselineGroupManager;
-using Integrity.ComplianceStatusManager;
+using static Integrity.ComplianceStatusManager;
 using VirtualInfrastructure;
 using Vmomi;
-using Vmomi.Core.PropertyCollector;
+using static Vmomi.Core.PropertyCollector;
 using VimIntegrityClient.Common;
 using VimIntegrityClient.SyncCache;
 using VmomiSupport.MetaTypes;

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using VirtualInfrastructure.Utils;
-using VirtualInfrastructure;
 using EvteTo.Presentation.DataLoaders;
 
 namespace VimIntegrityClient.EntityComplianceStatus.Data.LeafEntity {

@@ -70,7 +70,7 @@ namespace VimIntegrityClient.EntityComplianceStatus.Data.LeafEntity
                   // The staged count is shown only next to non-compliant patches, e.g. 5 patches
                   // with 2 staged use the staged format with both numbers; any other status shows
                   // just the count.
-                  if (mStatus == BaselineComplianceStatus.Status.NonCompliant && patches.StagedPatchCount > 0)
+                  if (mStatus == BaselineComplianceStatus.Status.NotCompliant && patches.StagedPatchCount > 0)
                   {
                      cellValue = string.Format(StringResources.RWz_SelectionPage_StagedFromNotCompliantPatches, patches.PatchCount, patches.StagedPatchCount);
                   }
@@ -134,7 +134,7 @@ namespace VimIntegrityClient.EntityComplianceStatus.Data.LeafEntity
                      string cellValue;
                      // Same staged-count rule as for patches: only when the entity is
                      // non-compliant and something is staged.
-                     if (mStatus == BaselineComplianceStatus.Status.NonCompliant && extensions.StagedExtensionCount > 0)
+                     if (mStatus == BaselineComplianceStatus.Status.NotCompliant && extensions.StagedExtensionCount > 0)
                      {
                         cellValue = string.Format(StringResources.RWz_SelectionPage_StagedFromNotCompliantPatches, extensions.ExtensionCount, extensions.StagedExtensionCount);
                      }
@@ -244,7 +244,7 @@ namespace VimIntegrityClient.EntityComplianceStatus.Data.LeafEntity
 
                switch (status)
                {
-                  case BaselineComplianceStatus.Status.NotApplicable:
+                  case BaselineComplianceStatus.Status.Incompatible:
                      if (patchesDisplayed)
                         patchUpdatesNotApplicable = true;
                      if (extensionsDisplayed)
@@ -254,7 +254,7 @@ namespace VimIntegrityClient.EntityComplianceStatus.Data.LeafEntity
 
                      break;
 
-                  case BaselineComplianceStatus.Status.NonCompliant:
+                  case BaselineComplianceStatus.Status.NotCompliant:
                      if (patchesDisplayed)
                         patchUpdatesNotCompliant = true;
                      if (extensionsDisplayed)

@@ -73,18 +73,18 @@ namespace VimIntegrityClient.EntityComplianceStatus.Data.LeafEntity {
       }
 
       /// <summary>
-      /// Rank order is NotApplicable &lt; Unknown &lt; every other status. Two distinct statuses
+      /// Rank order is Incompatible &lt; Unknown &lt; every other status. Two distinct statuses
       /// that are neither of these also return 1, so their order depends on the argument order.
       /// </summary>
       private static int CompareByStatus(BaseEntityComplianceStatusPO x, BaseEntityComplianceStatusPO y) {
          int returnValue = 0;
 
-         // put the not applicable rows first
+         // put the incompatible rows first
          if (x.Status != y.Status) {
-            if (x.Status == Integrity.BaselineComplianceStatus.Status.NotApplicable) {
+            if (x.Status == Integrity.BaselineComplianceStatus.Status.Incompatible) {
                returnValue = -1;
             } else if (x.Status == Integrity.BaselineComplianceStatus.Status.Unknown &&
-                       y.Status != Integrity.BaselineComplianceStatus.Status.NotApplicable
+                       y.Status != Integrity.BaselineComplianceStatus.Status.Incompatible
                 ) {
                returnValue = -1;
             } else {

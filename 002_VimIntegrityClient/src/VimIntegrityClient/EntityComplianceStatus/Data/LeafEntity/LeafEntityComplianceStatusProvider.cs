@@ -6,11 +6,7 @@ using EvteTo.Presentation.GridViewEx.Data;
 using VirtualInfrastructure;
 using VimIntegrityClient.Common;
 using VimIntegrityClient.Common.Utils;
-using VimIntegrityClient.Data;
 using VimIntegrityClient.SyncCache;
-using VimIntegrityClient.UpdateView.Data;
-using VimIntegrityClient.Resources;
-using ScanStatus = VimIntegrityClient.Common.ScanStatus;
 
 namespace VimIntegrityClient.EntityComplianceStatus.Data.LeafEntity
 {
