@@ -39,7 +39,7 @@ namespace Tests
          UpdateServerSettings settings = new UpdateServerSettings();
          settings.Url = "http://127.0.0.1:" + FreePort() + "/vci/sdk";
          settings.ManagementUrl = managementUrl;
-         settings.DataFolder = DataFolder();
+         settings.RepositoryFile = Path.Combine(DataFolder(), "repository.xml");
          UpdateServer server = new UpdateServer(settings);
          server.Start();
          return server;

@@ -203,6 +203,17 @@ namespace StandInServers.Update
          return v == null || v == 0 ? "toolsNotInstalled" : v < LatestToolsVersion ? "toolsOld" : "toolsOk";
       }
 
+      /// <summary>True when the VM's tools upgrade policy is to upgrade at power cycle.</summary>
+      public bool ToolsUpgradeOnPowerCycle(string id)
+      {
+         return Record(id).ToolsUpgradePolicy == "upgradeAtPowerCycle";
+      }
+
+      public void SetToolsUpgradeOnPowerCycle(string id, bool on)
+      {
+         mServer.UpdateEntity(id, e => e.ToolsUpgradePolicy = on ? "upgradeAtPowerCycle" : "manual");
+      }
+
       public void UpgradeTools(string id)
       {
          mServer.UpdateEntity(id, e => e.ToolsVersion = LatestToolsVersion);

@@ -37,8 +37,6 @@ namespace StandInServers.Update
       private readonly Dictionary<string, EntityScan> mScans = new Dictionary<string, EntityScan>();
       /// <summary>Host id → update keys staged on it.</summary>
       private readonly Dictionary<string, HashSet<int>> mStaged = new Dictionary<string, HashSet<int>>();
-      /// <summary>VM id → upgrade the guest tools at the next power cycle.</summary>
-      private readonly Dictionary<string, bool> mToolsUpgradeOnPowerCycle = new Dictionary<string, bool>();
       private readonly Dictionary<string, Collector> mCollectors = new Dictionary<string, Collector>();
       /// <summary>Management task id → result or fault, for GetVUMTaskInfo.</summary>
       private readonly Dictionary<string, object> mTaskResults = new Dictionary<string, object>();
@@ -292,7 +290,6 @@ namespace StandInServers.Update
          {
             scan.Baselines[b.Key] = Evaluate(leaf, kind, b);
          }
-         Changed(typeof(ComplianceStatusManager).FullName, "status");
          foreach (KeyValuePair<string, Collector> c in mCollectors)
          {
             Changed(c.Value.Type, c.Key, "status");
@@ -705,10 +702,10 @@ namespace StandInServers.Update
          return summary;
       }
 
+      /// <summary>Whether a VM's guest tools are upgraded at its next power cycle (its tools upgrade policy); null for hosts.</summary>
       private bool? ToolsOnPowerCycle(string leaf)
       {
-         bool on;
-         return mToolsUpgradeOnPowerCycle.TryGetValue(leaf, out on) ? on : (bool?)null;
+         return KindOf(leaf) == EntityKind.Host ? (bool?)null : Management().ToolsUpgradeOnPowerCycle(leaf);
       }
 
       /// <summary>Per leaf and per baseline status: how many patches are missing or staged and how many
@@ -949,9 +946,9 @@ namespace StandInServers.Update
             {
                Upgrade(leaf, kind, b);
             }
-            if (spec.Option != null && spec.Option.ToolsUpgradeOnPowerCycle != null)
+            if (spec.Option != null && spec.Option.ToolsUpgradeOnPowerCycle != null && kind != EntityKind.Host)
             {
-               mToolsUpgradeOnPowerCycle[leaf] = spec.Option.ToolsUpgradeOnPowerCycle.Value;
+               vc.SetToolsUpgradeOnPowerCycle(leaf, spec.Option.ToolsUpgradeOnPowerCycle.Value);
             }
             PostEvent(leaf, String.Format("Remediated {0}: {1} update(s) installed", vc.Name(leaf), missing.Count));
             Rescan(leaf, baselines);
@@ -1001,15 +998,14 @@ namespace StandInServers.Update
             foreach (EntityToolsUpgradeOption o in spec.Option.EntityToolsUpgradeOption)
             {
                foreach (string vm in Leaves(EntityId(o.Entity)).Where(l => KindOf(l) != EntityKind.Host))
-                  mToolsUpgradeOnPowerCycle[vm] = o.ToolsUpgradeOnPowerCycle == true;
+                  Management().SetToolsUpgradeOnPowerCycle(vm, o.ToolsUpgradeOnPowerCycle == true);
             }
          }
          else
          {
             foreach (string vm in ids.SelectMany(Leaves).Where(l => KindOf(l) != EntityKind.Host))
-               mToolsUpgradeOnPowerCycle[vm] = on;
+               Management().SetToolsUpgradeOnPowerCycle(vm, on);
          }
-         Changed(typeof(ComplianceStatusManager).FullName, "status");
          return null;
       }
 

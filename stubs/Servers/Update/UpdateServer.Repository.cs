@@ -23,11 +23,6 @@ namespace StandInServers.Update
       private readonly List<Integrity.Va.VAUpgradeInfo> mVaUpgrades = new List<Integrity.Va.VAUpgradeInfo>();
       private readonly Dictionary<int, string[]> mEulas = new Dictionary<int, string[]>();
 
-      private string RepositoryFile
-      {
-         get { return Path.Combine(mSettings.DataFolder ?? ".", "repository.xml"); }
-      }
-
       private void AddRepositoryMethods()
       {
          AddMethod("SearchUpdate", (id, a) => SearchUpdate((UpdateManager.SearchSpec)a[0]));
@@ -103,7 +98,7 @@ namespace StandInServers.Update
 
       private void LoadRepository()
       {
-         XElement root = XDocument.Load(RepositoryFile).Root;
+         XElement root = XDocument.Load(mSettings.RepositoryFile).Root;
          foreach (XElement u in root.Elements("update"))
          {
             AddUpdate(u);

@@ -123,7 +123,7 @@ namespace StandInServers.Update
          mOptions["registry.proxy.ProxyPassword"] = "";
          mOptions["option.enableSmartReboot"] = true;
          SoftwareUpdateURL source = new SoftwareUpdateURL();
-         source.Url = new Uri(Path.GetFullPath(mSettings.DataFolder ?? ".")).AbsoluteUri;
+         source.Url = new Uri(Path.GetDirectoryName(Path.GetFullPath(mSettings.RepositoryFile)) + Path.DirectorySeparatorChar).AbsoluteUri;
          source.Description = "Patch repository of this server";
          source.SystemDefined = true;
          source.Enabled = true;

@@ -65,6 +65,7 @@ namespace StandInServers.Update
          Directory.CreateDirectory(mUploadFolder);
          mListener = new HttpListener();
          mListener.Prefixes.Add("http://127.0.0.1:" + mSettings.UploadPort + "/");
+         mListener.Prefixes.Add("http://localhost:" + mSettings.UploadPort + "/");
          mListener.Start();
          HttpListener listener = mListener;
          Thread t = new Thread(() => Serve(listener));

@@ -16,8 +16,9 @@ namespace StandInServers.Update
       public string Url { get; set; }
       /// <summary>URL of the management server this update server works for.</summary>
       public string ManagementUrl { get; set; }
-      /// <summary>Folder holding repository.xml.</summary>
-      public string DataFolder { get; set; }
+      /// <summary>The patch repository data file (stubs/Host/Data/repository.xml); its folder is the
+      /// server's first download source.</summary>
+      public string RepositoryFile { get; set; }
       /// <summary>Port of the file-upload endpoint on 127.0.0.1; 0 leaves it closed.</summary>
       public int UploadPort { get; set; }
    }
