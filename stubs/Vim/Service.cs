@@ -164,11 +164,10 @@ namespace VmomiSupport
             throw new ObjectDisposedException(GetType().Name);
          if (spec == null || spec.Url == null)
             throw new ArgumentNullException("spec");
-         StandInServer server = StandInServer.Find(spec.Url);
-         if (server == null)
-            throw new System.Net.WebException("Unable to connect to the remote server " + spec.Url, System.Net.WebExceptionStatus.ConnectFailure);
+         // As over HTTP, nothing is sent before the first call: where no server answers at the URL,
+         // that call fails (Dispatcher), not the connection set-up.
          mConnectionInfo = spec;
-         mServer = server;
+         mServer = StandInServer.Find(spec.Url);
       }
 
       private Diagnostics mDiagnostics;
