@@ -541,12 +541,12 @@ namespace VimIntegrityClient.FileUpload
          FileUploadManager.FileUploadSpec fileUploadSpec = new FileUploadManager.FileUploadSpec();
          fileUploadSpec.FileFunctionalType = mFileType.ToString();
          fileUploadSpec.FilePath = mUploadedFilePath;
-         if (mFileType == FileUploadManager.FileFunctionalType.Patch)
+         if (mFileType == FileUploadManager.FileFunctionalType.Upgrade)
          {
             fileUploadSpec.OpType =
                   FileUploadManager.OperationType.Upload.ToString();
          }
-         else if (mFileType == FileUploadManager.FileFunctionalType.Upgrade)
+         else if (mFileType == FileUploadManager.FileFunctionalType.StateElement)
          {
             fileUploadSpec.OpType =
                   FileUploadManager.OperationType.Upload.ToString();
@@ -576,9 +576,9 @@ namespace VimIntegrityClient.FileUpload
                VUMTaskInfo vTaskInfo = Globals.ActiveVumServer.VUMTaskManager.GetVUMTaskInfo(taskMonitor.TaskInfo.Task);
                this.mUploadResponse = (FileUploadManager.FileUploadResponse)vTaskInfo.Result;
                this.mUploadSessionId = mUploadResponse.SessionId;
-               // Only upgrade files need a second Confirm call, which refers to the import
+               // Only state element files need a second Confirm call, which refers to the import
                // session id. Setting ConfirmUpload to false skips it.
-               if (mConfirmUpload && mFileType == FileUploadManager.FileFunctionalType.Upgrade)
+               if (mConfirmUpload && mFileType == FileUploadManager.FileFunctionalType.StateElement)
                {
                   FileUploadManager.FileUploadSpec fileUploadSpec = new FileUploadManager.FileUploadSpec();
                   fileUploadSpec.FileFunctionalType = mFileType.ToString();

@@ -8,7 +8,6 @@ using VimIntegrityClient.Controls;
 using VimIntegrityClient.Resources;
 using VimIntegrityClient.Settings;
 using VimIntegrityClient.Patches;
-using VimIntegrityClient.Properties;
 using VimIntegrityClient.TopLevelViews;
 
 namespace VimIntegrityClient.Settings

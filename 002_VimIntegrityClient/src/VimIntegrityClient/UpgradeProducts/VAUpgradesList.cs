@@ -105,7 +105,7 @@ namespace VimIntegrityClient.UpgradeProducts
         /// </summary>
         public void RemoveSelectedRules()
         {
-            foreach (var po in GetSelectedItems())
+            foreach (VAUpgradePO po in GetSelectedItems())
             {
                 mDataSourceBindingList.Remove(po);
             }

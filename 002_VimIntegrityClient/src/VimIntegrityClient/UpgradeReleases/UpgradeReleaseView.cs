@@ -3,7 +3,7 @@ namespace VimIntegrityClient.UpgradeReleases
    using System;
    using System.Drawing;
    using EvteTo.Presentation.GridViewEx;
-      using VimIntegrityClient.Common;
+   using VimIntegrityClient.Common;
    using VimIntegrityClient.Common.Utils;
    using EvteTo.Presentation.GridViewEx.Columns;
    using EvteTo.Presentation.GridViewEx.Data;
@@ -14,7 +14,7 @@ namespace VimIntegrityClient.UpgradeReleases
    using VimIntegrityClient.TopLevelViews;
    using VimIntegrityClient;
    using EvteTo.Presentation;
-      using Integrity;
+   using Integrity;
    using System.ComponentModel;
    using EvteTo.Presentation.GridViewEx.Painters;
 

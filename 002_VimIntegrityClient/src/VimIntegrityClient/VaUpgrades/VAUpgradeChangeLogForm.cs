@@ -209,7 +209,7 @@ namespace VimIntegrityClient.VaUpgrades
             DialogBox.ShowException(mVAInfoLoader.LastCallErrors[0],
                                     StringResources.Common_Util_Error);
 
-            Log.Trace(mVAInfoLoader.LastCallErrors[0], "Failed to get the VirtApplianceInfo for the specified entity");
+            Common.Log.Trace(mVAInfoLoader.LastCallErrors[0], "Failed to get the VirtApplianceInfo for the specified entity");
          }
          else if (mVAInfoLoader.LoaderStatus == LoaderStatus.UpToDate)
          {

@@ -138,8 +138,8 @@ namespace VimIntegrityClient.Baseline.AttachBaseline {
             Integrity.SoftwareUpdateInfo.TargetType groupTargetType =
                EnumUtils.ConvertStringToEnum<Integrity.SoftwareUpdateInfo.TargetType>(info.TargetType);
  
-            // A group is listed when its target type equals the chosen one; a HOST target also
-            // accepts PATCH groups, so both kinds of group show for hosts.
+            // A group is listed when its target type equals the chosen one (host groups carry the
+            // HOST target type whatever baselines they hold).
             if (mTargetType == groupTargetType ||
                (mTargetType == Integrity.SoftwareUpdateInfo.TargetType.HOST 
                    && groupTargetType == Integrity.SoftwareUpdateInfo.TargetType.HOST)) 

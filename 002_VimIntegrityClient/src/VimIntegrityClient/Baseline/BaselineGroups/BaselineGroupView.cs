@@ -84,8 +84,7 @@ namespace VimIntegrityClient.Baseline.BaselineGroups
             {
                if (value == SoftwareUpdateInfo.TargetType.HOST)
                {
-                  // All is mapped to Host for this view's own use, e.g. when creating a new group,
-                  // so a new group never gets the All type.
+                  // A new group created from this view gets the view's target type.
                   mTargetType = SoftwareUpdateInfo.TargetType.HOST;
                }
                else
@@ -93,8 +92,7 @@ namespace VimIntegrityClient.Baseline.BaselineGroups
                   mTargetType = value;
                }
 
-               // The adapter receives the unmapped value, so with All it can list groups of every
-               // type while this view creates Host groups.
+               // The adapter lists the groups of the same target type.
                mBaselineGroupsAdapter.TargetType = value;
                UpdateLinkLabelsState();
             }

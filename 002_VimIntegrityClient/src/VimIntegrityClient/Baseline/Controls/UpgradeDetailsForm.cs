@@ -214,7 +214,7 @@ namespace VimIntegrityClient.Baseline.Controls
             // Hardware takes precedence: when the collected components include HARDWARE, the tools
             // status row is not created even if VMTOOLS is also present, and the tools update
             // later finds no row to fill.
-            if (mBaselineTargetComponents.Contains(Integrity.SoftwareUpdateInfo.TargetComponent.HARDWARE))
+            if (mBaselineTargetComponents.Contains(Integrity.SoftwareUpdateInfo.TargetComponent.VM_HARDWAREVERSION))
             {
                int hardwareVersionIndex = mSummaryControl.AddRow(
                   StringResources.UpgradeDetailsForm_VMUpgradeCurrentVersion, StringResources.UpgradeDetailsForm_UnknownStatus, Font, Font);
@@ -225,7 +225,7 @@ namespace VimIntegrityClient.Baseline.Controls
                mBaselineIdToDetailRowIndexMap.Add(
                   baselineInfo.Key + VMHW_RECOMMENDED_VERSION, upgradeHardwareVersionIndex);
             }
-            else if (mBaselineTargetComponents.Contains(Integrity.SoftwareUpdateInfo.TargetComponent.VMTOOLS))
+            else if (mBaselineTargetComponents.Contains(Integrity.SoftwareUpdateInfo.TargetComponent.VM_TOOLS))
             {
                int toolsStatusIndex = mSummaryControl.AddRow(
                StringResources.UpgradeDetailsForm_VMUpgradeVMToolsStatus, StringResources.UpgradeDetailsForm_UnknownStatus, Font, Font);
@@ -495,11 +495,11 @@ namespace VimIntegrityClient.Baseline.Controls
 
       void OnVMUpgradeStatusCollectorDataUpdated(object sender, EventArgs e)
       {
-         if(mBaselineTargetComponents.Contains(Integrity.SoftwareUpdateInfo.TargetComponent.HARDWARE))
+         if(mBaselineTargetComponents.Contains(Integrity.SoftwareUpdateInfo.TargetComponent.VM_HARDWAREVERSION))
          {
             PopulateVMHardwareUpgradeStatus(sender as VMUpgradeStatusCollectorLoader);
          }
-         if(mBaselineTargetComponents.Contains(Integrity.SoftwareUpdateInfo.TargetComponent.VMTOOLS))
+         if(mBaselineTargetComponents.Contains(Integrity.SoftwareUpdateInfo.TargetComponent.VM_TOOLS))
          {
             PopulateVMToolsUpgradeStatus(sender as VMUpgradeStatusCollectorLoader);
          }

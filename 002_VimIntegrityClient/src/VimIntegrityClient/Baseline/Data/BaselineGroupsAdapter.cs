@@ -42,12 +42,11 @@ namespace VimIntegrityClient.Baseline.Data
         {
             set
             {
-                // HOST_UPGRADES_BASELINE_TYPE is deprecated and mapped to HOST_PATCHES_BASELINE_TYPE.
+                // Host upgrade and host patch groups share the one HOST target type.
                 
                 if (value == SoftwareUpdateInfo.TargetType.HOST)
 			    {
-				    // Upgrade baselines are treated as patch baselines, and every assignment
-				    // rebuilds the tree through Reset.
+				    // Every assignment rebuilds the tree through Reset.
 				    value = SoftwareUpdateInfo.TargetType.HOST;
 			    }
             
@@ -193,7 +192,7 @@ namespace VimIntegrityClient.Baseline.Data
 
             // Baselines can be added or deleted from a group, so delete the old baselines and re-insert them.
             // No need to recreate the group node itself.
-            node.Children.Clear();
+            ((BindingTreeListNodeCollection)node.Children).Clear();
 
             // This is essentially the same as CreateGroupBindingNode.
             foreach (int baselineId in newPO.Baselines)

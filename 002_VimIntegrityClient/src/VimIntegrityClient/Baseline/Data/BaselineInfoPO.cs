@@ -78,6 +78,7 @@ namespace VimIntegrityClient.Baseline.Data
          get
          {
             BaselineInfo.ContentType contentType = EnumUtils.ConvertStringToEnum<BaselineInfo.ContentType>(mBaselineInfo.ContentType_);
+            // No resource string names the two kinds yet.
             return contentType == BaselineInfo.ContentType.DYNAMIC ? "Dynamic" : "Fixed";
          }
       }

@@ -84,28 +84,28 @@ namespace VimIntegrityClient.Baseline.Data
          // this map fills the public lists. The lists are readonly and are only ever cleared,
          // never replaced, which keeps this link valid.
          mAllUpdatesByStatus = new Dictionary<UpdateStatus, List<int>>();
-         mAllUpdatesByStatus.Add(UpdateStatus.INSTALLED, mInstalledPatchIds);
-         mAllUpdatesByStatus.Add(UpdateStatus.MISSING, mMissingPatchIds);
-         mAllUpdatesByStatus.Add(UpdateStatus.UNKNOWN, mUnknownPatchIds);
-         mAllUpdatesByStatus.Add(UpdateStatus.NOT_APPLICABLE, mNotApplicablePatchIds);
-         mAllUpdatesByStatus.Add(UpdateStatus.MISSING_PACKAGE, mMissingPackagePatchIds);
-         mAllUpdatesByStatus.Add(UpdateStatus.OBSOLETED, mObsoletedPatchIds);
-         mAllUpdatesByStatus.Add(UpdateStatus.CONFLICT, mConflictingPatchIds);
-         mAllUpdatesByStatus.Add(UpdateStatus.STAGED, mStagedPatchIds);
+         mAllUpdatesByStatus.Add(UpdateStatus.Installed, mInstalledPatchIds);
+         mAllUpdatesByStatus.Add(UpdateStatus.Missing, mMissingPatchIds);
+         mAllUpdatesByStatus.Add(UpdateStatus.Unknown, mUnknownPatchIds);
+         mAllUpdatesByStatus.Add(UpdateStatus.NotApplicable, mNotApplicablePatchIds);
+         mAllUpdatesByStatus.Add(UpdateStatus.MissingPackage, mMissingPackagePatchIds);
+         mAllUpdatesByStatus.Add(UpdateStatus.ObsoletedByHost, mObsoletedPatchIds);
+         mAllUpdatesByStatus.Add(UpdateStatus.Conflict, mConflictingPatchIds);
+         mAllUpdatesByStatus.Add(UpdateStatus.Staged, mStagedPatchIds);
 
-         mAllUpdatesByStatus.Add(UpdateStatus.INCOMPATIBLE_HARDWARE, mIncompatibleHardwarePatchIds);
-         mAllUpdatesByStatus.Add(UpdateStatus.INCOMPATIBLE_SOFTWARE, mIncompatibleSoftwarePatchIds);
-         mAllUpdatesByStatus.Add(UpdateStatus.NEW_MODULE, mNewModulePatchIds);
-         mAllUpdatesByStatus.Add(UpdateStatus.NOT_INSTALLABLE, mNotInstallablePatchIds);
-         mAllUpdatesByStatus.Add(UpdateStatus.UNSUPPORTED_UPGRADE, mUnsupportedUpgradeIds);
-         mAllUpdatesByStatus.Add(UpdateStatus.CONFLICTING_NEW_MODULE, mConflictingNewModulePatchIds);
+         mAllUpdatesByStatus.Add(UpdateStatus.IncompatibleHardware, mIncompatibleHardwarePatchIds);
+         mAllUpdatesByStatus.Add(UpdateStatus.IncompatibleSoftwareConfig, mIncompatibleSoftwarePatchIds);
+         mAllUpdatesByStatus.Add(UpdateStatus.NewModule, mNewModulePatchIds);
+         mAllUpdatesByStatus.Add(UpdateStatus.NotInstallable, mNotInstallablePatchIds);
+         mAllUpdatesByStatus.Add(UpdateStatus.UnsupportedUpgrade, mUnsupportedUpgradeIds);
+         mAllUpdatesByStatus.Add(UpdateStatus.ConflictingNewModule, mConflictingNewModulePatchIds);
 
-         mAllUpdatesByStatus.Add(UpdateStatus.INSTALLED_AND_RECALLED, mInstalledRecalledPatchIds);
-         mAllUpdatesByStatus.Add(UpdateStatus.NOT_APPLICABLE_AND_RECALLED, mNotApplicableRecalledPatchIds);
-         mAllUpdatesByStatus.Add(UpdateStatus.PREREQUISITE_RECALLED_NOT_INSTALLED, mPrerequisiteRecalledNotInstalledPatchIds);
-         mAllUpdatesByStatus.Add(UpdateStatus.MISSING_AND_RECALLED, mMissingRecalledPatchIds);
-         mAllUpdatesByStatus.Add(UpdateStatus.NEW_MODULE_AND_RECALLED, mNewModuleRecalledPatchIds);
-         mAllUpdatesByStatus.Add(UpdateStatus.PREREQUISITE_RECALLED_INSTALLED, mPrerequisiteRecalledInstalledPatchIds);
+         mAllUpdatesByStatus.Add(UpdateStatus.InstalledRecalled, mInstalledRecalledPatchIds);
+         mAllUpdatesByStatus.Add(UpdateStatus.NotApplicableRecalled, mNotApplicableRecalledPatchIds);
+         mAllUpdatesByStatus.Add(UpdateStatus.PrerequisiteRecalled, mPrerequisiteRecalledNotInstalledPatchIds);
+         mAllUpdatesByStatus.Add(UpdateStatus.MissingRecalled, mMissingRecalledPatchIds);
+         mAllUpdatesByStatus.Add(UpdateStatus.NewModuleRecalled, mNewModuleRecalledPatchIds);
+         mAllUpdatesByStatus.Add(UpdateStatus.PrerequisiteRecalledInstalled, mPrerequisiteRecalledInstalledPatchIds);
       }
 
       /// <summary>

@@ -21,7 +21,9 @@ namespace VimIntegrityClient.Baseline.Data
         public event EventHandler UpgradeReleaseChanged;
 
         // Util members
-        private readonly VAUpgradesDataProvider mVAUpgradesProvider;
+        // Made on first use: it follows the upgrades loader of the active server, which only the
+        // appliance upgrade steps need.
+        private VAUpgradesDataProvider mVAUpgradesProvider;
 
         // baseline data
         private string mOriginalBaselineName;
@@ -56,7 +58,7 @@ namespace VimIntegrityClient.Baseline.Data
 
         public VAUpgradesDataProvider VAUpgradesProvider
         {
-            get { return mVAUpgradesProvider; }
+            get { return mVAUpgradesProvider ?? (mVAUpgradesProvider = new VAUpgradesDataProvider()); }
         }
 
         public string OriginalBaselineName
@@ -243,7 +245,6 @@ namespace VimIntegrityClient.Baseline.Data
             mSearchSpec = CreateNewSearchSpec();
             mProductKeys = new StringArray();
             mVAUpgrades = new List<VAUpgradePO>();
-            mVAUpgradesProvider = new VAUpgradesDataProvider();
             mDynamicPatchesLoader = new DynamicFilteredPatchesLoader();
 
             mDynamicPatchesLoader.LoaderStatusChanged += OnDynamicPatchesLoaderStatusChanged;
@@ -252,12 +253,11 @@ namespace VimIntegrityClient.Baseline.Data
         public BaselineWizardData(BaselineInfo baseline, bool isEditing)
         {
             mVAUpgrades = new List<VAUpgradePO>();
-            mVAUpgradesProvider = new VAUpgradesDataProvider();
             
             // The fixed flag must be set before InitFromBaselineSpec runs, because
             // InitFromPatchBaselineSpec decides from it whether UpdateId holds the fixed or the
             // dynamic included ids.
-            mIsFixedBaseline = EnumUtils.ConvertStringToEnum<BaselineInfo.ContentType>(baseline.ContentType_) == BaselineInfo.ContentType.@fixed;
+            mIsFixedBaseline = EnumUtils.ConvertStringToEnum<BaselineInfo.ContentType>(baseline.ContentType_) == BaselineInfo.ContentType.STATIC;
             mIsEditing = isEditing;
             InitFromBaselineSpec(baseline.Spec);
 
@@ -344,7 +344,7 @@ namespace VimIntegrityClient.Baseline.Data
 
                 case SoftwareUpdateInfo.TargetType.VA:
                     {
-                        mVAUpgradesProvider.LoadData();
+                        VAUpgradesProvider.LoadData();
                         Integrity.Va.UpgradeBaselineSpec vaBaseline = (Integrity.Va.UpgradeBaselineSpec)baselineSpec;
                         foreach (Integrity.Va.UpgradeBaselineSelector selector in vaBaseline.Selectors)
                         {
@@ -352,18 +352,8 @@ namespace VimIntegrityClient.Baseline.Data
                             // A selector whose vendor and product pair is not in the provider's
                             // data gets null for availableVersions; TryGetValue leaves the out
                             // value at its default.
-                            mVAUpgradesProvider.VersionsByVendorAndProduct.TryGetValue(new VendorProductPair(selector.ProductId.VendorUuid, selector.ProductId.ProductRid), out availableVersions);
+                            VAUpgradesProvider.VersionsByVendorAndProduct.TryGetValue(new VendorProductPair(selector.ProductId.VendorUuid, selector.ProductId.ProductRid), out availableVersions);
 
-                            Integrity.Va.UpgradeBaselineSelector.UpgradeAction action = EnumUtils.ConvertStringToEnum<Integrity.Va.UpgradeBaselineSelector.UpgradeAction>(selector.Action);
-                            // The three finer-grained "next" actions are all folded into
-                            // upgradeToNextUpdateOrPatchMinorUpgrade, so saving an edited baseline
-                            // writes that combined action back instead of the original one.
-                            if (action == Integrity.Va.UpgradeBaselineSelector.UpgradeAction.upgradeToNextPatch ||
-                                action == Integrity.Va.UpgradeBaselineSelector.UpgradeAction.upgradeToNextRevision ||
-                                action == Integrity.Va.UpgradeBaselineSelector.UpgradeAction.upgradeToNextUpdate)
-                            {
-                                selector.Action = EnumUtils.ConvertEnumToString(Integrity.Va.UpgradeBaselineSelector.UpgradeAction.upgradeToNextUpdateOrPatchMinorUpgrade);
-                            }
 
                             mVAUpgrades.Add(new VAUpgradePO(selector, availableVersions));
                         }
@@ -439,8 +429,8 @@ namespace VimIntegrityClient.Baseline.Data
                     {
                         CopyToPatchBaselineSpec(baselineSpec as UpdateBaselineSpec);
                         // Extension baselines differ from patch baselines only in setting
-                        // TargetComponent to UNKNOWN.
-                        baselineSpec.Attribute.TargetComponent = EnumUtils.ConvertEnumToString(SoftwareUpdateInfo.TargetComponent.UNKNOWN);
+                        // TargetComponent to HOST_THIRDPARTY.
+                        baselineSpec.Attribute.TargetComponent = EnumUtils.ConvertEnumToString(SoftwareUpdateInfo.TargetComponent.HOST_THIRDPARTY);
                         break;
                     }
                 case BaselineAttribute.BaselineType.Upgrade:
@@ -497,10 +487,9 @@ namespace VimIntegrityClient.Baseline.Data
             baseline.UpgradeReleaseKey = mUpgradeRelease.Key;
 
             baselineSpec.Attribute.TargetComponent =
-            EnumUtils.ConvertEnumToString<SoftwareUpdateInfo.TargetComponent>(SoftwareUpdateInfo.TargetComponent.UNKNOWN);
+            EnumUtils.ConvertEnumToString<SoftwareUpdateInfo.TargetComponent>(SoftwareUpdateInfo.TargetComponent.HOST_GENERAL);
 
             StringArray attrArr = new StringArray();
-            attrArr.Append(EnumUtils.ConvertEnumToString<BaselineAttribute.Attribute>(BaselineAttribute.Attribute.No_Attribute));
             baselineSpec.Attribute.ExtraAttribute = attrArr;
         }
 
@@ -510,9 +499,9 @@ namespace VimIntegrityClient.Baseline.Data
             foreach (VAUpgradePO poUpgrade in mVAUpgrades)
             {
                 Integrity.Va.UpgradeBaselineSelector selector = new Integrity.Va.UpgradeBaselineSelector();
-                // A specific version is only written for upgradeToVersion; for the other actions,
+                // A specific version is only written for SpecificVersion; for the other actions,
                 // Version is left unset.
-                if (poUpgrade.UpgradeToOption.UpgradeAction == Integrity.Va.UpgradeBaselineSelector.UpgradeAction.upgradeToVersion)
+                if (poUpgrade.UpgradeToOption.UpgradeAction == Integrity.Va.UpgradeBaselineSelector.UpgradeAction.SpecificVersion)
                 {
                     selector.Version = poUpgrade.UpgradeToOption.SpecificVersion;
                 }

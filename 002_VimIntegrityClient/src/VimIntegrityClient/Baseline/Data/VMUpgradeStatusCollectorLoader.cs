@@ -56,7 +56,7 @@ namespace VimIntegrityClient.Baseline.Data
          vmArray.Append(managedEntity);
          // Tools baselines query tools status; every other target component queries the hardware
          // scan for this baseline.
-         if (targetComponent == SoftwareUpdateInfo.TargetComponent.VMTools)
+         if (targetComponent == SoftwareUpdateInfo.TargetComponent.VM_TOOLS)
          {
             serverContext.BaselineManager.QueryVMToolsStatus(vmArray,
                                    new MethodInvocationReturnHandler(OnVMToolsReturn));

@@ -35,6 +35,11 @@ namespace VimIntegrityClient.Baseline.NewBaseLineWizard
       /// </summary>
       protected BaselineWizardData mWizardData;
 
+      /// <summary>
+      /// Set once OnRunTimeLoad has run.
+      /// </summary>
+      private bool mIsRunTimeLoaded;
+
       #endregion
 
       #region Constructors
@@ -99,14 +104,15 @@ namespace VimIntegrityClient.Baseline.NewBaseLineWizard
 
       /// <summary>
       /// Sets up the controls of the page from the wizard data; runs once, when the page is first
-      /// loaded at run time.
+      /// shown at run time.
       /// </summary>
       protected virtual void InitializeGUI()
       {
       }
 
       /// <summary>
-      /// Runs once when the page is first loaded at run time (not in the designer).
+      /// Runs once, when the page is first activated at run time (not in the designer), after the
+      /// page's own activation code and before PageActivated.
       /// </summary>
       protected virtual void OnRunTimeLoad()
       {
@@ -120,18 +126,14 @@ namespace VimIntegrityClient.Baseline.NewBaseLineWizard
       public override void OnActivate()
       {
          base.OnActivate();
+         if (!mIsRunTimeLoaded && !DesignMode)
+         {
+            mIsRunTimeLoaded = true;
+            OnRunTimeLoad();
+         }
          if (PageActivated != null)
          {
             PageActivated(this, EventArgs.Empty);
-         }
-      }
-
-      protected override void OnLoad(EventArgs e)
-      {
-         base.OnLoad(e);
-         if (!DesignMode)
-         {
-            OnRunTimeLoad();
          }
       }
 

@@ -33,10 +33,10 @@ namespace VimIntegrityClient.Baseline.NewBaseLineWizard
       {
          InitializeComponent();
 
-         ComponentResourceManager resources = new ComponentResourceManager(typeof(DynamicBaselineCriteriaPage));
-         mTitle = resources.GetString("PageTitle");
-         mSubtitle = resources.GetString("PageSubtitle");
-         mTocEntry = resources.GetString("PageTocEntry");
+         // No resource string names this page yet.
+         mTitle = "Criteria";
+         mSubtitle = "Set the criteria that the patches of the baseline must match.";
+         mTocEntry = mTitle;
 
          mSearchPatchControl.SearchSpecChanged += OnSearchSpecChanged;
          mWizardData.DynamicFilteredPatchesChanged += OnDynamicFilteredPatchesChanged;

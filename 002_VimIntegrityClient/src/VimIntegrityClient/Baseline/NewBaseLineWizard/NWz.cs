@@ -352,6 +352,22 @@ namespace VimIntegrityClient.Baseline.NewBaseLineWizard
       }
 
       /// <summary>
+      /// A page left with Back keeps what the user entered on it (BaselineWzPage.OnBack).
+      /// </summary>
+      protected override bool DoOldPage(MoveType moveType)
+      {
+         if (moveType == MoveType.Back)
+         {
+            BaselineWzPage page = mPages.CurrentPage as BaselineWzPage;
+            if (page != null)
+            {
+               page.OnBack();
+            }
+         }
+         return base.DoOldPage(moveType);
+      }
+
+      /// <summary>
       /// Calls the help topic for the current page.
       /// </summary>
       protected override void CallHelp()

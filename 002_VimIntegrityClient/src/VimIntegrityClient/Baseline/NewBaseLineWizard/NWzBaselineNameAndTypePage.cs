@@ -133,7 +133,7 @@ namespace VimIntegrityClient.Baseline.NewBaseLineWizard
             return PageValidationResult.InvalidData;
          }
 
-         PageValidationResult result = PageValidationResult.Success;
+         PageValidationResult result = PageValidationResult.OK;
          // This first condition is always true here, since InvalidData has already returned above.
          // Only ValidateChildren decides the result.
          if(result != PageValidationResult.InvalidData

@@ -177,7 +177,7 @@ namespace VimIntegrityClient.Baseline.NewBaseLineWizard
             {
                DialogBox.ShowError(StringResources.NewBaselineWz_PatchesDetailPage_NoExtensionSelected, StringResources.NewBaselineWz_PatchesDetailPage_NoExtensionSelectedTitle);
             }
-            return PageValidationResult.Fail;
+            return PageValidationResult.InvalidData;
          }
          else
          {

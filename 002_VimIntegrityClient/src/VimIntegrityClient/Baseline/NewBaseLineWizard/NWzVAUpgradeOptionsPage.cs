@@ -56,7 +56,7 @@ namespace VimIntegrityClient.Baseline.NewBaseLineWizard
       /// <summary>
       /// Validates the page data (at least one upgrade rule needs to be defined)
       /// </summary>
-      /// <returns>PageValidationResult.Error if no upgrade rule is defined, the base validation result otherwise</returns>
+      /// <returns>PageValidationResult.InvalidData if no upgrade rule is defined, the base validation result otherwise</returns>
       public override PageValidationResult ValidateData()
       {
          List<VAUpgradePO> vaUpgrades = mWizardData.VAUpgrades;
@@ -71,7 +71,7 @@ namespace VimIntegrityClient.Baseline.NewBaseLineWizard
          {
             DialogBox.ShowError(StringResources.NewBaselineWz_VaUpgrades_NoVaUpgradeSelected,
                                 StringResources.NewBaselineWz_VaUpgrades_NoVaUpgradeSelectedTitle);
-            return PageValidationResult.Error;
+            return PageValidationResult.InvalidData;
          }
 
          return base.ValidateData();
@@ -177,13 +177,13 @@ namespace VimIntegrityClient.Baseline.NewBaseLineWizard
 
             if (!string.IsNullOrEmpty(upgradeToValue))
             {
-               selectedUpgradeToOption = new VAUpgradeToOption(Integrity.Va.UpgradeBaselineSelector.UpgradeAction.None,
+               selectedUpgradeToOption = new VAUpgradeToOption(Integrity.Va.UpgradeBaselineSelector.UpgradeAction.SpecificVersion,
                                                                upgradeToValue);
             }
             else
             {
                //if the combo items isn't an VAUpgradeToOption and its text is empty then the user input is invalid
-               selectedUpgradeToOption = new VAUpgradeToOption(Integrity.Va.UpgradeBaselineSelector.UpgradeAction.Any,  
+               selectedUpgradeToOption = new VAUpgradeToOption(Integrity.Va.UpgradeBaselineSelector.UpgradeAction.Latest,  
                                                                null);
             }
          }

@@ -415,19 +415,21 @@ namespace VimIntegrityClient.Baseline.NewBaseLineWizard
       private string GetVAUpgradeRuleActionString(VAUpgradePO rule)
       {
          string strUpgradeAction = String.Empty;
-         // Any action other than LTS, BranchLTS or Specific leaves the action line empty. LTS uses
-         // its own format. BranchLTS shows the action name and Specific shows the version, both
-         // through the "upgrade to" format.
+         // DontUpgrade leaves the action line empty. Latest uses its own format. The latest of a
+         // severity shows the action name and SpecificVersion shows the version, both through the
+         // "upgrade to" format.
          UpgradeAction upgType = rule.UpgradeToOption.UpgradeAction;
          switch (upgType)
          {
-            case UpgradeAction.LTS:
+            case UpgradeAction.Latest:
                strUpgradeAction = String.Format(StringResources.NWzEndPage_VAUpgradeAction, rule.UpgradeToOption.ActionName);
                break;
-            case UpgradeAction.BranchLTS:
+            case UpgradeAction.LatestModerate:
+            case UpgradeAction.LatestImportant:
+            case UpgradeAction.LatestCritical:
                strUpgradeAction = String.Format(StringResources.NWzEndPage_VAUpgradeAction_UpgradeTo, rule.UpgradeToOption.ActionName);
                break;
-            case UpgradeAction.Specific:
+            case UpgradeAction.SpecificVersion:
                strUpgradeAction = String.Format(StringResources.NWzEndPage_VAUpgradeAction_UpgradeTo, rule.UpgradeToOption.SpecificVersion);
                break;
          }

@@ -113,7 +113,7 @@ namespace VimIntegrityClient.Baseline.NewBaselineGroupWizard
             string msg = StringResources.BaselineGroupWizard_NameEmptyError;
             string title = StringResources.BaselineGroupWizard_InvalidNameErrorTitle;
             DialogBox.ShowError(msg, title);
-            return PageValidationResult.Cancel;
+            return PageValidationResult.InvalidData;
          }
 
          // Check that the name does not contain '\' or '/' characters which are invalid for group names
@@ -122,7 +122,7 @@ namespace VimIntegrityClient.Baseline.NewBaselineGroupWizard
             string errorMsg = String.Format(StringResources.BaselineGroupWizard_InvalidNameError,
                                             sInvalidCharactersText);
             DialogBox.ShowError(errorMsg, StringResources.BaselineGroupWizard_InvalidNameErrorTitle);
-            return PageValidationResult.Cancel;
+            return PageValidationResult.InvalidData;
          }
 
          // Check if there is a duplicate group name (except for the case where the group name was not changed for an update).
@@ -134,7 +134,7 @@ namespace VimIntegrityClient.Baseline.NewBaselineGroupWizard
          {
             DialogBox.ShowError(StringResources.BaselineGroupWizard_DuplicateNameError,
                                 StringResources.BaselineGroupWizard_InvalidNameErrorTitle);
-            return PageValidationResult.Cancel;
+            return PageValidationResult.InvalidData;
          }
 
          // All good.

@@ -154,11 +154,11 @@ namespace VimIntegrityClient.Baseline.NewBaselineGroupWizard
          // Pages other than name and type start hidden and are shown only when activated.
          mUpgradesPage.Hide();
 
-         mPatchesPage = new PatchBaselinePage( mWizardData, BaselineType.HostPatch );
+         mPatchesPage = new PatchBaselinePage( mWizardData, BaselineType.Patch );
          mPatchesPage.Hide();
 
          // The extension page reuses PatchBaselinePage and differs only by BaselineType.
-         mExtensionPage = new PatchBaselinePage( mWizardData, BaselineType.HostExtension );
+         mExtensionPage = new PatchBaselinePage( mWizardData, BaselineType.Extension );
          mExtensionPage.Hide();
 
          mEndPage = new ReadyToCompletePage( mWizardData );

@@ -130,7 +130,7 @@ namespace VimIntegrityClient.Baseline.NewBaselineGroupWizard
             {
                // Only baselines whose target component is HOST are listed; other upgrade baselines
                // are left out of the host list.
-               if (GetTargetComponent(upgradeBaselineInfo) == Integrity.SoftwareUpdateInfo.TargetComponent.HOST)
+               if (GetTargetComponent(upgradeBaselineInfo) == Integrity.SoftwareUpdateInfo.TargetComponent.HOST_GENERAL)
                {
                   UpgradePageBaselinePO newPO = new UpgradePageBaselinePO(upgradeBaselineInfo, CheckSelected(upgradeBaselineInfo));
                   mBindingGroupList.Add(newPO);
@@ -159,12 +159,12 @@ namespace VimIntegrityClient.Baseline.NewBaselineGroupWizard
             {
                // VM-component baselines go under the hardware group and TOOLS-component baselines
                // under the tools group; any other component is not shown.
-               if (GetTargetComponent(upgradeBaselineInfo) == Integrity.SoftwareUpdateInfo.TargetComponent.VM)
+               if (GetTargetComponent(upgradeBaselineInfo) == Integrity.SoftwareUpdateInfo.TargetComponent.VM_HARDWAREVERSION)
                {
                   UpgradePageBaselinePO newPO = new UpgradePageBaselinePO(upgradeBaselineInfo, CheckSelected(upgradeBaselineInfo));
                   hwVersionUpgradeGroup.Children.Add(newPO);
                }
-               else if (GetTargetComponent(upgradeBaselineInfo) == Integrity.SoftwareUpdateInfo.TargetComponent.TOOLS)
+               else if (GetTargetComponent(upgradeBaselineInfo) == Integrity.SoftwareUpdateInfo.TargetComponent.VM_TOOLS)
                {
                   UpgradePageBaselinePO newPO = new UpgradePageBaselinePO(upgradeBaselineInfo, CheckSelected(upgradeBaselineInfo));
                   toolsVersionUpgradeGroup.Children.Add(newPO);
@@ -174,7 +174,7 @@ namespace VimIntegrityClient.Baseline.NewBaselineGroupWizard
             // Add VA upgrade baselines
             foreach (Integrity.Va.UpgradeBaselineInfo upgradeBaselineInfo in mIntegrityServerContext.BaselineLoader.VAUpgradeBaselines.Values)
             {
-               if (GetTargetComponent(upgradeBaselineInfo) == Integrity.SoftwareUpdateInfo.TargetComponent.VA)
+               if (GetTargetComponent(upgradeBaselineInfo) == Integrity.SoftwareUpdateInfo.TargetComponent.VA_GENERAL)
                {
                   UpgradePageBaselinePO newPO = new UpgradePageBaselinePO(upgradeBaselineInfo, CheckSelected(upgradeBaselineInfo));
                   poVAUpgradeGroup.Children.Add(newPO);

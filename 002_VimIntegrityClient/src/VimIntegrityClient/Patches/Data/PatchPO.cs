@@ -4,7 +4,6 @@ using VirtualInfrastructure;
 using EvteTo.Presentation.GridViewEx.Data;
 using VimIntegrityClient.Common;
 using VimIntegrityClient.Common.Utils;
-using VimIntegrityClient.Properties;
 using VimIntegrityClient.Resources;
 using VimIntegrityClient.SyncCache;
 using Integrity;

@@ -2,7 +2,7 @@ using System;
 using System.ComponentModel;
 using System.Windows.Forms;
 using VpxClientCommon.WizardFramework;
-using VimIntegrityClient.Controls;
+using VimIntegrityClient.Resources;
 
 namespace VimIntegrityClient.Patches.SchedulePatchDownloadWizard
 {
@@ -21,21 +21,18 @@ namespace VimIntegrityClient.Patches.SchedulePatchDownloadWizard
          // The page only reads the wizard data; the schedule page fills it when it validates.
          mWizardData = wizardData;
 
-         ComponentResourceManager resources = new ComponentResourceManager(typeof(RTCPage));
-         mTitle = resources.GetString("mTitle");
-         mSubtitle = resources.GetString("mSubtitle");
-         mTocEntry = resources.GetString("mTocEntry");
+         mTitle = StringResources.Nwz_SummaryPage_Title;
+         mSubtitle = mIntroLabel.Text;
+         mTocEntry = StringResources.Nwz_SummaryPage_TocEntry;
       }
 
       public override void OnActivate()
       {
-         // Rebuilt on each visit, so values changed after going back are shown.
-         mSummaryControl.Clear();
-         ComponentResourceManager resources = new ComponentResourceManager(typeof(RTCPage));
-         mSummaryControl.AddRow(resources.GetString("TaskNameRow"), mWizardData.TaskName ?? string.Empty);
-         mSummaryControl.AddRow(resources.GetString("TaskDescriptionRow"), mWizardData.TaskDescription ?? string.Empty);
-         mSummaryControl.AddRow(resources.GetString("FrequencyRow"), mWizardData.FrequencyDescription ?? string.Empty);
-         mSummaryControl.AddRow(resources.GetString("NextRunRow"), mWizardData.NextRunSummary ?? string.Empty);
+         // Refilled on each visit, so values changed after going back are shown.
+         mTaskNameValueLabel.Text = mWizardData.TaskName;
+         mTaskDescriptionValueLabel.Text = mWizardData.TaskDescription;
+         mFrequencyValueLabel.Text = mWizardData.FrequencyDescription;
+         mNextRunValueLabel.Text = mWizardData.NextRunSummary;
          base.OnActivate();
       }
 
@@ -58,36 +55,104 @@ namespace VimIntegrityClient.Patches.SchedulePatchDownloadWizard
       /// </summary>
       private void InitializeComponent()
       {
+         System.Windows.Forms.TableLayoutPanel sSummaryTableLayoutPanel;
          System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(RTCPage));
-         this.mSummaryControl = new VimIntegrityClient.Controls.CustomSummaryControl();
          this.mIntroLabel = new System.Windows.Forms.Label();
+         this.mTaskNameLabel = new System.Windows.Forms.Label();
+         this.mTaskNameValueLabel = new System.Windows.Forms.Label();
+         this.mTaskDescriptionLabel = new System.Windows.Forms.Label();
+         this.mTaskDescriptionValueLabel = new System.Windows.Forms.Label();
+         this.mFrequencyLabel = new System.Windows.Forms.Label();
+         this.mFrequencyValueLabel = new System.Windows.Forms.Label();
+         this.mNextRunLabel = new System.Windows.Forms.Label();
+         this.mNextRunValueLabel = new System.Windows.Forms.Label();
+         sSummaryTableLayoutPanel = new System.Windows.Forms.TableLayoutPanel();
+         sSummaryTableLayoutPanel.SuspendLayout();
          this.SuspendLayout();
-         // 
-         // mSummaryControl
-         // 
-         this.mSummaryControl.BackColor = System.Drawing.SystemColors.Window;
-         resources.ApplyResources(this.mSummaryControl, "mSummaryControl");
-         this.mSummaryControl.Name = "mSummaryControl";
          // 
          // mIntroLabel
          // 
          resources.ApplyResources(this.mIntroLabel, "mIntroLabel");
          this.mIntroLabel.Name = "mIntroLabel";
          // 
+         // sSummaryTableLayoutPanel
+         // 
+         resources.ApplyResources(sSummaryTableLayoutPanel, "sSummaryTableLayoutPanel");
+         sSummaryTableLayoutPanel.Controls.Add(this.mTaskNameLabel, 0, 0);
+         sSummaryTableLayoutPanel.Controls.Add(this.mTaskNameValueLabel, 1, 0);
+         sSummaryTableLayoutPanel.Controls.Add(this.mTaskDescriptionLabel, 0, 1);
+         sSummaryTableLayoutPanel.Controls.Add(this.mTaskDescriptionValueLabel, 1, 1);
+         sSummaryTableLayoutPanel.Controls.Add(this.mFrequencyLabel, 0, 2);
+         sSummaryTableLayoutPanel.Controls.Add(this.mFrequencyValueLabel, 1, 2);
+         sSummaryTableLayoutPanel.Controls.Add(this.mNextRunLabel, 0, 3);
+         sSummaryTableLayoutPanel.Controls.Add(this.mNextRunValueLabel, 1, 3);
+         sSummaryTableLayoutPanel.Name = "sSummaryTableLayoutPanel";
+         // 
+         // mTaskNameLabel
+         // 
+         resources.ApplyResources(this.mTaskNameLabel, "mTaskNameLabel");
+         this.mTaskNameLabel.Name = "mTaskNameLabel";
+         // 
+         // mTaskNameValueLabel
+         // 
+         resources.ApplyResources(this.mTaskNameValueLabel, "mTaskNameValueLabel");
+         this.mTaskNameValueLabel.Name = "mTaskNameValueLabel";
+         this.mTaskNameValueLabel.UseMnemonic = false;
+         // 
+         // mTaskDescriptionLabel
+         // 
+         resources.ApplyResources(this.mTaskDescriptionLabel, "mTaskDescriptionLabel");
+         this.mTaskDescriptionLabel.Name = "mTaskDescriptionLabel";
+         // 
+         // mTaskDescriptionValueLabel
+         // 
+         resources.ApplyResources(this.mTaskDescriptionValueLabel, "mTaskDescriptionValueLabel");
+         this.mTaskDescriptionValueLabel.Name = "mTaskDescriptionValueLabel";
+         this.mTaskDescriptionValueLabel.UseMnemonic = false;
+         // 
+         // mFrequencyLabel
+         // 
+         resources.ApplyResources(this.mFrequencyLabel, "mFrequencyLabel");
+         this.mFrequencyLabel.Name = "mFrequencyLabel";
+         // 
+         // mFrequencyValueLabel
+         // 
+         resources.ApplyResources(this.mFrequencyValueLabel, "mFrequencyValueLabel");
+         this.mFrequencyValueLabel.Name = "mFrequencyValueLabel";
+         // 
+         // mNextRunLabel
+         // 
+         resources.ApplyResources(this.mNextRunLabel, "mNextRunLabel");
+         this.mNextRunLabel.Name = "mNextRunLabel";
+         // 
+         // mNextRunValueLabel
+         // 
+         resources.ApplyResources(this.mNextRunValueLabel, "mNextRunValueLabel");
+         this.mNextRunValueLabel.Name = "mNextRunValueLabel";
+         // 
          // RTCPage
          // 
          resources.ApplyResources(this, "$this");
          this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
-         this.Controls.Add(this.mSummaryControl);
+         this.Controls.Add(sSummaryTableLayoutPanel);
          this.Controls.Add(this.mIntroLabel);
          this.Name = "RTCPage";
+         sSummaryTableLayoutPanel.ResumeLayout(false);
+         sSummaryTableLayoutPanel.PerformLayout();
          this.ResumeLayout(false);
 
       }
       #endregion
 
-      private VimIntegrityClient.Controls.CustomSummaryControl mSummaryControl;
       private System.Windows.Forms.Label mIntroLabel;
+      private System.Windows.Forms.Label mTaskNameLabel;
+      private System.Windows.Forms.Label mTaskNameValueLabel;
+      private System.Windows.Forms.Label mTaskDescriptionLabel;
+      private System.Windows.Forms.Label mTaskDescriptionValueLabel;
+      private System.Windows.Forms.Label mFrequencyLabel;
+      private System.Windows.Forms.Label mFrequencyValueLabel;
+      private System.Windows.Forms.Label mNextRunLabel;
+      private System.Windows.Forms.Label mNextRunValueLabel;
       private IContainer components;
    }
 }

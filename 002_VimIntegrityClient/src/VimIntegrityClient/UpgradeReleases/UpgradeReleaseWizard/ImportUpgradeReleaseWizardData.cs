@@ -235,17 +235,16 @@ namespace VimIntegrityClient.UpgradeReleases.UpgradeReleaseWizard
          baselineSpec.Attribute.TargetType =
             EnumUtils.ConvertEnumToString(SoftwareUpdateInfo.TargetType.HOST);
          baselineSpec.Attribute.Type =
-            EnumUtils.ConvertEnumToString(BaselineAttribute.BaselineType.UPGRADE);
+            EnumUtils.ConvertEnumToString(BaselineAttribute.BaselineType.Upgrade);
          baselineSpec.UpgradeTo = String.Empty;
          baselineSpec.UpgradeToVersion = String.Empty;
 
          // A release must have been set before this call; a null release throws here.
          baselineSpec.UpgradeReleaseKey = mUpgradeRelease.Key;
          baselineSpec.Attribute.TargetComponent =
-            EnumUtils.ConvertEnumToString(SoftwareUpdateInfo.TargetComponent.PRODUCT);
-         // The extra attribute list always holds exactly one NONE entry.
+            EnumUtils.ConvertEnumToString(SoftwareUpdateInfo.TargetComponent.HOST_GENERAL);
+         // The extra attribute list is empty: the baseline has none of the extra attributes.
          VirtualInfrastructure.StringArray extraAttr = new VirtualInfrastructure.StringArray();
-         extraAttr.Append(EnumUtils.ConvertEnumToString(BaselineAttribute.Attribute.NONE));
          baselineSpec.Attribute.ExtraAttribute = extraAttr;
 
          return baselineSpec;
