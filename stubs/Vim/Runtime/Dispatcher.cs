@@ -8,9 +8,9 @@ namespace VirtualInfrastructure.Runtime
 {
    public static class Dispatcher
    {
-      /// <summary>How long a handler waits after the async call has returned when there is no
-      /// SynchronizationContext to post to (the time a reply takes to come back over the wire).</summary>
-      public static int ReplyDelayMs = 20;
+      /// <summary>How long a handler waits after the async call has returned (the time a reply takes
+      /// to come back over the wire).</summary>
+      public static int ReplyDelayMs = 50;
 
       private static VmomiSupport.Service ServiceOf(ManagedObject mo)
       {
@@ -125,13 +125,14 @@ namespace VirtualInfrastructure.Runtime
             inv.Complete(result, error);
             returned.WaitOne();
             returned.Close();
+            // A context that is no UI thread (a test runner's) runs a post at once: both ways wait.
+            Thread.Sleep(ReplyDelayMs);
             if (ctx != null)
             {
                ctx.Post(delegate { deliver(); }, null);
             }
             else
             {
-               Thread.Sleep(ReplyDelayMs);
                try
                {
                   deliver();
