@@ -154,20 +154,8 @@ namespace VimIntegrityClient.SyncCache
             }
          }
 
-         /// <summary>
-         /// The target type is read before the kind checks so host-targeted update baselines can be
-         /// dropped early. They never reach any dictionary or the base collection.
-         /// </summary>
          protected override void AddItem(BaselineInfo bi)
          {
-            SoftwareUpdateInfo.TargetType target_ = Common.Utils.EnumUtils.ConvertStringToEnum<SoftwareUpdateInfo.TargetType>(
-               (String)bi.Spec.Attribute.TargetType);
-
-            if (bi is UpdateBaselineInfo && target_ == SoftwareUpdateInfo.TargetType.HOST)
-            {
-               return;
-            }
-
             // UpgradeBaselineInfo is tested before UpdateBaselineInfo and the appliance type. If
             // the types are related, the order decides which dictionary a baseline goes into.
             if (bi is UpgradeBaselineInfo)
