@@ -809,6 +809,13 @@ namespace StandInServers.Update
                s.UnSupportedUpgrade = new IntArray();
                s.PrerequisiteRecalledInstalled = new IntArray();
                s.IncompatibleSoftwareConfig = new IntArray();
+               s.ObsoletedByHost = new IntArray();
+               s.MissingPackage = new IntArray();
+               s.NotInstallable = new IntArray();
+               s.IncompatibleHardware = new IntArray();
+               s.ConflictingNewModule = new IntArray();
+               s.PrerequisiteRecalled = new IntArray();
+               s.NewModuleRecalled = new IntArray();
                perLeaf.Add(s);
             }
             ComplianceStatusManager.BaselineUpdateStatus bus = new ComplianceStatusManager.BaselineUpdateStatus();

@@ -161,6 +161,7 @@ namespace StandInServers.Update
          string impact = (string)u.Attribute("impact");
          info.InstallationImpact = new StringArray(String.IsNullOrEmpty(impact) ? new string[0] : impact.Split(','));
          string product = (string)u.Attribute("product");
+         info.Os = new PlatformInfoArray(new PlatformInfo[0]);
          if (product != null)
          {
             PlatformInfo os = new PlatformInfo();
@@ -506,6 +507,8 @@ namespace StandInServers.Update
             n.UpdateType_ = u.Info.UpdateType_;
             n.Severity = u.Info.Severity;
             n.TargetType_ = u.Info.TargetType_;
+            n.Os = u.Info.Os;
+            n.InstallationImpact = new StringArray(new string[0]);
             n.Vendor = u.Info.Vendor;
             n.Recalled = true;
             n.HostUpdateCategory_ = SoftwareUpdateInfo.HostUpdateCategory.Recall.ToString();

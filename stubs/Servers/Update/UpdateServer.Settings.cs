@@ -21,6 +21,9 @@ namespace StandInServers.Update
       private NewUpdateConfigSpec mNewNotificationConfig;
       private readonly Dictionary<string, object> mOptions = new Dictionary<string, object>();
       private readonly List<SoftwareUpdateURL> mUrls = new List<SoftwareUpdateURL>();
+      /// <summary>The management server's scheduled tasks that run the download and the notification check.</summary>
+      private string mUpdateTaskId;
+      private string mNotificationTaskId;
 
       private void AddSettingsMethods()
       {
@@ -101,7 +104,7 @@ namespace StandInServers.Update
          mConfig.GuestRemediationRollbackOption.SnapshotDesc = "";
          mConfig.HostRemediationScheduleOption = new HostRemediationScheduleOption();
          mConfig.HostRemediationScheduleOption.FailureAction_ = HostRemediationScheduleOption.FailureAction.Retry.ToString();
-         mConfig.HostRemediationScheduleOption.RetryDelay = 30;
+         mConfig.HostRemediationScheduleOption.RetryDelay = 1800;
          mConfig.HostRemediationScheduleOption.NumberOfRetries = 3;
          mConfig.HostRemediationScheduleOption.PreRemediationPowerAction_ = HostRemediationScheduleOption.PreRemediationPowerAction.DoNotChangeVMsPowerState.ToString();
          mConfig.HostRemediationScheduleOption.DisconnectRemovableDevices = false;
@@ -175,8 +178,70 @@ namespace StandInServers.Update
             mNewNotificationConfig = spec;
          else
             mNewUpdateConfig = spec;
+         KeepScheduleTasks();
          Changed(typeof(VcIntegrity).FullName, RootIdName, notifications ? "newNotificationConfig" : "newUpdateConfig");
          return null;
+      }
+
+      /// <summary>Keeps a scheduled task on the management server (on its root folder) for the download and for
+      /// the notification check, named, enabled and timed as their configurations say.</summary>
+      private void KeepScheduleTasks()
+      {
+         mUpdateTaskId = KeepScheduleTask(mUpdateTaskId, mNewUpdateConfig);
+         mNotificationTaskId = KeepScheduleTask(mNotificationTaskId, mNewNotificationConfig);
+      }
+
+      private string KeepScheduleTask(string taskId, NewUpdateConfigSpec config)
+      {
+         Vmomi.Scheduler.ScheduledTaskSpec spec = new Vmomi.Scheduler.ScheduledTaskSpec();
+         spec.Name = config.Name;
+         spec.Description = config.Description;
+         spec.Enabled = config.Enabled;
+         spec.Scheduler = TaskScheduler(config.NewUpdateScheduler);
+         spec.Notification = config.EmailNotificationList;
+         if (taskId == null)
+         {
+            return Management().CreateScheduledTask(null, spec).Id;
+         }
+         Management().ReconfigureScheduledTask(taskId, spec);
+         return taskId;
+      }
+
+      /// <summary>The management server's scheduler of the same kind as an update server's scheduler.</summary>
+      private static Vmomi.Scheduler.TaskScheduler TaskScheduler(Scheduler scheduler)
+      {
+         Vmomi.Scheduler.TaskScheduler result;
+         if (scheduler is OnceScheduler)
+            result = new Vmomi.Scheduler.OnceTaskScheduler { RunAt = ((OnceScheduler)scheduler).RunAt };
+         else if (scheduler is AfterStartupScheduler)
+            result = new Vmomi.Scheduler.AfterStartupTaskScheduler { Minute = ((AfterStartupScheduler)scheduler).Minute };
+         else if (scheduler is HourlyScheduler)
+         {
+            HourlyScheduler h = (HourlyScheduler)scheduler;
+            Vmomi.Scheduler.HourlyTaskScheduler r;
+            if (h is WeeklyScheduler)
+            {
+               WeeklyScheduler w = (WeeklyScheduler)h;
+               r = new Vmomi.Scheduler.WeeklyTaskScheduler { Sunday = w.Sunday, Monday = w.Monday, Tuesday = w.Tuesday, Wednesday = w.Wednesday,
+                                                               Thursday = w.Thursday, Friday = w.Friday, Saturday = w.Saturday };
+            }
+            else if (h is MonthlyByDayScheduler)
+               r = new Vmomi.Scheduler.MonthlyByDayTaskScheduler { Day = ((MonthlyByDayScheduler)h).Day };
+            else if (h is DailyScheduler)
+               r = new Vmomi.Scheduler.DailyTaskScheduler();
+            else
+               r = new Vmomi.Scheduler.HourlyTaskScheduler();
+            r.Interval = h.Interval;
+            r.Minute = h.Minute;
+            if (h is DailyScheduler)
+               ((Vmomi.Scheduler.DailyTaskScheduler)r).Hour = ((DailyScheduler)h).Hour;
+            result = r;
+         }
+         else
+            return null;
+         result.ActiveTime = scheduler.ActiveTime;
+         result.ExpireTime = scheduler.ExpireTime;
+         return result;
       }
 
       /// <summary>The IPv4 addresses of this machine's network interfaces that are up.</summary>

@@ -197,6 +197,8 @@ namespace StandInServers.Update
       private VcIntegrityContent RetrieveContent()
       {
          Management();
+         if (mUpdateTaskId == null)
+            KeepScheduleTasks();
          VcIntegrityContent content = new VcIntegrityContent();
          content.PropertyCollector = Manager<Vmomi.Core.PropertyCollector>();
          content.BaselineManager = Manager<BaselineManager>();

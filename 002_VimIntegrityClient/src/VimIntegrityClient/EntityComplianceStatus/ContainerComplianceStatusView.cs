@@ -129,8 +129,11 @@ namespace VimIntegrityClient.EntityComplianceStatus
 				mSelectedEntities.Clear();
 				mComplianceStatusSummaryList.Loaders = new ILoader[] { mEntitiesProvider };
 
-				//Get the compliance information
+				//Get the compliance information; the rows of the previous entity are dropped
+				//first, so no selection change is handled until the new rows are there
+				mEntitiesComplianceStatusList.Grid.SuspendSelectionChanged(false);
 				base.ReloadDataForEntity(me);
+				mEntitiesComplianceStatusList.Grid.ResumeSelectionChanged(false);
 			}
 		}
 

@@ -129,9 +129,7 @@ namespace VimIntegrityClient.Settings
             }
 
             mEmailsValueLabel.Text = updateConfig.EmailNotificationList;
-            // Enabled state is inferred only from the scheduled task existing. The config's own
-            // Enabled value is not read here.
-            mTaskEnableCheckBox.Checked = true;
+            mTaskEnableCheckBox.Checked = taskInfo.Enabled;
          }
          else
          {

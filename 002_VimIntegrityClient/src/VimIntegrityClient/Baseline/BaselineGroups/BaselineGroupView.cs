@@ -105,9 +105,9 @@ namespace VimIntegrityClient.Baseline.BaselineGroups
       public BaselineGroupView()
       {
          InitializeComponent();
-         // The view starts on virtual machines. The adapter is built with that same type, so the
-         // two agree until TargetType is set.
-         mTargetType = SoftwareUpdateInfo.TargetType.VM;
+         // The view starts on hosts, as the host button of BaselinesAndGroupsView does. The adapter
+         // is built with that same type, so the two agree until TargetType is set.
+         mTargetType = SoftwareUpdateInfo.TargetType.HOST;
          mBaselineGroupsAdapter = new BaselineGroupsAdapter(mTargetType);
          mGroupNameColumn.DefaultImage = ImageResources.baseline_group;
 

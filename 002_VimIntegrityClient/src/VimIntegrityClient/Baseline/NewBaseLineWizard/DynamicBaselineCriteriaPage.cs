@@ -53,6 +53,9 @@ namespace VimIntegrityClient.Baseline.NewBaseLineWizard
          {
             mSettingSearchSpec = false;
          }
+         // Storing the criteria starts the search for the matching patches; the count follows
+         // when it returns.
+         mWizardData.SearchSpec = mSearchPatchControl.SearchSpec;
          mSearchPatchControl.UpdateMatchingPatchesCount(mWizardData.DynamicFilteredPatchIds.Count);
 
          base.OnActivate();

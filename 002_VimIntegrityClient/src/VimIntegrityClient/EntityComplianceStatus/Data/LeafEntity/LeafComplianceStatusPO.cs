@@ -223,6 +223,10 @@ namespace VimIntegrityClient.EntityComplianceStatus.Data.LeafEntity
          var upgradeUpdatesCompliant = false;
          var upgradeUpdatesNotApplicable = false;
 
+         var patchUpdatesUnknown = false;
+         var extensionUpdatesUnknown = false;
+         var upgradeUpdatesUnknown = false;
+
          // Cleared first because Add below throws on a duplicate status key; two summaries with
          // the same status in one result would still throw.
          mUpdateCountsByStatus.Clear();
@@ -276,20 +280,26 @@ namespace VimIntegrityClient.EntityComplianceStatus.Data.LeafEntity
                   // Unknown summaries are stored for display but set no flag, so they never affect
                   // the rolled-up status.
                   case BaselineComplianceStatus.Status.Unknown:
+                     if (patchesDisplayed)
+                        patchUpdatesUnknown = true;
+                     if (extensionsDisplayed)
+                        extensionUpdatesUnknown = true;
+                     if (upgradesDisplayed)
+                        upgradeUpdatesUnknown = true;
                      break;
                }
             }
          }
 
-         mPatchStatus = GetStatus(patchUpdatesNotCompliant, patchUpdatesCompliant, patchUpdatesNotApplicable);
-         mExtensionStatus = GetStatus(extensionUpdatesNotCompliant, extensionUpdatesCompliant, extensionUpdatesNotApplicable);
-         mUpgradeStatus = GetStatus(upgradeUpdatesNotCompliant, upgradeUpdatesCompliant, upgradeUpdatesNotApplicable);
+         mPatchStatus = GetStatus(patchUpdatesNotCompliant, patchUpdatesNotApplicable, patchUpdatesUnknown);
+         mExtensionStatus = GetStatus(extensionUpdatesNotCompliant, extensionUpdatesNotApplicable, extensionUpdatesUnknown);
+         mUpgradeStatus = GetStatus(upgradeUpdatesNotCompliant, upgradeUpdatesNotApplicable, upgradeUpdatesUnknown);
 
          // The overall status combines all three kinds: any non-compliant kind makes the entity
          // non-compliant, following the same precedence GetStatus applies per kind.
          mStatus = GetStatus(patchUpdatesNotCompliant || upgradeUpdatesNotCompliant || extensionUpdatesNotCompliant,
-                               patchUpdatesCompliant || upgradeUpdatesCompliant || extensionUpdatesCompliant,
-                               patchUpdatesNotApplicable || upgradeUpdatesNotApplicable || extensionUpdatesNotApplicable);
+                               patchUpdatesNotApplicable || upgradeUpdatesNotApplicable || extensionUpdatesNotApplicable,
+                               patchUpdatesUnknown || upgradeUpdatesUnknown || extensionUpdatesUnknown);
 
          // The cell getters are computed, so the grid only refreshes them through these
          // notifications.
