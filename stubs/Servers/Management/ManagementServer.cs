@@ -449,11 +449,37 @@ namespace StandInServers.Management
          info.Description = spec.Description;
          info.Enabled = spec.Enabled;
          info.Scheduler = spec.Scheduler;
-         info.Action = spec.Action;
+         info.Action = WireAction(spec.Action);
          info.Notification = spec.Notification;
          info.LastModifiedTime = DateTime.Now;
          info.LastModifiedUser = mSettings.UserName;
          info.NextRunTime = spec.Enabled ? NextRun(spec.Scheduler, DateTime.Now) : null;
+      }
+
+      /// <summary>A method action as the wire gives it back: an argument of type anyType that holds references
+      /// comes back as a plain reference array (ArrayOfManagedObjectReference), whatever array the caller sent.</summary>
+      private static Vmomi.Action.Action WireAction(Vmomi.Action.Action action)
+      {
+         Vmomi.Action.MethodAction method = action as Vmomi.Action.MethodAction;
+         if (method == null || method.Argument == null)
+            return action;
+         Vmomi.Action.MethodAction copy = new Vmomi.Action.MethodAction();
+         copy.Name = method.Name;
+         copy.Argument = new Vmomi.Action.MethodActionArgumentArray();
+         foreach (Vmomi.Action.MethodActionArgument argument in method.Argument)
+         {
+            Vmomi.Action.MethodActionArgument wire = new Vmomi.Action.MethodActionArgument();
+            ArrayObject array = argument.Value as ArrayObject;
+            bool references = array != null && !(array is ManagedObjectArray) && array.Count > 0;
+            if (references)
+            {
+               foreach (object item in array)
+                  references &= item is ManagedObject;
+            }
+            wire.Value = references ? new ManagedObjectArray(array) : argument.Value;
+            copy.Argument.Append(wire);
+         }
+         return copy;
       }
 
       /// <summary>When a schedule next runs after now (null when it will not run again).</summary>

@@ -128,7 +128,7 @@ namespace StandInServers.Update
          SoftwareUpdateURL source = new SoftwareUpdateURL();
          source.Url = new Uri(Path.GetDirectoryName(Path.GetFullPath(mSettings.RepositoryFile)) + Path.DirectorySeparatorChar).AbsoluteUri;
          source.Description = "Patch repository of this server";
-         source.SystemDefined = true;
+         source.SystemDefined = false;
          source.Enabled = true;
          source.UrlTypes = new StringArray(new string[] { SoftwareUpdateURL.URLType.IntranetPatchSource.ToString() });
          mUrls.Add(source);

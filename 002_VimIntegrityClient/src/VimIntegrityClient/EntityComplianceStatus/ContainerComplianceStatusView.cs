@@ -129,11 +129,8 @@ namespace VimIntegrityClient.EntityComplianceStatus
 				mSelectedEntities.Clear();
 				mComplianceStatusSummaryList.Loaders = new ILoader[] { mEntitiesProvider };
 
-				//Get the compliance information; the rows of the previous entity are dropped
-				//first, so no selection change is handled until the new rows are there
-				mEntitiesComplianceStatusList.Grid.SuspendSelectionChanged(false);
+				//Get the compliance information
 				base.ReloadDataForEntity(me);
-				mEntitiesComplianceStatusList.Grid.ResumeSelectionChanged(false);
 			}
 		}
 
@@ -360,6 +357,10 @@ namespace VimIntegrityClient.EntityComplianceStatus
 			// Selection is ignored while entity data is still loading. Rows are being rebuilt at
 			// that time, so a selection then would not be final.
 			if(mManagedObject == null ||  mEntitiesProvider.LoaderStatus != LoaderStatus.UpToDate)
+				return;
+			// Nor while the grid's rows still stand for items the list no longer holds (a cleared list
+			// changes the selection before its rows are dropped).
+			if(mEntitiesComplianceStatusList.Grid.Rows.Count != mEntitiesProvider.EntitiesBindingList.Count)
 				return;
 
 

@@ -3,6 +3,7 @@ using System.Collections;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
+using System.Linq;
 using System.Runtime.CompilerServices;
 using System.Windows.Forms;
 using EvteTo.Presentation.GridViewEx.ContextMenu;
@@ -785,7 +786,7 @@ namespace EvteTo.Presentation.GridViewEx
                            DataGridViewPaintParts.Border;
             base.OnRowPrePaint(e);
 
-            int visibleColumnsWidth = Columns.GetColumnsWidth(DataGridViewElementStates.Visible);
+            int visibleColumnsWidth = Columns.Cast<DataGridViewColumn>().Where(c => c.Visible).Sum(c => c.Width);
             // The fill spans only the visible columns, shifted by the horizontal scroll. The area
             // to the right of the last column keeps the control background.
             Rectangle clipRect = e.RowBounds;
@@ -978,7 +979,7 @@ namespace EvteTo.Presentation.GridViewEx
             }
 
             // creare custom bounds
-            int columsWidth = Columns.GetColumnsWidth(DataGridViewElementStates.Visible);
+            int columsWidth = Columns.Cast<DataGridViewColumn>().Where(c => c.Visible).Sum(c => c.Width);
             int x = columsWidth + clientAreaWithoutBorder.X - HorizontalScrollingOffset;
             int height = Math.Min(ColumnHeadersHeight, clientAreaWithoutBorder.Height);
             Rectangle bounds = new Rectangle(x, clientAreaWithoutBorder.Y, clientAreaWithoutBorder.Right - x, height);

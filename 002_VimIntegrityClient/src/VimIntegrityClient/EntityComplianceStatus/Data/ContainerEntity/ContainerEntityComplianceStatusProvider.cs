@@ -132,9 +132,6 @@ namespace VimIntegrityClient.EntityComplianceStatus.Data.ContainerEntity
       public void LoadFromStatusSummary(Dictionary<string, ManagedEntity> filteredEntities, EntityBaselinesComplianceSummary statusSummary, List<int> baselineIds)
       {
          Log.Trace(String.Format("ContainerEntityComplianceStatusProvider: LoadFromStatusSummary() method called for entity {0}", mManagedEntity.Suid));
-         // Loading while the rows are rebuilt, as in Load, so selection changes meanwhile are ignored.
-         if (LoaderStatus != EvteTo.Presentation.DataLoaders.LoaderStatus.Loading)
-            OnStatusChangedOrDataUpdated(EvteTo.Presentation.DataLoaders.LoaderStatus.Loading);
          // Recorded so a later Load with the same baselines skips the server query.
          mLastBaselines = (IntArray)baselineIds.ToArray();
          // Rebuilds every PO from scratch, so all old listeners are unsubscribed first to avoid

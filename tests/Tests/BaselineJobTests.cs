@@ -1,0 +1,137 @@
+using System;
+using System.IO;
+using System.Net;
+using System.Net.Sockets;
+using System.Threading;
+using System.Windows.Forms;
+using EvteTo.Presentation.DataLoaders;
+using EvteTo.VIClient.Plugins2;
+using Host;
+using Integrity;
+using VimIntegrityClient.Baseline;
+using VimIntegrityClient.Baseline.BaselineGroups;
+using VimIntegrityClient.Baseline.Data;
+using VimIntegrityClient.Baseline.NewBaseLineWizard;
+using VimIntegrityClient.Common;
+using VpxClientCommon.Util;
+using Xunit;
+
+namespace Tests
+{
+   /// <summary>
+   /// The home view's baseline jobs as the host program starts them: the Baselines and Groups tab
+   /// and the new-baseline wizard's criteria page, against the stand-in servers.
+   /// </summary>
+   public class BaselineJobTests
+   {
+      private static HostSettings Settings()
+      {
+         for (DirectoryInfo d = new DirectoryInfo(Path.GetDirectoryName(typeof(BaselineJobTests).Assembly.Location)); d != null; d = d.Parent)
+         {
+            string path = Path.Combine(d.FullName, "stubs", "Host", "host.settings.xml");
+            if (File.Exists(path))
+            {
+               HostSettings s = HostSettings.Load(path);
+               s.ManagementUrl = "http://127.0.0.1:" + FreePort() + "/sdk";
+               s.UpdateSoapUrl = "http://127.0.0.1:" + FreePort() + "/vci/sdk";
+               s.FileUploadUrl = "http://127.0.0.1:" + FreePort() + "/vci/fileupload";
+               return s;
+            }
+         }
+         throw new FileNotFoundException("stubs/Host/host.settings.xml not found above the test assembly");
+      }
+
+      private static int FreePort()
+      {
+         TcpListener l = new TcpListener(IPAddress.Loopback, 0);
+         l.Start();
+         int port = ((IPEndPoint)l.LocalEndpoint).Port;
+         l.Stop();
+         return port;
+      }
+
+      private static void Wait(Func<bool> done, string what)
+      {
+         DateTime end = DateTime.Now.AddSeconds(30);
+         while (!done())
+         {
+            Assert.True(DateTime.Now < end, "Timed out waiting: " + what);
+            Application.DoEvents();
+            Thread.Sleep(10);
+         }
+      }
+
+      private static T FindChild<T>(Control root) where T : Control
+      {
+         foreach (Control c in root.Controls)
+         {
+            T found = c as T ?? FindChild<T>(c);
+            if (found != null)
+            {
+               return found;
+            }
+         }
+         return null;
+      }
+
+      /// <summary>Runs the job with the plug-in loaded and its update server active and loaded.</summary>
+      private static void WithServer(Action<HostSession> job)
+      {
+         SynchronizationContext old = SynchronizationContext.Current;
+         SynchronizationContext.SetSynchronizationContext(new WindowsFormsSynchronizationContext());
+         DialogBox.AutoAnswer = request => DialogResult.OK;
+         try
+         {
+            using (HostSession session = HostSession.Start(Settings()))
+            {
+               Wait(() => session.App.GetExtensions(ExtensionPoints.ScheduledTask.EditTask).Count > 0, "the plug-in's registrations");
+               session.ShowView(Assert.Single(session.GetExtensions(ExtensionPoints.Views.Home.Applications)), session.RootFolder);
+               Wait(() => Globals.ActiveVumServer != null && Globals.ActiveVumServer.Connected &&
+                          Globals.ActiveVumServer.BaselineLoader.LoaderStatus == LoaderStatus.UpToDate &&
+                          Globals.ActiveVumServer.HostPatchLoader.LoaderStatus == LoaderStatus.UpToDate, "the baselines and patches");
+               job(session);
+            }
+         }
+         finally
+         {
+            DialogBox.AutoAnswer = null;
+            SynchronizationContext.SetSynchronizationContext(old);
+         }
+      }
+
+      [Fact]
+      public void BaselinesAndGroupsTabOpensOnHostBaselinesAndHostGroups()
+      {
+         WithServer(session =>
+         {
+            using (BaselinesAndGroupsView tab = new BaselinesAndGroupsView())
+            {
+               tab.SetIntegrityServer(Globals.ActiveVumServer);
+
+               // The tab opens with its Host button down and its baselines list on hosts: the groups
+               // list, and so a group created from the tab, is for hosts too.
+               Assert.Equal(SoftwareUpdateInfo.TargetType.HOST, FindChild<BaselineGroupView>(tab).TargetType);
+            }
+         });
+      }
+
+      [Fact]
+      public void DynamicBaselineCriteriaPageCountsTheMatchingPatchesWhenShown()
+      {
+         WithServer(session =>
+         {
+            BaselineWizardData data = new BaselineWizardData();
+            data.SetBaselineTargetAndType(SoftwareUpdateInfo.TargetType.HOST, BaselineAttribute.BaselineType.Patch);
+            using (DynamicBaselineCriteriaPage page = new DynamicBaselineCriteriaPage(data))
+            {
+               page.OnActivate();
+
+               // With no criteria set every host patch matches, and the later pages list them.
+               int hostPatches = Globals.ActiveVumServer.HostPatchLoader.Patches.Count;
+               Assert.True(hostPatches > 0);
+               Wait(() => data.DynamicFilteredPatchIds.Count == hostPatches, "the patches matching the criteria");
+            }
+         });
+      }
+   }
+}
