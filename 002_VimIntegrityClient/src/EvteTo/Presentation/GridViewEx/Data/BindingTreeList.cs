@@ -724,6 +724,12 @@ namespace EvteTo.Presentation.GridViewEx.Data
         #endregion IBindingList Members
 
         #region IList Members
+        // The list is bound by its flat rows: enumerated as a list, it gives the rows its indexer gives.
+        IEnumerator IEnumerable.GetEnumerator()
+        {
+            return mFlattenedTreeList.GetEnumerator();
+        }
+
         int IList.Add(object value)
         {
             throw new Exception("The method or operation is not implemented.");
