@@ -79,6 +79,7 @@ namespace Host
          mSession = session;
          Text = "Host - " + session.Settings.UserName + "@" + session.Settings.ManagementUrl;
          session.ExtensionAdded += OnExtensionAdded;
+         session.App.Inventory.NavigationRequested += OnNavigationRequested;
          session.PluginUnloaded += delegate
          {
             ShowStatus("The plug-in was unloaded.");
@@ -176,6 +177,53 @@ namespace Host
          ShowSelection(mSelected);
       }
 
+      /// <summary>The plug-in asks to show an object with one of its extensions: a home application's tab, or else the
+      /// object's node in the inventory tree with the tab of that view extension.</summary>
+      private void OnNavigationRequested(ManagedObjectReference mo, string extensionId)
+      {
+         foreach (TabPage home in mMainTabs.TabPages)
+         {
+            Extension extension = home.Tag as Extension;
+            if (extension != null && extension.Id == extensionId)
+            {
+               mMainTabs.SelectedTab = home;
+               return;
+            }
+         }
+         mMainTabs.SelectedTab = mInventoryPage;
+         TreeNode node = mo == null ? null : FindTreeNode(mTree.Nodes, mo.Id);
+         if (node != null)
+         {
+            mTree.SelectedNode = node;
+         }
+         foreach (TabPage page in mViewTabs.TabPages)
+         {
+            Extension view = page.Tag as Extension;
+            if (view != null && view.Id == extensionId)
+            {
+               mViewTabs.SelectedTab = page;
+            }
+         }
+      }
+
+      private static TreeNode FindTreeNode(TreeNodeCollection nodes, string id)
+      {
+         foreach (TreeNode node in nodes)
+         {
+            InventoryItem item = node.Tag as InventoryItem;
+            if (item != null && item.MoRef.Id == id)
+            {
+               return node;
+            }
+            TreeNode found = FindTreeNode(node.Nodes, id);
+            if (found != null)
+            {
+               return found;
+            }
+         }
+         return null;
+      }
+
       /// <summary>A home application's tab was chosen: its view for the management server's root folder.</summary>
       private void ShowHomeApplication(TabPage page)
       {
@@ -224,6 +272,7 @@ namespace Host
                if (control != null)
                {
                   TabPage page = new TabPage(view.Name);
+                  page.Tag = view;
                   control.Dock = DockStyle.Fill;
                   page.Controls.Add(control);
                   mViewTabs.TabPages.Add(page);

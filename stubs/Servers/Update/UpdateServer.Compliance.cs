@@ -46,7 +46,7 @@ namespace StandInServers.Update
          AddMethod("Scan_Task", (id, a) => RunTask(a[0], "Scan", () => Scan(EntityIds(a[0]), (UpdateManager.ScanSpec)a[1])));
          AddMethod("Stage_Task", (id, a) => RunTask(a[0], "Stage", () => Stage(Targets(a[0], a[1]),
             SpecBaselines(((UpdateManager.StageSpec)a[2]).BaselineGroupUnit, ((UpdateManager.StageSpec)a[2]).BaselineId), Ids(((UpdateManager.StageSpec)a[2]).ExcludedUpdateId))));
-         AddMethod("Remediate_Task", (id, a) => RunTask(a[0], "Remediate", () => Remediate(Targets(a[0], a[1]), (UpdateManager.RemediationSpec)a[2])));
+         AddMethod("Remediate_Task", (id, a) => RunTask(a[0], "Remediate", () => RemediateOrSchedule(a[0], a[1], (UpdateManager.RemediationSpec)a[2])));
          AddMethod("RemediatePrecheck_Task", (id, a) => RunTask(a[0], "RemediatePrecheck", () => Precheck(EntityIds(a[0]))));
          AddMethod("ConfigureToolsUpgradeOption_Task", (id, a) => RunTask(a[0], "ConfigureToolsUpgradeOption",
             () => ConfigureToolsUpgradeOption(EntityIds(a[0]), (UpdateManager.RemediationSpec)a[1])));
@@ -929,6 +929,63 @@ namespace StandInServers.Update
             PostEvent(leaf, String.Format("Staged {0} update(s) on {1}", missing.Count, Management().Name(leaf)));
             Rescan(leaf);
          }
+         return null;
+      }
+
+      /// <summary>A remediation whose options schedule it (the host schedule's later time, or a guest schedule) becomes
+      /// a scheduled task of the name given there on the management server, holding the remediation; otherwise it runs now.</summary>
+      private object RemediateOrSchedule(object entities, object units, UpdateManager.RemediationSpec spec)
+      {
+         VcIntegrityRemediateOption option = spec.Option;
+         string name = null, description = null;
+         DateTime? runAt = null;
+         if (option != null && option.HostScheduler != null && option.HostScheduler.UpdateHostTime != null)
+         {
+            name = option.HostScheduler.ScheduledTaskName;
+            description = option.HostScheduler.ScheduledTaskDescription;
+            runAt = option.HostScheduler.UpdateHostTime;
+         }
+         else if (option != null && option.GuestScheduler != null)
+         {
+            // Guests are remediated now unless a power state's remediation is set for later.
+            GuestRemediationScheduleOption guest = option.GuestScheduler;
+            string later = GuestRemediationScheduleOption.ActionTime.Later.ToString();
+            DateTime?[] times = new DateTime?[]
+            {
+               guest.PowerOpOnline == later ? guest.PowerOpOnlineTime : null,
+               guest.PowerOpOffline == later ? guest.PowerOpOfflineTime : null,
+               guest.PowerOpSuspended == later ? guest.PowerOpSuspendedTime : null
+            };
+            runAt = times.Where(t => t != null).Min();
+            if (runAt != null)
+            {
+               name = guest.ScheduledTaskName;
+               description = guest.ScheduledTaskDescription;
+            }
+         }
+         if (String.IsNullOrEmpty(name))
+         {
+            return Remediate(Targets(entities, units), spec);
+         }
+         Vmomi.Scheduler.ScheduledTaskSpec task = new Vmomi.Scheduler.ScheduledTaskSpec();
+         task.Name = name;
+         task.Description = description;
+         task.Enabled = true;
+         Vmomi.Scheduler.OnceTaskScheduler once = new Vmomi.Scheduler.OnceTaskScheduler();
+         once.RunAt = runAt;
+         task.Scheduler = once;
+         Vmomi.Action.MethodAction action = new Vmomi.Action.MethodAction();
+         action.Name = VmomiSupport.MetaTypes.Integrity.UpdateManager.Remediate;
+         action.Argument = new Vmomi.Action.MethodActionArgumentArray();
+         foreach (object value in new object[] { entities, units, spec })
+         {
+            Vmomi.Action.MethodActionArgument argument = new Vmomi.Action.MethodActionArgument();
+            argument.Value = value;
+            action.Argument.Append(argument);
+         }
+         task.Action = action;
+         string[] ids = EntityIds(entities);
+         Management().CreateScheduledTask(ids.Length > 0 ? ids[0] : null, task);
          return null;
       }
 
