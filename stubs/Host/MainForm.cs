@@ -37,6 +37,14 @@ namespace Host
          Size = new Size(1200, 800);
 
          ToolStripMenuItem file = new ToolStripMenuItem("&File");
+         // Takes the update server away for 10 s, so the plug-in's reconnect can be seen.
+         file.DropDownItems.Add("&Stop update server for 10 s", null, delegate
+         {
+            System.Windows.Forms.Timer back = new System.Windows.Forms.Timer { Interval = 10000 };
+            back.Tick += delegate { back.Dispose(); mSession.UpdateServer.Start(); };
+            mSession.UpdateServer.Dispose();
+            back.Start();
+         });
          file.DropDownItems.Add("E&xit", null, delegate { Close(); });
          mHostsAndClusters.Click += delegate { SetViewStyle(InventoryStyles.HostsAndClusters); };
          mVmsAndTemplates.Click += delegate { SetViewStyle(InventoryStyles.HostsAndClustersAndVms); };

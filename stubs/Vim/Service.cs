@@ -179,29 +179,79 @@ namespace VmomiSupport
       }
 
       private System.Threading.Timer mKeepAlive;
+      private bool mServerDown;
 
-      /// <summary>How often StartServerKeepAlive calls its callback.</summary>
-      public int KeepAliveIntervalSecs = 300;
+      /// <summary>How often StartServerKeepAlive calls its callback (read at each call).</summary>
+      public static int KeepAliveIntervalSecs = 300;
+
+      /// <summary>How often the keep-alive looks for the server again once it is down.</summary>
+      public static int ReconnectIntervalSecs = 1;
+
+      /// <summary>
+      /// Reaches the server registered for the URL now, as a real connection only reaches a server
+      /// that listens: with none there the call fails with a WebException (ConnectFailure) and, the
+      /// first time, SERVER_DOWN is raised.
+      /// </summary>
+      internal void Reach()
+      {
+         StandInServer server = StandInServer.Find(mConnectionInfo.Url);
+         if (server == null)
+         {
+            System.Net.WebException e = new System.Net.WebException("Unable to connect to the remote server " + mConnectionInfo.Url, System.Net.WebExceptionStatus.ConnectFailure);
+            if (SetServerDown(true))
+               RaiseServiceEvent(ServiceEventType.SERVER_DOWN, e.Message, e);
+            throw e;
+         }
+         mServer = server;
+      }
+
+      /// <summary>Sets the down flag; true when it changed.</summary>
+      private bool SetServerDown(bool down)
+      {
+         lock (mManagedObjects)
+         {
+            if (mServerDown == down)
+               return false;
+            mServerDown = down;
+            return true;
+         }
+      }
 
       /// <summary>Calls keepAlive periodically (on a worker thread) while the service lives; a
-      /// failing call is traced.</summary>
+      /// failing call raises KEEP_ALIVE_FAILED. While the server is down it looks for a server at
+      /// the URL every ReconnectIntervalSecs and raises SESSION_RESTORED once one is there again.</summary>
       public void StartServerKeepAlive(Action keepAlive)
       {
          StopServerKeepAlive();
-         int ms = KeepAliveIntervalSecs * 1000;
-         mKeepAlive = new System.Threading.Timer(delegate
+         System.Threading.Timer timer = null;
+         timer = new System.Threading.Timer(delegate
          {
-            if (mDisposed)
+            if (mDisposed || !ReferenceEquals(timer, mKeepAlive))
                return;
+            if (mServerDown && mConnectionInfo != null && StandInServer.Find(mConnectionInfo.Url) != null && SetServerDown(false))
+               RaiseServiceEvent(ServiceEventType.SESSION_RESTORED, "Connection to " + mConnectionInfo.Url + " restored.", null);
+            if (!mServerDown)
+            {
+               try
+               {
+                  keepAlive();
+               }
+               catch (Exception e)
+               {
+                  VirtualInfrastructure.Utils.Log.Trace(e);
+                  RaiseServiceEvent(ServiceEventType.KEEP_ALIVE_FAILED, e.Message, e);
+               }
+            }
             try
             {
-               keepAlive();
+               timer.Change((mServerDown ? ReconnectIntervalSecs : KeepAliveIntervalSecs) * 1000, System.Threading.Timeout.Infinite);
             }
-            catch (Exception e)
+            catch (ObjectDisposedException)
             {
-               VirtualInfrastructure.Utils.Log.Trace(e);
             }
-         }, null, ms, ms);
+         }, null, System.Threading.Timeout.Infinite, System.Threading.Timeout.Infinite);
+         mKeepAlive = timer;
+         timer.Change(KeepAliveIntervalSecs * 1000, System.Threading.Timeout.Infinite);
       }
 
       public void StopServerKeepAlive()

@@ -19,8 +19,8 @@ namespace VirtualInfrastructure.Runtime
             throw new InvalidOperationException("The managed object " + mo + " is not bound to a service.");
          if (s.IsDisposed)
             throw new ObjectDisposedException("Service");
-         if (s.Server == null && s.ConnectionInfo != null)
-            throw new System.Net.WebException("Unable to connect to the remote server " + s.ConnectionInfo.Url, System.Net.WebExceptionStatus.ConnectFailure);
+         if (s.ConnectionInfo != null)
+            s.Reach();
          if (s.Server == null)
             throw new InvalidOperationException("The service is not connected.");
          return s;
