@@ -18,6 +18,7 @@ namespace EvteTo.Presentation
       private readonly Label mLabel;
       private ILoader[] mLoaders = new ILoader[0];
       private Control mTargetControl;
+      private IBindingList mBoundList;
 
       public OnTopStatusControl()
       {
@@ -74,9 +75,11 @@ namespace EvteTo.Presentation
                   oldGrid.RowsAdded -= OnGridRowsAdded;
                   oldGrid.RowsRemoved -= OnGridRowsRemoved;
                   oldGrid.DataBindingComplete -= OnGridDataBindingComplete;
+                  oldGrid.DataSourceChanged -= OnGridDataSourceChanged;
                }
             }
             mTargetControl = value;
+            OnGridDataSourceChanged(value, EventArgs.Empty);
             if (mTargetControl != null)
             {
                mTargetControl.Controls.Add(mLabel);
@@ -87,6 +90,7 @@ namespace EvteTo.Presentation
                   grid.RowsAdded += OnGridRowsAdded;
                   grid.RowsRemoved += OnGridRowsRemoved;
                   grid.DataBindingComplete += OnGridDataBindingComplete;
+                  grid.DataSourceChanged += OnGridDataSourceChanged;
                }
             }
             UpdateStatus();
@@ -183,6 +187,28 @@ namespace EvteTo.Presentation
       }
 
       private void OnGridDataBindingComplete(object sender, DataGridViewBindingCompleteEventArgs e)
+      {
+         UpdateStatus();
+      }
+
+      /// <summary>
+      /// Follows the grid's bound list: Mono's grid raises no RowsAdded for rows added to it.
+      /// </summary>
+      private void OnGridDataSourceChanged(object sender, EventArgs e)
+      {
+         if (mBoundList != null)
+         {
+            mBoundList.ListChanged -= OnBoundListChanged;
+         }
+         DataGridView grid = sender as DataGridView;
+         mBoundList = grid != null ? grid.DataSource as IBindingList : null;
+         if (mBoundList != null)
+         {
+            mBoundList.ListChanged += OnBoundListChanged;
+         }
+      }
+
+      private void OnBoundListChanged(object sender, ListChangedEventArgs e)
       {
          UpdateStatus();
       }

@@ -881,8 +881,12 @@ namespace VimIntegrityClient.Baseline.Controls
          mRemoveBtn.Enabled = selected.Length > 0;
          mExcludedPatchesShowDetailCommand.Enabled = selected.Length == 1;
          // Clearing the other grid keeps at most one grid with a selection, so Add and Remove act
-         // on one side only.
-         mPatchesGridView.ClearSelection();
+         // on one side only. Only a selection clears it: the other grid's clearing must not clear
+         // this one back.
+         if (selected.Length > 0)
+         {
+            mPatchesGridView.ClearSelection();
+         }
       }
 
       private void OnPatchListSelectedIndexChanged(object sender, EventArgs e)
@@ -890,7 +894,10 @@ namespace VimIntegrityClient.Baseline.Controls
          object[] selected = mPatchesGridView.GetSelectedItems();
          mAddBtn.Enabled = IsAddPatchesEnabled();
          mPatchDetailsCommand.Enabled = selected.Length == 1;
-         mCustomizedGridView.ClearSelection();
+         if (selected.Length > 0)
+         {
+            mCustomizedGridView.ClearSelection();
+         }
       }
 
       /// <summary>

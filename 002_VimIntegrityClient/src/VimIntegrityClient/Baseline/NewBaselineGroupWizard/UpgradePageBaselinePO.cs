@@ -33,6 +33,8 @@ namespace VimIntegrityClient.Baseline.NewBaselineGroupWizard
          mPOType = poType;
          CheckStyle = poType == UpgradePOType.GroupAggregator ? CheckStyle.None : CheckStyle.RadioButton;
          CheckState = isChecked ? CheckState.Checked : CheckState.Unchecked;
+         // The page's tree column has no expand button, so a heading shows its set expanded.
+         IsExpanded = poType == UpgradePOType.GroupAggregator;
       }
 
       /// <summary>
