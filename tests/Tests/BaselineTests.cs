@@ -15,6 +15,7 @@ using VimIntegrityClient.Common.Utils;
 using VirtualInfrastructure;
 using VpxClientCommon.Util;
 using Xunit;
+using static Tests.TestHost;
 
 namespace Tests
 {
@@ -26,44 +27,6 @@ namespace Tests
    /// </summary>
    public class BaselineTests
    {
-      private static HostSettings Settings()
-      {
-         for (DirectoryInfo d = new DirectoryInfo(Path.GetDirectoryName(typeof(BaselineTests).Assembly.Location)); d != null; d = d.Parent)
-         {
-            string path = Path.Combine(d.FullName, "stubs", "Host", "host.settings.xml");
-            if (File.Exists(path))
-            {
-               HostSettings s = HostSettings.Load(path);
-               s.ManagementUrl = "http://127.0.0.1:" + FreePort() + "/sdk";
-               s.UpdateSoapUrl = "http://127.0.0.1:" + FreePort() + "/vci/sdk";
-               s.FileUploadUrl = "http://127.0.0.1:" + FreePort() + "/vci/fileupload";
-               return s;
-            }
-         }
-         throw new FileNotFoundException("stubs/Host/host.settings.xml not found above the test assembly");
-      }
-
-      private static int FreePort()
-      {
-         TcpListener l = new TcpListener(IPAddress.Loopback, 0);
-         l.Start();
-         int port = ((IPEndPoint)l.LocalEndpoint).Port;
-         l.Stop();
-         return port;
-      }
-
-      /// <summary>Pumps the UI context the plug-in's completions are posted to until done() holds.</summary>
-      private static void Wait(Func<bool> done, string what)
-      {
-         DateTime end = DateTime.Now.AddSeconds(30);
-         while (!done())
-         {
-            Assert.True(DateTime.Now < end, "Timed out waiting: " + what);
-            Application.DoEvents();
-            Thread.Sleep(10);
-         }
-      }
-
       private static int[] Ids(IntArray ids)
       {
          List<int> list = new List<int>();

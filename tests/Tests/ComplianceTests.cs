@@ -21,6 +21,7 @@ using VimIntegrityClient.Remediation.RemediationWizard;
 using VirtualInfrastructure;
 using VpxClientCommon.Util;
 using Xunit;
+using static Tests.TestHost;
 
 namespace Tests
 {
@@ -137,15 +138,6 @@ namespace Tests
                return data;
          }
          throw new DirectoryNotFoundException("stubs/Host/Data not found above " + AppDomain.CurrentDomain.BaseDirectory);
-      }
-
-      private static int FreePort()
-      {
-         TcpListener l = new TcpListener(IPAddress.Loopback, 0);
-         l.Start();
-         int port = ((IPEndPoint)l.LocalEndpoint).Port;
-         l.Stop();
-         return port;
       }
 
       private static void Pump()

@@ -17,6 +17,7 @@ using VimIntegrityClient.Common;
 using VimIntegrityClient.UpgradeReleases;
 using VpxClientCommon.Util;
 using Xunit;
+using static Tests.TestHost;
 
 namespace Tests
 {
@@ -26,43 +27,6 @@ namespace Tests
    /// </summary>
    public class GridJobTests
    {
-      private static HostSettings Settings()
-      {
-         for (DirectoryInfo d = new DirectoryInfo(Path.GetDirectoryName(typeof(GridJobTests).Assembly.Location)); d != null; d = d.Parent)
-         {
-            string path = Path.Combine(d.FullName, "stubs", "Host", "host.settings.xml");
-            if (File.Exists(path))
-            {
-               HostSettings s = HostSettings.Load(path);
-               s.ManagementUrl = "http://127.0.0.1:" + FreePort() + "/sdk";
-               s.UpdateSoapUrl = "http://127.0.0.1:" + FreePort() + "/vci/sdk";
-               s.FileUploadUrl = "http://127.0.0.1:" + FreePort() + "/vci/fileupload";
-               return s;
-            }
-         }
-         throw new FileNotFoundException("stubs/Host/host.settings.xml not found above the test assembly");
-      }
-
-      private static int FreePort()
-      {
-         TcpListener l = new TcpListener(IPAddress.Loopback, 0);
-         l.Start();
-         int port = ((IPEndPoint)l.LocalEndpoint).Port;
-         l.Stop();
-         return port;
-      }
-
-      private static void Wait(Func<bool> done, string what)
-      {
-         DateTime end = DateTime.Now.AddSeconds(30);
-         while (!done())
-         {
-            Assert.True(DateTime.Now < end, "Timed out waiting: " + what);
-            Application.DoEvents();
-            Thread.Sleep(10);
-         }
-      }
-
       /// <summary>Shows the control in a form with the plug-in loaded and its update server loaded.</summary>
       private static void Show(Control control, Action job)
       {

@@ -7,6 +7,7 @@ using StandInServers.Management;
 using StandInServers.Update;
 using VIIntegrity;
 using Xunit;
+using static Tests.TestHost;
 
 namespace Tests
 {
@@ -23,15 +24,6 @@ namespace Tests
                return data;
          }
          throw new DirectoryNotFoundException("stubs/Host/Data not found above " + AppDomain.CurrentDomain.BaseDirectory);
-      }
-
-      private static int FreePort()
-      {
-         TcpListener l = new TcpListener(IPAddress.Loopback, 0);
-         l.Start();
-         int port = ((IPEndPoint)l.LocalEndpoint).Port;
-         l.Stop();
-         return port;
       }
 
       private static UpdateServer StartUpdateServer(string managementUrl)

@@ -10,6 +10,7 @@ using VimIntegrityClient;
 using VimIntegrityClient.Common;
 using VpxClientCommon.Util;
 using Xunit;
+using static Tests.TestHost;
 
 namespace Tests
 {
@@ -17,43 +18,6 @@ namespace Tests
    /// reconnect dialog; the server comes back and the plug-in loads the update server again.</summary>
    public class ReconnectJobTests
    {
-      private static HostSettings Settings()
-      {
-         for (DirectoryInfo d = new DirectoryInfo(Path.GetDirectoryName(typeof(ReconnectJobTests).Assembly.Location)); d != null; d = d.Parent)
-         {
-            string path = Path.Combine(d.FullName, "stubs", "Host", "host.settings.xml");
-            if (File.Exists(path))
-            {
-               HostSettings s = HostSettings.Load(path);
-               s.ManagementUrl = "http://127.0.0.1:" + FreePort() + "/sdk";
-               s.UpdateSoapUrl = "http://127.0.0.1:" + FreePort() + "/vci/sdk";
-               s.FileUploadUrl = "http://127.0.0.1:" + FreePort() + "/vci/fileupload";
-               return s;
-            }
-         }
-         throw new FileNotFoundException("stubs/Host/host.settings.xml not found above the test assembly");
-      }
-
-      private static int FreePort()
-      {
-         TcpListener l = new TcpListener(IPAddress.Loopback, 0);
-         l.Start();
-         int port = ((IPEndPoint)l.LocalEndpoint).Port;
-         l.Stop();
-         return port;
-      }
-
-      private static void Wait(Func<bool> done, string what)
-      {
-         DateTime end = DateTime.Now.AddSeconds(30);
-         while (!done())
-         {
-            Assert.True(DateTime.Now < end, "Timed out waiting: " + what);
-            Application.DoEvents();
-            Thread.Sleep(10);
-         }
-      }
-
       [Fact]
       public void UpdateServerGoneShowsTheReconnectDialogAndItsReturnReloadsTheServer()
       {

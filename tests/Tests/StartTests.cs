@@ -11,6 +11,7 @@ using VimIntegrityClient.Common;
 using VimIntegrityClient.EntityComplianceStatus;
 using VpxClientCommon.Util;
 using Xunit;
+using static Tests.TestHost;
 
 namespace Tests
 {
@@ -19,33 +20,6 @@ namespace Tests
    /// does not answer.</summary>
    public class StartTests
    {
-      /// <summary>The host's settings file from the source tree, with free ports on this machine.</summary>
-      private static HostSettings Settings()
-      {
-         for (DirectoryInfo d = new DirectoryInfo(Path.GetDirectoryName(typeof(StartTests).Assembly.Location)); d != null; d = d.Parent)
-         {
-            string path = Path.Combine(d.FullName, "stubs", "Host", "host.settings.xml");
-            if (File.Exists(path))
-            {
-               HostSettings s = HostSettings.Load(path);
-               s.ManagementUrl = "http://127.0.0.1:" + FreePort() + "/sdk";
-               s.UpdateSoapUrl = "http://127.0.0.1:" + FreePort() + "/vci/sdk";
-               s.FileUploadUrl = "http://127.0.0.1:" + FreePort() + "/vci/fileupload";
-               return s;
-            }
-         }
-         throw new FileNotFoundException("stubs/Host/host.settings.xml not found above the test assembly");
-      }
-
-      private static int FreePort()
-      {
-         TcpListener l = new TcpListener(IPAddress.Loopback, 0);
-         l.Start();
-         int port = ((IPEndPoint)l.LocalEndpoint).Port;
-         l.Stop();
-         return port;
-      }
-
       /// <summary>Runs the test on a UI context whose posted completions are pumped by Wait; dialogs are answered and
       /// recorded.</summary>
       private sealed class UiThread : IDisposable

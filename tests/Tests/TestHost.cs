@@ -1,0 +1,53 @@
+using System;
+using System.IO;
+using System.Net;
+using System.Net.Sockets;
+using System.Threading;
+using System.Windows.Forms;
+using Host;
+using Xunit;
+
+namespace Tests
+{
+   /// <summary>What the tests that start the program share: its settings on free loopback ports, and
+   /// waiting with the UI pumped.</summary>
+   internal static class TestHost
+   {
+      public static HostSettings Settings()
+      {
+         for (DirectoryInfo d = new DirectoryInfo(Path.GetDirectoryName(typeof(TestHost).Assembly.Location)); d != null; d = d.Parent)
+         {
+            string path = Path.Combine(d.FullName, "stubs", "Host", "host.settings.xml");
+            if (File.Exists(path))
+            {
+               HostSettings s = HostSettings.Load(path);
+               s.ManagementUrl = "http://127.0.0.1:" + FreePort() + "/sdk";
+               s.UpdateSoapUrl = "http://127.0.0.1:" + FreePort() + "/vci/sdk";
+               s.FileUploadUrl = "http://127.0.0.1:" + FreePort() + "/vci/fileupload";
+               return s;
+            }
+         }
+         throw new FileNotFoundException("stubs/Host/host.settings.xml not found above the test assembly");
+      }
+
+      public static int FreePort()
+      {
+         TcpListener l = new TcpListener(IPAddress.Loopback, 0);
+         l.Start();
+         int port = ((IPEndPoint)l.LocalEndpoint).Port;
+         l.Stop();
+         return port;
+      }
+
+      public static void Wait(Func<bool> done, string what)
+      {
+         DateTime end = DateTime.Now.AddSeconds(30);
+         while (!done())
+         {
+            Assert.True(DateTime.Now < end, "Timed out waiting: " + what);
+            Application.DoEvents();
+            Thread.Sleep(10);
+         }
+      }
+   }
+}
