@@ -802,7 +802,7 @@ namespace StandInServers.Management
                k = name.Substring(bracket);
                name = name.Substring(0, bracket);
             }
-            PropertyInfo p = FindProperty(value.GetType(), name);
+            PropertyInfo p = VirtualInfrastructure.Utils.PropertyCollectorOps.FindProperty(value.GetType(), name);
             if (p == null)
                throw new RuntimeFault("No property " + name + " in " + value.GetType().Name + ".");
             value = p.GetValue(value, null);
@@ -829,22 +829,6 @@ namespace StandInServers.Management
                return o;
          }
          return null;
-      }
-
-      private static PropertyInfo FindProperty(Type type, string name)
-      {
-         PropertyInfo byName = null;
-         foreach (PropertyInfo p in type.GetProperties(BindingFlags.Public | BindingFlags.Instance))
-         {
-            if (p.GetIndexParameters().Length != 0)
-               continue;
-            object[] attrs = p.GetCustomAttributes(typeof(FilteredAsAttribute), true);
-            if (attrs.Length > 0 && ((FilteredAsAttribute)attrs[0]).Name == name)
-               return p;
-            if (byName == null && string.Equals(p.Name, name, StringComparison.OrdinalIgnoreCase))
-               byName = p;
-         }
-         return byName;
       }
 
       private ServiceInstanceContent Content()

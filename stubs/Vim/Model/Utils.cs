@@ -75,7 +75,7 @@ namespace VirtualInfrastructure.Utils
       }
 
       /// <summary>The property of type whose wire name ([FilteredAs]) or .NET name is name.</summary>
-      internal static PropertyInfo FindProperty(Type type, string name)
+      public static PropertyInfo FindProperty(Type type, string name)
       {
          PropertyInfo byName = null;
          foreach (PropertyInfo p in type.GetProperties(BindingFlags.Public | BindingFlags.Instance))
