@@ -90,11 +90,34 @@ namespace Tests
             Find<Button>(page, "mAddBtn").PerformClick();
 
             patches.Rows[1].Selected = true;
-            customized.Rows[0].Selected = true;
+            customized.CurrentCell = customized.Rows[0].Cells[1];
 
             Assert.Equal(1, customized.SelectedRows.Count);
             Assert.Equal(0, patches.SelectedRows.Count);
             Assert.True(Find<Button>(page, "mRemoveBtn").Enabled);
+         });
+      }
+
+      [Fact]
+      public void PatchesPageRemovesTheIncludedPatchesSelected()
+      {
+         SelectPatchesControl page = new SelectPatchesControl();
+         Show(page, () =>
+         {
+            page.Init(new IntArray(), new IntArray(), new IntArray());
+            page.Activate(false, false, true, SoftwareUpdateInfo.TargetType.HOST, BaselineAttribute.BaselineType.Patch);
+            DataGridView patches = Find<DataGridView>(page, "mPatchesGridView");
+            DataGridView customized = Find<DataGridView>(page, "mCustomizedGridView");
+            Wait(() => patches.Rows.Count > 2, "the patches");
+            patches.Rows[0].Selected = true;
+            patches.Rows[1].Selected = true;
+            Find<Button>(page, "mAddBtn").PerformClick();
+            Assert.Equal(2, customized.Rows.Count);
+
+            customized.CurrentCell = customized.Rows[0].Cells[1];
+            Find<Button>(page, "mRemoveBtn").PerformClick();
+
+            Assert.Equal(1, customized.Rows.Count);
          });
       }
 

@@ -2019,7 +2019,8 @@ namespace EvteTo.Presentation.GridViewEx
 
         /// <summary>
         /// Returns the selected rows' items by reading the bound list at each row's index, in
-        /// SelectedRows order. The result is empty when DataSource is not an IList.
+        /// SelectedRows order, leaving out a row whose item the list no longer holds (while the grid
+        /// removes it). The result is empty when DataSource is not an IList.
         /// </summary>
         public object[] GetSelectedItems()
         {
@@ -2032,7 +2033,10 @@ namespace EvteTo.Presentation.GridViewEx
             List<object> items = new List<object>();
             foreach (DataGridViewRow row in SelectedRows)
             {
-                items.Add(boundList[row.Index]);
+                if (row.Index < boundList.Count)
+                {
+                    items.Add(boundList[row.Index]);
+                }
             }
 
             return items.ToArray();

@@ -79,12 +79,13 @@ namespace VimIntegrityClient.Baseline.Data
          {
             BaselineInfo.ContentType contentType = EnumUtils.ConvertStringToEnum<BaselineInfo.ContentType>(mBaselineInfo.ContentType_);
             // No resource string names the two kinds yet.
-            return contentType == BaselineInfo.ContentType.DYNAMIC ? "Dynamic" : "Fixed";
+            return contentType == BaselineInfo.ContentType.DYNAMIC || contentType == BaselineInfo.ContentType.BOTH ? "Dynamic" : "Fixed";
          }
       }
 
       /// <summary>
-      /// What the baseline holds: the number of updates it names, the version a host upgrade
+      /// What the baseline holds: the number of updates it has (a dynamic one's matching updates
+      /// too, as the server counts them), the version a host upgrade
       /// baseline upgrades to, or the number of rules of an appliance upgrade baseline. Sorted as a
       /// number where it is one (see IntFromStringComparer).
       /// </summary>
@@ -92,12 +93,10 @@ namespace VimIntegrityClient.Baseline.Data
       {
          get
          {
-            UpdateBaselineSpec updateSpec = mBaselineInfo.Spec as UpdateBaselineSpec;
-            if (updateSpec != null)
+            UpdateBaselineInfo updateInfo = mBaselineInfo as UpdateBaselineInfo;
+            if (updateInfo != null)
             {
-               return (updateSpec.Updates == null || updateSpec.Updates.UpdateId == null)
-                  ? "0"
-                  : updateSpec.Updates.UpdateId.Count.ToString();
+               return updateInfo.NumberOfUpdates.ToString();
             }
 
             Integrity.Va.UpgradeBaselineSpec vaSpec = mBaselineInfo.Spec as Integrity.Va.UpgradeBaselineSpec;

@@ -73,7 +73,7 @@ namespace VimIntegrityClient.Baseline.NewBaseLineWizard
       {
          mAddedUpgrades.Clear();
          VAUpgradeToOption option = mUpgradeOptionComboBox.SelectedItem as VAUpgradeToOption;
-         if (mProvider == null || option == null)
+         if (mProvider == null || (object)option == null)
          {
             return;
          }

@@ -51,8 +51,8 @@ namespace EvteTo.Presentation.GridViewEx.Columns {
       }
 
       /// <summary>
-      /// Splits a value into its image and its links; plain values give one link that is not
-      /// clickable.
+      /// Splits a value into its image and its links; a TextWithImage gives one link that is not
+      /// clickable, any other plain value one clickable link.
       /// </summary>
       private static void GetContent(object value, out Image image, out List<LinkInfo> links) {
          links = new List<LinkInfo>();
@@ -80,7 +80,7 @@ namespace EvteTo.Presentation.GridViewEx.Columns {
             return;
          }
          if (value != null) {
-            links.Add(new LinkInfo(value.ToString(), false, LinkDecoration.None));
+            links.Add(new LinkInfo(value.ToString()));
          }
       }
 

@@ -27,9 +27,9 @@ namespace EvteTo.Presentation.GridViewEx.Columns {
    }
 
    /// <summary>
-   /// Column whose cells show an image and one or more links (an ImageWithLinks value; a
-   /// TextWithImage or any other value is shown as plain text). Clicking a clickable link raises
-   /// LinkClicked.
+   /// Column whose cells show an image and one or more links (an ImageWithLinks value; any other
+   /// value but a TextWithImage, which is shown as plain text, is one link). Clicking a clickable
+   /// link raises LinkClicked.
    /// </summary>
    public class GridViewExLinkColumn : GridViewExColumnBase {
       private PaintPosition mImagePosition;
