@@ -1,4 +1,6 @@
 using System;
+using System.Collections.Generic;
+using System.Linq;
 using System.IO;
 using System.Net;
 using System.Net.Sockets;
@@ -13,6 +15,7 @@ using VimIntegrityClient.Baseline.BaselineGroups;
 using VimIntegrityClient.Baseline.Data;
 using VimIntegrityClient.Baseline.NewBaseLineWizard;
 using VimIntegrityClient.Common;
+using VirtualInfrastructure;
 using VpxClientCommon.Util;
 using Xunit;
 using static Tests.TestHost;
@@ -94,6 +97,90 @@ namespace Tests
                int hostPatches = Globals.ActiveVumServer.HostPatchLoader.Patches.Count;
                Assert.True(hostPatches > 0);
                Wait(() => data.DynamicFilteredPatchIds.Count == hostPatches, "the patches matching the criteria");
+            }
+         });
+      }
+
+      [Fact]
+      public void DynamicBaselineWithAddedAndExcludedPatchesIsListedAsDynamicWithAllItsUpdates()
+      {
+         WithServer(session =>
+         {
+            using (BaselinesAndGroupsView tab = new BaselinesAndGroupsView())
+            {
+               tab.SetIntegrityServer(Globals.ActiveVumServer);
+               List<SoftwareUpdateInfo> patches = Globals.ActiveVumServer.HostPatchLoader.Patches.Values.ToList();
+               int[] critical = patches.Where(p => p.Severity == "Critical").Select(p => p.Key).ToArray();
+               BaselineWizardData data = new BaselineWizardData();
+               data.BaselineName = "Critical and two more";
+               data.SetBaselineTargetAndType(SoftwareUpdateInfo.TargetType.HOST, BaselineAttribute.BaselineType.Patch);
+               data.IsFixedBaseline = false;
+               data.SearchSpec.Severity.Append("Critical");
+               data.DynamicIncludedPatchIds = new IntArray(patches.Where(p => p.Severity != "Critical").Take(2).Select(p => p.Key).ToArray());
+               data.ExcludedPatchIds = new IntArray(critical.Take(1).ToArray());
+               Globals.ActiveVumServer.BaselineManager.Create(data.CreateBaselineSpec());
+
+               // The list shows it as dynamic, holding the matching patches less one, plus two.
+               DataGridView grid = (DataGridView)tab.Controls.Find("mGridViewEx", true).Single();
+               BaselineInfoPO row = null;
+               Wait(() => (row = grid.Rows.Cast<DataGridViewRow>().Select(r => (BaselineInfoPO)r.DataBoundItem)
+                                          .FirstOrDefault(po => po.BaselineName == data.BaselineName)) != null, "the new baseline's row");
+               Assert.Equal("Dynamic", row.StringContentType);
+               Assert.Equal((critical.Length - 1 + 2).ToString(), row.Content);
+            }
+         });
+      }
+
+      [Fact]
+      public void AddMultipleRulesGivesTheApplianceUpgradeBaselineItsRules()
+      {
+         WithServer(session =>
+         {
+            BaselineWizardData data = new BaselineWizardData();
+            data.SetBaselineTargetAndType(SoftwareUpdateInfo.TargetType.VA, BaselineAttribute.BaselineType.Upgrade);
+            using (NWzVAUpgradeOptionsPage page = new NWzVAUpgradeOptionsPage(data))
+            {
+               page.OnActivate();
+
+               // The rules dialog is modal: a timer in its loop checks every vendor and product, then
+               // presses OK.
+               Exception error = null;
+               System.Windows.Forms.Timer watch = new System.Windows.Forms.Timer();
+               watch.Interval = 100;
+               watch.Tick += delegate
+               {
+                  foreach (VAUpgradeAddMultipleRulesForm form in Application.OpenForms.OfType<VAUpgradeAddMultipleRulesForm>().ToList())
+                  {
+                     Button ok = (Button)form.Controls.Find("mOkButton", true).Single();
+                     if (!ok.Enabled)
+                     {
+                        foreach (string list in new[] { "mVendorsListBox", "mProductsListBox" })
+                        {
+                           CheckedListBox box = (CheckedListBox)form.Controls.Find(list, true).Single();
+                           for (int i = 0; i < box.Items.Count; i++)
+                           {
+                              box.SetItemChecked(i, true);
+                           }
+                        }
+                        continue;
+                     }
+                     try
+                     {
+                        ok.PerformClick();
+                     }
+                     catch (Exception e)
+                     {
+                        error = e;
+                        form.Close();
+                     }
+                  }
+               };
+               watch.Start();
+               ((Button)page.Controls.Find("mAddMultipleRulesBtn", true).Single()).PerformClick();
+               watch.Dispose();
+
+               Assert.Null(error);
+               Assert.True(page.GetNextEnabled());
             }
          });
       }

@@ -1,4 +1,6 @@
 using System;
+using System.Drawing;
+using System.Reflection;
 using System.IO;
 using System.Linq;
 using System.Net;
@@ -10,6 +12,8 @@ using EvteTo.VIClient.Plugins2;
 using Host;
 using Integrity;
 using VirtualInfrastructure;
+using VimIntegrityClient.Baseline;
+using VimIntegrityClient.Baseline.BaselineGroups;
 using VimIntegrityClient.Baseline.Controls;
 using VimIntegrityClient.Baseline.Data;
 using VimIntegrityClient.Baseline.NewBaselineGroupWizard;
@@ -61,6 +65,32 @@ namespace Tests
          return (T)root.Controls.Find(name, true).Single();
       }
 
+      /// <summary>Presses and releases the left button at a point of the grid, as the user clicks.</summary>
+      private static void Click(DataGridView grid, Point point)
+      {
+         MouseEventArgs e = new MouseEventArgs(MouseButtons.Left, 1, point.X, point.Y, 0);
+         foreach (string name in new[] { "OnMouseDown", "OnMouseUp", "OnMouseClick" })
+         {
+            typeof(DataGridView).GetMethod(name, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(grid, new object[] { e });
+         }
+         Application.DoEvents();
+      }
+
+      /// <summary>The leftmost point drawn on a cell's middle line in other than its background, a
+      /// little inside what is drawn there (where the user clicks it); null when nothing is drawn.</summary>
+      private static Point? FirstDrawn(DataGridView grid, int column, int row)
+      {
+         Rectangle cell = grid.GetCellDisplayRectangle(column, row, false);
+         using (Bitmap bitmap = new Bitmap(grid.Width, grid.Height))
+         {
+            grid.DrawToBitmap(bitmap, new Rectangle(Point.Empty, grid.Size));
+            int y = cell.Y + cell.Height / 2;
+            Color back = Enumerable.Range(cell.X, cell.Width).Select(x => bitmap.GetPixel(x, y)).GroupBy(c => c).OrderByDescending(g => g.Count()).First().Key;
+            int first = Enumerable.Range(cell.X + 1, cell.Width - 2).FirstOrDefault(x => bitmap.GetPixel(x, y) != back);
+            return first == 0 ? (Point?)null : new Point(first + 3, y);
+         }
+      }
+
       [Fact]
       public void ReleasesListHidesTheNoItemsMessageOnceItsRowsAreFilled()
       {
@@ -99,7 +129,7 @@ namespace Tests
       }
 
       [Fact]
-      public void PatchesPageRemovesTheIncludedPatchesSelected()
+      public void PatchesPageRemovesTheCurrentIncludedPatch()
       {
          SelectPatchesControl page = new SelectPatchesControl();
          Show(page, () =>
@@ -122,6 +152,42 @@ namespace Tests
       }
 
       [Fact]
+      public void BaselineContentLinkOpensTheDetailsWithTheBaselinesUpdates()
+      {
+         BaselinesAndGroupsView tab = new BaselinesAndGroupsView();
+         Show(tab, () =>
+         {
+            tab.SetIntegrityServer(Globals.ActiveVumServer);
+            DataGridView grid = Find<DataGridView>(Find<BaselinesView>(tab, "mBaselinesView"), "mGridViewEx");
+            Wait(() => grid.Rows.Count > 0, "the host baselines");
+            BaselineInfoPO baseline = (BaselineInfoPO)grid.Rows[0].DataBoundItem;
+
+            // The details form is modal: a timer in its loop reads its list and closes it.
+            int shown = -1;
+            System.Windows.Forms.Timer watch = new System.Windows.Forms.Timer();
+            watch.Interval = 100;
+            watch.Tick += delegate
+            {
+               foreach (BaselineUpdateDetailsForm form in Application.OpenForms.OfType<BaselineUpdateDetailsForm>().ToList())
+               {
+                  DataGridView updates = Find<DataGridView>(form, "mContentGridViewEx");
+                  if (updates.Rows.Count > 0)
+                  {
+                     shown = updates.Rows.Count;
+                     form.Close();
+                  }
+               }
+            };
+            watch.Start();
+            Rectangle content = grid.GetCellDisplayRectangle(grid.Columns["mContentColumn"].Index, 0, false);
+            Click(grid, new Point(content.X + 5, content.Y + content.Height / 2));
+            watch.Dispose();
+
+            Assert.Equal(baseline.Content, shown.ToString());
+         });
+      }
+
+      [Fact]
       public void GroupWizardUpgradesPageShowsAndKeepsAVmUpgradeBaseline()
       {
          BaselineGroupWizardData data = new BaselineGroupWizardData(SoftwareUpdateInfo.TargetType.VM);
@@ -135,6 +201,59 @@ namespace Tests
             row.CheckState = CheckState.Checked;
 
             Assert.Same(row.Baseline, Assert.Single(data.UpgradeBaselines));
+         });
+      }
+
+      [Fact]
+      public void GroupWizardUpgradesPageRadioButtonClickedPutsItsBaselineInTheNewGroup()
+      {
+         BaselineGroupWizardData data = new BaselineGroupWizardData(SoftwareUpdateInfo.TargetType.VM);
+         data.GroupName = "VM upgrades";
+         UpgradeBaselinePage page = new UpgradeBaselinePage(data);
+         Show(page, () =>
+         {
+            DataGridView grid = Find<DataGridView>(page, "mUpgradeBaselinesList");
+            DataGridViewRow row = grid.Rows.Cast<DataGridViewRow>()
+               .First(r => ((UpgradePageBaselinePO)r.DataBoundItem).POType == UpgradePageBaselinePO.UpgradePOType.Baseline);
+
+            // The row's radio button is the first thing drawn in it.
+            Click(grid, FirstDrawn(grid, 0, row.Index).Value);
+
+            BaselineGroupManager.BaselineGroupSpec spec = new BaselineGroupManager.BaselineGroupSpec();
+            data.CopyToBaselineGroupSpec(spec);
+            int key = Globals.ActiveVumServer.BaselineGroupManager.Create(spec);
+            BaselineGroupManager.BaselineGroupInfo group = Globals.ActiveVumServer.BaselineGroupManager.Get(new IntArray(new int[] { key }))[0];
+            Assert.Equal(new int[] { ((UpgradePageBaselinePO)row.DataBoundItem).Baseline.Key }, group.Baseline.Cast<int>().ToArray());
+         });
+      }
+
+      [Fact]
+      public void GroupRowExpandsToItsBaselinesAndOneIsRemovedFromTheGroup()
+      {
+         BaselinesAndGroupsView tab = new BaselinesAndGroupsView();
+         Show(tab, () =>
+         {
+            tab.SetIntegrityServer(Globals.ActiveVumServer);
+            DataGridView baselines = Find<DataGridView>(Find<BaselinesView>(tab, "mBaselinesView"), "mGridViewEx");
+            DataGridView groups = Find<DataGridView>(tab, "mBaselineGroupGridView");
+            Wait(() => baselines.Rows.Count > 1, "the host baselines");
+            BaselineGroupManager.BaselineGroupSpec spec = new BaselineGroupManager.BaselineGroupSpec();
+            spec.Name = "Host patches";
+            spec.TargetType = SoftwareUpdateInfo.TargetType.HOST.ToString();
+            spec.Baseline = new IntArray(baselines.Rows.Cast<DataGridViewRow>().Select(r => ((BaselineInfoPO)r.DataBoundItem).BaselineInfo.Key).ToArray());
+            int key = Globals.ActiveVumServer.BaselineGroupManager.Create(spec);
+            Wait(() => groups.Rows.Count == 1, "the group");
+
+            // The group's expand button is the first thing drawn in its row; its baselines follow it.
+            groups.Rows[0].Selected = true;
+            Click(groups, FirstDrawn(groups, 0, 0).Value);
+            Assert.Equal(3, groups.Rows.Count);
+            Assert.NotNull(FirstDrawn(baselines, 0, 0));
+
+            groups.Rows[1].Selected = true;
+            Find<Button>(tab, "mRemoveBaselineFromGroupButton").PerformClick();
+
+            Wait(() => Globals.ActiveVumServer.BaselineGroupManager.Get(new IntArray(new int[] { key }))[0].Baseline.Count == 1, "the group with one baseline");
          });
       }
    }

@@ -97,9 +97,8 @@ namespace EvteTo.Presentation.GridViewEx.Visuals
       internal protected override void PostPaint(PaintContext context)
       {
          base.PostPaint(context);
-         // Nothing is drawn for the None and RadioButton styles.
-         if ((mCheckStyle == CheckStyle.None) ||
-            (mCheckStyle == CheckStyle.RadioButton))
+         // Nothing is drawn for the None style.
+         if (mCheckStyle == CheckStyle.None)
          {
             return;
          }
