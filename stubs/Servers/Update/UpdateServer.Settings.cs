@@ -8,6 +8,7 @@ using System.Linq;
 using System.Net;
 using System.Net.NetworkInformation;
 using System.Net.Sockets;
+using System.Xml.Linq;
 using Integrity;
 using Integrity.Option;
 using VirtualInfrastructure;
@@ -130,7 +131,7 @@ namespace StandInServers.Update
          source.Description = "Patch repository of this server";
          source.SystemDefined = false;
          source.Enabled = true;
-         source.UrlTypes = new StringArray(new string[] { SoftwareUpdateURL.URLType.IntranetPatchSource.ToString() });
+         source.UrlTypes = new StringArray(DepotTypes(source.Url));
          mUrls.Add(source);
       }
 
@@ -426,12 +427,34 @@ namespace StandInServers.Update
          URLTestResult r = new URLTestResult();
          r.Url = url;
          r.TestResult = reason == null;
-         r.UrlTypes = new StringArray(urlType == null ? new string[] { SoftwareUpdateURL.URLType.IntranetPatchSource.ToString() } : new string[] { urlType });
+         r.UrlTypes = new StringArray(urlType == null ? DepotTypes(url) : new string[] { urlType });
          if (reason != null)
          {
             r.Reason = Message("urlTest.failed", reason);
          }
          return r;
+      }
+
+      /// <summary>What a depot folder on this machine holds, by the updates of its repository.xml or metadata.xml:
+      /// host patches, guest patches or appliance upgrades, of this maker (vendor EvteTo) or a third party.
+      /// None for a depot it cannot read.</summary>
+      private static string[] DepotTypes(string url)
+      {
+         Uri uri;
+         string folder = Uri.TryCreate(url, UriKind.Absolute, out uri) && uri.IsFile ? uri.LocalPath : null;
+         string file = folder == null ? null : new[] { "repository.xml", "metadata.xml" }.Select(f => Path.Combine(folder, f)).FirstOrDefault(File.Exists);
+         if (file == null)
+            return new string[0];
+         return XDocument.Load(file).Root.Elements("update").Select(u =>
+         {
+            bool own = (string)u.Attribute("vendor") == "EvteTo";
+            switch ((string)u.Attribute("target"))
+            {
+               case "VA": return own ? SoftwareUpdateURL.URLType.VAUpgrades : SoftwareUpdateURL.URLType.ThirdPartyVAUpgrades;
+               case "VM": return ((string)u.Attribute("product") ?? "").Contains("Windows") ? SoftwareUpdateURL.URLType.VMWindowsPatches : SoftwareUpdateURL.URLType.VMUnixPatches;
+               default: return own ? SoftwareUpdateURL.URLType.ESX4xHostPatches : SoftwareUpdateURL.URLType.ThirdPartyHostPatches;
+            }
+         }).Distinct().Select(t => t.ToString()).ToArray();
       }
 
       /// <summary>Tries a download source on this machine: a file URL must name an existing file or

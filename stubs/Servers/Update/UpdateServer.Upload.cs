@@ -1,6 +1,6 @@
 // Stand-in: the update server's file-upload endpoint (HttpListener on 127.0.0.1 at the port of the
 // settings: POST /login, multipart POST /upload) and FileUploadManager.ImportFile, which reads an uploaded
-// offline bundle (zip with metadata.xml) or upgrade release (zip with release.xml) into the repository.
+// offline bundle (zip with metadata.xml) or upgrade release (zip with release.xml, named .iso as the wizard takes it) into the repository.
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -62,6 +62,12 @@ namespace StandInServers.Update
       {
          if (mSettings.UploadPort <= 0 || mListener != null)
             return;
+         // The samples beside the repository file, zipped as files to pick in the import wizards.
+         string data = Path.GetDirectoryName(Path.GetFullPath(mSettings.RepositoryFile));
+         if (Directory.Exists(Path.Combine(data, "offline-bundle")))
+            BuildSampleZip(Path.Combine(data, "offline-bundle"), Path.Combine(data, "offline-bundle.zip"));
+         if (Directory.Exists(Path.Combine(data, "upgrade-release")))
+            BuildSampleZip(Path.Combine(data, "upgrade-release"), Path.Combine(data, "upgrade-release.iso"));
          Directory.CreateDirectory(mUploadFolder);
          mListener = new HttpListener();
          mListener.Prefixes.Add("http://127.0.0.1:" + mSettings.UploadPort + "/");

@@ -188,7 +188,12 @@ namespace VirtualInfrastructure
                         mTask.Service.UpdatesManager.Remove(mFilter);
                   }
                   if ((ended || (mOptions & Options.REFRESH_ON_PROPERTY_CHANGES) == 0) && mHandler != null)
-                     mHandler(this);
+                  {
+                     // Runs on the watcher's context; where it had none (a worker thread), a failing
+                     // handler must not end the process, as with the runtime's async replies.
+                     try { mHandler(this); }
+                     catch (Exception e) when (System.Threading.SynchronizationContext.Current == null) { Utils.Log.Trace(e); }
+                  }
                   if (ended)
                      return;
                }

@@ -4716,7 +4716,7 @@ namespace VimIntegrityClient.Resources {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to Upgrade files (*.zip;*.iso)|*.zip;*.iso|All files (*.*)|*.*.
+        ///   Looks up a localized string similar to Upgrade files (*.iso)|*.iso|All files (*.*)|*.*.
         /// </summary>
         internal static string UpgradeBundleFileBrowseFilter {
             get {
@@ -5067,7 +5067,7 @@ namespace VimIntegrityClient.Resources {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to Enter the e-mail addresses to notify when new notifications are found, separated by commas..
+        ///   Looks up a localized string similar to Enter the e-mail addresses to notify when new notifications are found, separated by semicolons..
         /// </summary>
         internal static string WzSchNotifications_NotifyPage_InfoText {
             get {
@@ -5094,7 +5094,7 @@ namespace VimIntegrityClient.Resources {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to Enter the e-mail addresses to notify when new patches are downloaded, separated by commas..
+        ///   Looks up a localized string similar to Enter the e-mail addresses to notify when new patches are downloaded, separated by semicolons..
         /// </summary>
         internal static string WzSchPatchDownload_NotifyPage_InfoText {
             get {

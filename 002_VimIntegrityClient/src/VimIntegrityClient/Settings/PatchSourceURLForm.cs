@@ -46,6 +46,7 @@ namespace VimIntegrityClient.Settings
       public PatchSourceURLForm(PatchSourcesLoader loader) : this()
       {
          mPatchSourceLoader = loader;
+         OnTextEntered(this, EventArgs.Empty);
       }
 
       public void Initialize(PatchSourcePO po)
