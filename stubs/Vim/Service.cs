@@ -190,7 +190,8 @@ namespace VmomiSupport
       /// <summary>
       /// Reaches the server registered for the URL now, as a real connection only reaches a server
       /// that listens: with none there the call fails with a WebException (ConnectFailure) and, the
-      /// first time, SERVER_DOWN is raised.
+      /// first time, SERVER_DOWN is raised and the keep-alive looks for the server again in
+      /// ReconnectIntervalSecs.
       /// </summary>
       internal void Reach()
       {
@@ -199,7 +200,10 @@ namespace VmomiSupport
          {
             System.Net.WebException e = new System.Net.WebException("Unable to connect to the remote server " + mConnectionInfo.Url, System.Net.WebExceptionStatus.ConnectFailure);
             if (SetServerDown(true))
+            {
+               mKeepAlive?.Change(ReconnectIntervalSecs * 1000, System.Threading.Timeout.Infinite);
                RaiseServiceEvent(ServiceEventType.SERVER_DOWN, e.Message, e);
+            }
             throw e;
          }
          mServer = server;

@@ -22,10 +22,8 @@ namespace Tests
       public void UpdateServerGoneShowsTheReconnectDialogAndItsReturnReloadsTheServer()
       {
          SynchronizationContext old = SynchronizationContext.Current;
-         int keepAlive = VmomiSupport.Service.KeepAliveIntervalSecs;
          SynchronizationContext.SetSynchronizationContext(new WindowsFormsSynchronizationContext());
          DialogBox.AutoAnswer = delegate(DialogRequest r) { return DialogResult.OK; };
-         VmomiSupport.Service.KeepAliveIntervalSecs = 1;
          try
          {
             using (HostSession session = HostSession.Start(Settings()))
@@ -54,6 +52,8 @@ namespace Tests
                };
                watch.Start();
                session.UpdateServer.Dispose();
+               InventoryItem cluster = session.GetInventory(InventoryStyles.HostsAndClusters).Find("Cluster");
+               session.ShowView(Assert.Single(session.GetExtensions(cluster.ViewPoint)), cluster.MoRef);
 
                Wait(() => !lost.Connected, "the lost session");
                Wait(() => Globals.GetVumServer(serverUuid) != lost && Globals.GetVumServer(serverUuid).Connected, "the reloaded update server");
@@ -66,7 +66,6 @@ namespace Tests
          }
          finally
          {
-            VmomiSupport.Service.KeepAliveIntervalSecs = keepAlive;
             DialogBox.AutoAnswer = null;
             SynchronizationContext.SetSynchronizationContext(old);
          }
