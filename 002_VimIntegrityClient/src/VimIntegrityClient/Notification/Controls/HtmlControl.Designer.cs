@@ -29,19 +29,15 @@ namespace VimIntegrityClient.Notification.Controls
       private void InitializeComponent()
       {
          System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(HtmlControl));
-         this.mWebBrowser = new System.Windows.Forms.WebBrowser();
+         this.mWebBrowser = new EvteTo.CustomControls.HtmlView();
          this.SuspendLayout();
          // 
          // mWebBrowser
          // 
-         this.mWebBrowser.AllowWebBrowserDrop = false;
          resources.ApplyResources(this.mWebBrowser, "mWebBrowser");
          this.mWebBrowser.Dock = System.Windows.Forms.DockStyle.Fill;
-         this.mWebBrowser.IsWebBrowserContextMenuEnabled = false;
          this.mWebBrowser.Name = "mWebBrowser";
-         this.mWebBrowser.ScriptErrorsSuppressed = true;
-         this.mWebBrowser.WebBrowserShortcutsEnabled = false;
-         this.mWebBrowser.Navigating += new System.Windows.Forms.WebBrowserNavigatingEventHandler(this.OnWebBrowserNavigating);
+         this.mWebBrowser.Navigating += new EvteTo.CustomControls.HtmlView.OnNavigating(this.OnWebBrowserNavigating);
          // 
          // HtmlControl
          // 
@@ -56,6 +52,6 @@ namespace VimIntegrityClient.Notification.Controls
 
       #endregion
 
-      private System.Windows.Forms.WebBrowser mWebBrowser;
+      private EvteTo.CustomControls.HtmlView mWebBrowser;
    }
 }

@@ -4,8 +4,8 @@ using System.Windows.Forms;
 namespace VimIntegrityClient.Notification.Controls
 {
    /// <summary>
-   /// Shows an HTML fragment from the server, such as a notification's content, in an embedded
-   /// browser. Links do not navigate the control away from the content.
+   /// Shows an HTML fragment from the server, such as a notification's content, in an HtmlView.
+   /// Links do not navigate the control away from the content.
    /// </summary>
    public partial class HtmlControl : UserControl
    {
@@ -36,14 +36,10 @@ namespace VimIntegrityClient.Notification.Controls
          }
       }
 
-      private void OnWebBrowserNavigating(object sender, WebBrowserNavigatingEventArgs e)
+      private void OnWebBrowserNavigating(WebBrowserNavigatingEventArgs e)
       {
-         // Only the content set through HtmlContent is shown; "about:blank" is where DocumentText
-         // is loaded.
-         if (e.Url != null && e.Url.ToString() != "about:blank")
-         {
-            e.Cancel = true;
-         }
+         // Only the content set through HtmlContent is shown; setting it navigates nowhere.
+         e.Cancel = true;
       }
    }
 }
