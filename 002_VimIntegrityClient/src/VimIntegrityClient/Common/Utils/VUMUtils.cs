@@ -1,7 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System.IO;
-using System.Reflection;
 using System.Windows.Forms;
 using Integrity;
 using Vmomi;
@@ -18,9 +16,11 @@ namespace VimIntegrityClient.Common.Utils
    public static class VUMUtils
    {
       /// <summary>
-      /// Help file shipped next to the plug-in assembly; help ids are keywords in its index.
+      /// Help pages in the HTML resource DLL: one per help id (the id with ".html") and the
+      /// contents page.
       /// </summary>
-      private const string HELP_FILE_NAME = "VUMHelp.chm";
+      private const string HELP_URL = @"res://VUMHtmlResources.dll/";
+      private const string HELP_CONTENTS_PAGE = "VUMHelp.html";
 
       /// <summary>
       /// Characters a baseline name may not contain.
@@ -39,16 +39,17 @@ namespace VimIntegrityClient.Common.Utils
       /// </summary>
       public static void OpenHelp(string helpId, Control owner)
       {
-         string helpFile = Path.Combine(Path.GetDirectoryName(Assembly.GetExecutingAssembly().Location), HELP_FILE_NAME);
-         Log.Trace(String.Format("Opening help topic '{0}' in {1}", helpId, helpFile));
-         if (String.IsNullOrEmpty(helpId))
-         {
-            Help.ShowHelp(owner, helpFile);
-         }
-         else
-         {
-            Help.ShowHelp(owner, helpFile, HelpNavigator.KeywordIndex, helpId);
-         }
+         string page = String.IsNullOrEmpty(helpId) ? HELP_CONTENTS_PAGE : helpId + ".html";
+         Log.Trace(String.Format("Opening help topic '{0}' in {1}", helpId, page));
+         Form help = new Form();
+         help.Text = StringResources.Help_MenuText;
+         help.Icon = ImageResources.PluginIcon;
+         help.ClientSize = new System.Drawing.Size(560, 400);
+         VimIntegrityClient.Controls.VumHtmlView view = new VimIntegrityClient.Controls.VumHtmlView();
+         view.Dock = DockStyle.Fill;
+         help.Controls.Add(view);
+         help.Load += delegate { view.NavigateToURL(HELP_URL + page); };
+         help.Show();
       }
 
       #endregion
