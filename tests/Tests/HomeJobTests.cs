@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Net;
@@ -9,10 +10,13 @@ using EvteTo.Presentation.DataLoaders;
 using EvteTo.VIClient.Plugins2;
 using Host;
 using VimIntegrityClient.Common;
+using VimIntegrityClient;
 using VimIntegrityClient.Common.Utils;
+using VimIntegrityClient.Events;
 using VimIntegrityClient.Notification;
 using VimIntegrityClient.Patches;
 using VimIntegrityClient.Settings;
+using VimIntegrityClient.TopLevelViews;
 using VpxClientCommon.Util;
 using Xunit;
 using static Tests.TestHost;
@@ -20,9 +24,9 @@ using static Tests.TestHost;
 namespace Tests
 {
    /// <summary>
-   /// The home view's admin jobs as the host program starts them: the configuration panels read and
-   /// write the update server's settings, the notifications tab lists what a check fetched, and a
-   /// repository patch opens its details.
+   /// The home view's jobs as the host program starts them: the Getting Started links, the events
+   /// tab, the configuration panels that read and write the update server's settings, the
+   /// notifications tab and their details, a repository patch's details, and the help.
    /// </summary>
    public class HomeJobTests
    {
@@ -69,6 +73,73 @@ namespace Tests
             DialogBox.AutoAnswer = null;
             SynchronizationContext.SetSynchronizationContext(old);
          }
+      }
+
+      /// <summary>The control and all the controls inside it.</summary>
+      private static IEnumerable<Control> All(Control c)
+      {
+         yield return c;
+         foreach (Control child in c.Controls)
+         {
+            foreach (Control d in All(child))
+            {
+               yield return d;
+            }
+         }
+      }
+
+      [Fact]
+      public void GettingStartedNewBaselineLinkOpensTheNewBaselineWizard()
+      {
+         Run(session =>
+         {
+            using (Form form = new Form())
+            {
+               GettingStartedView view = new GettingStartedView();
+               view.SetIntegrityServer(Globals.ActiveVumServer);
+               form.Controls.Add(view);
+               form.Show();
+               LinkLabel label = All(form).OfType<LinkLabel>().First(l => l.Links.Cast<LinkLabel.Link>().Any(k => (string)k.LinkData == "http://new_baseline"));
+               LinkLabel.Link link = label.Links.Cast<LinkLabel.Link>().First(k => (string)k.LinkData == "http://new_baseline");
+
+               // The wizard is modal: a timer in its loop records it and cancels it.
+               bool shown = false;
+               using (System.Windows.Forms.Timer watch = new System.Windows.Forms.Timer())
+               {
+                  watch.Interval = 100;
+                  watch.Tick += delegate
+                  {
+                     foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f is VimIntegrityClient.Baseline.NewBaseLineWizard.NWz).ToList())
+                     {
+                        shown = true;
+                        f.Close();
+                     }
+                  };
+                  watch.Start();
+                  typeof(LinkLabel).GetMethod("OnLinkClicked", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)
+                     .Invoke(label, new object[] { new LinkLabelLinkClickedEventArgs(link) });
+               }
+               Assert.True(shown);
+            }
+         });
+      }
+
+      [Fact]
+      public void EventsTabListsTheEventsOfAScan()
+      {
+         Run(session =>
+         {
+            using (EventView view = new EventView())
+            {
+               view.SetIntegrityServer(Globals.ActiveVumServer);
+               Vmomi.ManagedEntity host = Globals.ActiveVcServer.VcService.ManagedObjects.GetObject<Vmomi.HostSystem>("host-10");
+               Globals.ActiveVumServer.UpdateManager.Scan(new Vmomi.ManagedEntityArray(new Vmomi.ManagedEntity[] { host }), new Integrity.UpdateManager.ScanSpec());
+               DataGridView grid = (DataGridView)view.Controls.Find("mEventsGridViewEx", true)[0];
+
+               Wait(() => grid.Rows.Cast<DataGridViewRow>().Any(r => ((EventDataPO)r.DataBoundItem).Description.Text.Contains("Scanned host01.lab.local")),
+                    "the scan's event in the grid");
+            }
+         });
       }
 
       [Fact]
@@ -145,6 +216,38 @@ namespace Tests
                // Two notices from the download source and the recall of a recalled patch.
                Wait(() => grid.Rows.Count == 3, "the notifications in the grid");
             }
+         });
+      }
+
+      [Fact]
+      public void NotificationDetailsShowTheNotificationsContent()
+      {
+         Run(session =>
+         {
+            Globals.ActiveVumServer.UpdateManager.CheckNotifications(null);
+            Wait(() => Globals.ActiveVumServer.NotificationLoader.Notifications.Count == 3, "the notifications");
+            Integrity.NotificationInfo notification = Globals.ActiveVumServer.NotificationLoader.Notifications.Values.First(n => n.Title.StartsWith("New download source"));
+            using (NotificationDetailsForm form = new NotificationDetailsForm(notification.Key))
+            {
+               form.Show();
+               Assert.Contains(All(form), c => c is LinkLabel && c.Text == notification.NotificationContent.Trim());
+            }
+         });
+      }
+
+      [Fact]
+      public void HelpMenuShowsTheContentsAndAHelpIdItsTopic()
+      {
+         Run(session =>
+         {
+            Extension help = session.GetExtensions(ExtensionPoints.Menus.Main.Help).First(e => e.Content is ToolStripMenuItem);
+            ((ToolStripMenuItem)help.Content).PerformClick();
+            VUMUtils.OpenHelp(HelpIDs.VUM_0065, null);
+
+            List<Form> windows = Application.OpenForms.Cast<Form>().Where(f => All(f).Any(c => c is VimIntegrityClient.Controls.VumHtmlView)).ToList();
+            Assert.Contains(windows, f => All(f).Any(c => c.Text == "Contents") && All(f).Any(c => c.Text == "VUM Compliance View"));
+            Assert.Contains(windows, f => All(f).Any(c => c.Text == "VUM Compliance View") && !All(f).Any(c => c.Text == "Contents"));
+            windows.ForEach(f => f.Dispose());
          });
       }
 
