@@ -310,6 +310,30 @@ namespace Host
          return result;
       }
 
+      /// <summary>The plug-in's edit point that fits a scheduled task (it registers them named by task kind), told apart
+      /// as the plug-in does: a scan or remediate task by its action's method, the download and the notification task by
+      /// the names the update server's configurations give them; null for another task.</summary>
+      public Extension GetEditPoint(ManagedObjectReference task)
+      {
+         Vmomi.Scheduler.ScheduledTaskInfo info = mManagementServer.GetScheduledTaskInfo(task.Id);
+         Vmomi.Action.MethodAction action = info.Action as Vmomi.Action.MethodAction;
+         string kind = null;
+         if (action != null && action.Name != null)
+            kind = action.Name.Name == VmomiSupport.MetaTypes.Integrity.UpdateManager.Scan.Name ? "ScanTask"
+               : action.Name.Name == VmomiSupport.MetaTypes.Integrity.UpdateManager.Remediate.Name ? "RemediateTask" : null;
+         else if (info.Name == ConfigName("newUpdateConfig"))
+            kind = "SigUpdateTask";
+         else if (info.Name == ConfigName("newNotificationConfig"))
+            kind = "CheckNotificationTask";
+         return kind == null ? null : GetExtensions(ExtensionPoints.ScheduledTask.EditTask).Find(e => e.Name == "com.evteto.vcIntegrity." + kind);
+      }
+
+      private string ConfigName(string property)
+      {
+         Integrity.NewUpdateConfigSpec config = (Integrity.NewUpdateConfigSpec)mUpdateServer.GetProperty(typeof(Integrity.VcIntegrity).FullName, mUpdateServer.RootId, property);
+         return config == null ? null : config.Name;
+      }
+
       #endregion
 
       #region Inventory

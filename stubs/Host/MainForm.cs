@@ -324,7 +324,7 @@ namespace Host
          }
       }
 
-      /// <summary>New: the plug-in's new-task points for the selected object; Edit: its edit points for each scheduled task.</summary>
+      /// <summary>New: the plug-in's new-task points for the selected object; Edit: the edit point that fits each scheduled task.</summary>
       private void FillScheduledTasksMenu()
       {
          mScheduledTasksMenu.DropDownItems.Clear();
@@ -342,13 +342,11 @@ namespace Host
             List<KeyValuePair<string, ManagedObjectReference>> tasks = mSession.GetScheduledTasks();
             foreach (KeyValuePair<string, ManagedObjectReference> task in tasks)
             {
+               Extension ext = mSession.GetEditPoint(task.Value);
+               ManagedObjectReference mo = task.Value;
                ToolStripMenuItem edit = new ToolStripMenuItem("Edit " + task.Key);
-               foreach (Extension editTask in editPoints)
-               {
-                  Extension ext = editTask;
-                  ManagedObjectReference mo = task.Value;
-                  edit.DropDownItems.Add(ext.Name, null, delegate { mSession.ActivateTask(ext, mo); });
-               }
+               edit.Enabled = ext != null;
+               edit.Click += delegate { mSession.ActivateTask(ext, mo); };
                mScheduledTasksMenu.DropDownItems.Add(edit);
             }
             if (tasks.Count == 0)

@@ -20,11 +20,12 @@ namespace Host
          {
             // The plug-in's server calls complete on this thread's context, pumped by Application.Run.
             SynchronizationContext.SetSynchronizationContext(new WindowsFormsSynchronizationContext());
-            Application.ThreadException += delegate(object sender, ThreadExceptionEventArgs e)
+            ThreadExceptionEventHandler report = delegate(object sender, ThreadExceptionEventArgs e)
             {
                Console.Error.WriteLine(e.Exception);
                form.ShowStatus("Error: " + e.Exception.Message);
             };
+            Application.ThreadException += report;
 
             using (HostSession session = HostSession.Open(settings))
             {
@@ -39,7 +40,20 @@ namespace Host
                   Console.Error.WriteLine(e);
                   form.ShowStatus("The plug-in could not be loaded: " + e.Message);
                }
-               Application.Run(form);
+               // A menu item chosen with the keyboard runs outside the message handling that raises ThreadException:
+               // its error ends Application.Run, and is reported as the others while the window runs on.
+               while (!form.IsDisposed)
+               {
+                  try
+                  {
+                     Application.Run(form);
+                     break;
+                  }
+                  catch (Exception e)
+                  {
+                     report(form, new ThreadExceptionEventArgs(e));
+                  }
+               }
             }
          }
          return 0;

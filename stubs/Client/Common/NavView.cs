@@ -152,6 +152,7 @@ namespace VpxClientCommon
             mTree.Nodes.Add(top);
             AddChildren(top.Nodes, rootNode, new HashSet<InventoryTreeNode>());
             top.Expand();
+            mTree.SelectedNode = top;
          }
          mTree.EndUpdate();
       }

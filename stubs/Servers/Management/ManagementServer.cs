@@ -474,7 +474,11 @@ namespace StandInServers.Management
             if (references)
             {
                foreach (object item in array)
+               {
+                  if (item == null)
+                     throw new RuntimeFault("An argument of the task's action holds no object.");
                   references &= item is ManagedObject;
+               }
             }
             wire.Value = references ? new ManagedObjectArray(array) : argument.Value;
             copy.Argument.Append(wire);

@@ -203,6 +203,7 @@ namespace StandInServers.Update
          BaselineInfo info = NewInfo(spec);
          info.Key = mBaselines.Count == 0 ? 1 : mBaselines.Keys.Max() + 1;
          info.VersionNumber = 1;
+         info.LastUpdateTime = DateTime.Now;
          info.Builtin = builtin;
          info.Spec = spec;
          Describe(info);
@@ -282,6 +283,7 @@ namespace StandInServers.Update
          BaselineInfo updated = NewInfo(changed.Spec);
          updated.Key = info.Key;
          updated.VersionNumber = info.VersionNumber + 1;
+         updated.LastUpdateTime = DateTime.Now;
          updated.Builtin = false;
          updated.Spec = changed.Spec;
          Describe(updated);
@@ -413,6 +415,7 @@ namespace StandInServers.Update
             attached.Add(k);
          }
          PostEvent(id, String.Format("Attached {0} {1} to {2}", what, String.Join(", ", keys), Management().Name(id)));
+         CollectorsChanged();
          return null;
       }
 
@@ -428,7 +431,18 @@ namespace StandInServers.Update
          {
             attached.RemoveAll(keys.Contains);
          }
+         CollectorsChanged();
          return null;
+      }
+
+      /// <summary>An attachment changes what every status collector reports, as a scan does.</summary>
+      private void CollectorsChanged()
+      {
+         foreach (KeyValuePair<string, Collector> c in mCollectors)
+         {
+            Changed(c.Value.Type, c.Key, "status");
+            Changed(c.Value.Type, c.Key, "groupStatus");
+         }
       }
 
       /// <summary>The id of an inventory entity of the management server; a fault for one it does not have.</summary>

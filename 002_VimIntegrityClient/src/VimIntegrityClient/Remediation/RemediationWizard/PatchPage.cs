@@ -799,7 +799,7 @@ namespace VimIntegrityClient.Remediation.RemediationWizard
          this.mCheckedColumn.Name = "mCheckedColumn";
          this.mCheckedColumn.ResizableEx = false;
          this.mCheckedColumn.Sortable = false;
-         this.mCheckedColumn.ThreeState = true;
+         this.mCheckedColumn.ThreeState = false;
          resources.ApplyResources(this.mCheckedColumn, "mCheckedColumn");
          //
          // mPatchNameColumn
