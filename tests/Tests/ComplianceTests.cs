@@ -17,6 +17,7 @@ using VimIntegrityClient.EntityComplianceStatus;
 using VimIntegrityClient.EntityComplianceStatus.Data.ContainerEntity;
 using VimIntegrityClient.Remediation;
 using VimIntegrityClient.Remediation.Data;
+using VimIntegrityClient.Patches.Data;
 using VimIntegrityClient.Remediation.RemediationWizard;
 using VirtualInfrastructure;
 using VpxClientCommon.Util;
@@ -276,22 +277,39 @@ namespace Tests
             Integrity.BaselineManager baselines = host.Server.IntegrityContent.BaselineManager;
             BaselineInfo critical = baselines.GetBaseline().Cast<BaselineInfo>().Single(b => b.Spec.Name == "Critical Host Patches");
             BaselineInfo nonCritical = baselines.GetBaseline().Cast<BaselineInfo>().Single(b => b.Spec.Name == "Non-Critical Host Patches");
-            IntArray nonCriticalUpdates = baselines.QueryUpdates(new IntArray(new int[] { nonCritical.Key })).Cast<Integrity.BaselineManager.UpdateGroup>().Single().UpdateId;
-            Assert.True(nonCriticalUpdates.Count > 0);
 
             Vmomi.ManagedEntity host11 = host.Entity<Vmomi.HostSystem>("host-11");
             Assert.DoesNotContain("HS550-201312101-SG", host.Session.ManagementServer.GetInstalledUpdates("host-11"));
+            baselines.AssignToEntity(host11, new IntArray(new int[] { critical.Key, nonCritical.Key }));
+            host.Server.UpdateManager.Scan(new Vmomi.ManagedEntityArray(new Vmomi.ManagedEntity[] { host11 }), new Integrity.UpdateManager.ScanSpec());
 
-            // The choices of the selection and patch pages: both baselines, the non-critical
-            // updates excluded.
-            using (RemediationWizardForm wizard = new RemediationWizardForm(host11, null, null))
+            PumpUntil(() => host.Server.BaselineLoader.AllBaselines.ContainsKey(critical.Key), "the baselines were not loaded");
+
+            // Opened on both baselines; on the patch page the user unticks the non-critical update.
+            using (RemediationWizardForm wizard = new RemediationWizardForm(host11, null, new BaselineInfoArray(new BaselineInfo[]
+                                                                { host.Server.BaselineLoader.AllBaselines[critical.Key], host.Server.BaselineLoader.AllBaselines[nonCritical.Key] })))
             {
-               RemediationWizardData data = (RemediationWizardData)typeof(RemediationWizardForm)
-                  .GetField("mWizardData", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(wizard);
-               Assert.Equal(RemediationTargetType.Host, data.TargetType);
-               data.PatchBaselines = new BaselineInfoArray(new BaselineInfo[] { critical, nonCritical });
-               data.ExcludedPatches = nonCriticalUpdates;
-               wizard.DoFinish();
+               wizard.Show();
+               Button next = (Button)typeof(VpxClientCommon.WizardFramework.TocWizard).GetField("btnNext", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(wizard);
+               PumpUntil(() => next.Enabled, "Next stays disabled");
+               next.PerformClick();
+               PatchPage page = (PatchPage)typeof(RemediationWizardForm).GetField("mPatchPg", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(wizard);
+               DataGridView grid = (DataGridView)typeof(PatchPage).GetField("mPatchGridViewEx", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(page);
+               PumpUntil(() => grid.Rows.Cast<DataGridViewRow>().Any(r => ((PatchPO)r.DataBoundItem).VendorId == "HS550-201310401-BG"), "the patch is not listed");
+               DataGridViewRow row = grid.Rows.Cast<DataGridViewRow>().Single(r => ((PatchPO)r.DataBoundItem).VendorId == "HS550-201310401-BG");
+               System.Drawing.Rectangle box = grid.GetCellDisplayRectangle(0, row.Index, false);
+               MouseEventArgs click = new MouseEventArgs(MouseButtons.Left, 1, box.X + box.Width / 2, box.Y + box.Height / 2, 0);
+               typeof(Control).GetMethod("OnMouseDown", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(grid, new object[] { click });
+               typeof(Control).GetMethod("OnMouseUp", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(grid, new object[] { click });
+               typeof(Control).GetMethod("OnMouseClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(grid, new object[] { click });
+               Pump();
+               for (int i = 0; i < 8 && next.Text != "Finish"; i++)
+               {
+                  PumpUntil(() => next.Enabled, "Next stays disabled");
+                  next.PerformClick();
+               }
+               PumpUntil(() => next.Enabled, "Finish stays disabled");
+               next.PerformClick();
             }
 
             PumpUntil(() => host.Session.ManagementServer.GetInstalledUpdates("host-11").Contains("HS550-201312101-SG"),

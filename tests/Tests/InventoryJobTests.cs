@@ -1,5 +1,7 @@
 using System;
+using System.Collections;
 using System.IO;
+using System.Linq;
 using System.Net;
 using System.Net.Sockets;
 using System.Threading;
@@ -8,13 +10,18 @@ using EvteTo.Presentation.DataLoaders;
 using EvteTo.VIClient.Plugins2;
 using Host;
 using Integrity;
+using VimIntegrityClient.Baseline.AttachBaseline;
 using VimIntegrityClient.Common;
+using VimIntegrityClient.EntityComplianceStatus;
+using VimIntegrityClient.EntityComplianceStatus.Data;
+using VimIntegrityClient.Remediation.RemediationWizard;
 using VimIntegrityClient.EntityComplianceStatus.Data.LeafEntity;
 using VimIntegrityClient.Scan.ScheduleScanWizard;
 using VirtualInfrastructure;
 using VpxClientCommon.Util;
 using Xunit;
 using static Tests.TestHost;
+using Flags = System.Reflection.BindingFlags;
 
 namespace Tests
 {
@@ -59,6 +66,136 @@ namespace Tests
          e.Baseline = new IntArray(new int[] { 1 });
          e.UpdateStatus = new ComplianceStatusManager.UpdateStatusSummaryArray(new ComplianceStatusManager.UpdateStatusSummary[] { s });
          return e;
+      }
+
+      private static T Field<T>(object o, Type type, string name)
+      {
+         return (T)type.GetField(name, Flags.NonPublic | Flags.Instance).GetValue(o);
+      }
+
+      private static BaselineInfo Baseline(string name)
+      {
+         return Globals.ActiveVumServer.BaselineLoader.AllBaselines.Values.Single(b => b.Spec.Name == name);
+      }
+
+      private static Vmomi.HostSystem Host(string id)
+      {
+         return Globals.ActiveVcServer.VcService.ManagedObjects.GetObject<Vmomi.HostSystem>(id);
+      }
+
+      /// <summary>The data behind the host's compliance view, shown as the host program shows it.</summary>
+      private static BaseComplianceDataProvider ShowHostView(HostSession session)
+      {
+         InventoryItem item = session.GetInventory(InventoryStyles.HostsAndClusters).Find("Host");
+         Control view = session.ShowView(Assert.Single(session.GetExtensions(item.ViewPoint)), item.MoRef);
+         return Field<BaseComplianceDataProvider>(view, typeof(BaseComplianceStatusView), "mBaseDataProvider");
+      }
+
+      /// <summary>Clicks Next until the wizard's last page, then Finish.</summary>
+      private static void Finish(VpxClientCommon.WizardFramework.TocWizard wizard, Action<Button> onEachPage = null)
+      {
+         Button next = Field<Button>(wizard, typeof(VpxClientCommon.WizardFramework.TocWizard), "btnNext");
+         for (int i = 0; i < 12 && next.Text != "Finish"; i++)
+         {
+            Wait(() => next.Enabled, "Next enabled on " + Field<Label>(wizard, typeof(VpxClientCommon.WizardFramework.TocWizard), "lblTitle").Text);
+            next.PerformClick();
+         }
+         Wait(() => next.Enabled, "Finish enabled");
+         next.PerformClick();
+      }
+
+      [Fact]
+      public void TwoBaselinesAttachedToAHostShowInItsOpenComplianceView()
+      {
+         WithServer(session =>
+         {
+            BaseComplianceDataProvider view = ShowHostView(session);
+            Wait(() => !view.IsLoading && view.BaselineComplianceStatusProvider.LoaderStatus == LoaderStatus.UpToDate, "the view loaded");
+            Vmomi.HostSystem host = Host(session.GetInventory(InventoryStyles.HostsAndClusters).Find("Host").MoRef.Id);
+            Globals.ActiveVumServer.BaselineManager.AssignToEntity(host, new IntArray(new int[] { Baseline("Critical Host Patches").Key, Baseline("Non-Critical Host Patches").Key }));
+            Wait(() => view.BaselinesBindingList.Count(b => b.BaselineInfo != null) == 2, "both baselines in the open view");
+         });
+      }
+
+      [Fact]
+      public void ABaselineIsDetachedFromTwoHostsAtOnce()
+      {
+         WithServer(session =>
+         {
+            BaselineInfo critical = Baseline("Critical Host Patches");
+            foreach (string id in new[] { "host-10", "host-11" })
+               Globals.ActiveVumServer.BaselineManager.AssignToEntity(Host(id), new IntArray(new int[] { critical.Key }));
+
+            using (DetachBaselineOrGroupForm form = new DetachBaselineOrGroupForm(critical, Host("host-10")))
+            {
+               form.Show();
+               foreach (object entity in Field<IEnumerable>(form, typeof(DetachBaselineOrGroupForm), "mEntitiesBindingList"))
+                  entity.GetType().GetProperty("Selected").SetValue(entity, true, null);
+               Field<Button>(form, typeof(DetachBaselineOrGroupForm), "mDetachBtn").PerformClick();
+            }
+            BaselineManager.AssignedEntityGroup assigned = (BaselineManager.AssignedEntityGroup)Globals.ActiveVumServer.BaselineManager.QueryAssignedEntity(new IntArray(new int[] { critical.Key }))[0];
+            Assert.Equal(0, assigned.Entity == null ? 0 : assigned.Entity.Count);
+         });
+      }
+
+      [Fact]
+      public void AScheduledScanFinishedWithoutPickingTakesTheTreesSelectionAndOpensForEdit()
+      {
+         WithServer(session =>
+         {
+            ScheduledTaskManager tasks = Globals.ActiveVumServer.IntegrityContent.ScheduledTaskManager;
+            Vmomi.Scheduler.ScheduledTask task;
+            using (ScheduleScanWizardForm wizard = new ScheduleScanWizardForm(false))
+            {
+               wizard.Show();
+               Control schedule = Field<Control>(wizard, typeof(VpxClientCommon.SchedulableWizardFramework.SchedulableTocWizard), "mPageSchedule");
+               Field<TextBox>(schedule, schedule.GetType(), "mName").Text = "Nightly scan";
+               Finish(wizard);
+               task = tasks.Create(wizard.ManagedEntity, wizard.ScheduledTaskSpec);
+            }
+            using (ScheduleScanWizardForm edit = new ScheduleScanWizardForm(true))
+            {
+               edit.ScheduledTaskSpec = tasks.Get(task);
+               Assert.True(edit.ShowVmBaselines);
+            }
+         });
+      }
+
+      [Fact]
+      public void AScheduledRemediationOfAHostIsCreated()
+      {
+         WithServer(session =>
+         {
+            Vmomi.HostSystem host = Host("host-10");
+            Globals.ActiveVumServer.BaselineManager.AssignToEntity(host, new IntArray(new int[] { Baseline("Critical Host Patches").Key }));
+            Globals.ActiveVumServer.UpdateManager.Scan(new Vmomi.ManagedEntityArray(new Vmomi.ManagedEntity[] { host }), new UpdateManager.ScanSpec());
+            using (RemediationWizardForm wizard = new RemediationWizardForm())
+            {
+               wizard.Show();
+               Field<RadioButton>(Field<HostVmPage>(wizard, typeof(RemediationWizardForm), "mHostVmPage"), typeof(HostVmPage), "mRadioHost").Checked = true;
+               Button next = Field<Button>(wizard, typeof(VpxClientCommon.WizardFramework.TocWizard), "btnNext");
+               next.PerformClick();
+               // The cluster is picked in the tree; on the selection page the baseline and the host are ticked.
+               Field<VimIntegrityClient.Controls.InventoryTreePageBase>(wizard, typeof(RemediationWizardForm), "mInventoryTreePage").InventoryTree.SelectedObject =
+                  Globals.ActiveVcServer.VcService.ManagedObjects.GetObject<Vmomi.ClusterComputeResource>("domain-c7");
+               next.PerformClick();
+               SelectionPage selection = Field<SelectionPage>(wizard, typeof(RemediationWizardForm), "mSelectionPg");
+               IEnumerable baselines = Field<IEnumerable>(selection, typeof(SelectionPage), "mBaselinesBindingList");
+               IEnumerable entities = Field<IEnumerable>(selection, typeof(SelectionPage), "mRemediationEntitiesBindingList");
+               Wait(() => baselines.Cast<object>().Any() && entities.Cast<object>().Any(), "the cluster's baselines and hosts");
+               object critical = baselines.Cast<object>().Single(b => ((BaselineInfo)b.GetType().GetProperty("BaselineInfo").GetValue(b, null)).Spec.Name == "Critical Host Patches");
+               critical.GetType().GetProperty("CheckState").SetValue(critical, CheckState.Checked, null);
+               object entity = entities.Cast<object>().Single();
+               entity.GetType().GetProperty("Selected").SetValue(entity, true, null);
+               // Host Options: later, tomorrow.
+               HostSchedulePage later = Field<HostSchedulePage>(wizard, typeof(RemediationWizardForm), "mHostSchedulePage");
+               Field<RadioButton>(later, typeof(HostSchedulePage), "mRadioLater").Checked = true;
+               Field<DateTimePicker>(later, typeof(HostSchedulePage), "mDateTimeRemediate").Value = DateTime.Now.AddDays(1);
+               Finish(wizard);
+            }
+            Wait(() => session.ManagementServer.GetScheduledTasks().Any(t => t.Entity != null && t.Entity.Id == "domain-c7" &&
+                        ((Vmomi.Action.MethodAction)t.Action).Name.Name == "Remediate"), "the scheduled remediation on the host");
+         });
       }
 
       [Fact]
