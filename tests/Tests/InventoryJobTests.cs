@@ -16,6 +16,8 @@ using VimIntegrityClient.EntityComplianceStatus;
 using VimIntegrityClient.EntityComplianceStatus.Data;
 using VimIntegrityClient.Remediation.RemediationWizard;
 using VimIntegrityClient.EntityComplianceStatus.Data.LeafEntity;
+using VimIntegrityClient.Remediation.Staging;
+using VimIntegrityClient.Scan;
 using VimIntegrityClient.Scan.ScheduleScanWizard;
 using VirtualInfrastructure;
 using VpxClientCommon.Util;
@@ -195,6 +197,78 @@ namespace Tests
             }
             Wait(() => session.ManagementServer.GetScheduledTasks().Any(t => t.Entity != null && t.Entity.Id == "domain-c7" &&
                         ((Vmomi.Action.MethodAction)t.Action).Name.Name == "Remediate"), "the scheduled remediation on the host");
+         });
+      }
+
+      [Fact]
+      public void AScanFromTheCommandChangesTheStatusInTheOpenView()
+      {
+         WithServer(session =>
+         {
+            BaseComplianceDataProvider view = ShowHostView(session);
+            Vmomi.HostSystem host = Host(session.GetInventory(InventoryStyles.HostsAndClusters).Find("Host").MoRef.Id);
+            Globals.ActiveVumServer.BaselineManager.AssignToEntity(host, new IntArray(new int[] { Baseline("Critical Host Patches").Key }));
+            Wait(() => view.BaselinesBindingList.Any(b => b.BaselineInfo != null && b.Status == BaselineComplianceStatus.Status.Unknown), "the unscanned baseline");
+
+            // The scan dialog is answered with its Scan button, as the user does.
+            System.Windows.Forms.Timer answer = new System.Windows.Forms.Timer { Interval = 100 };
+            answer.Tick += delegate
+            {
+               ConfirmScanDialog dialog = Application.OpenForms.OfType<ConfirmScanDialog>().FirstOrDefault();
+               if (dialog != null && dialog.Visible)
+               {
+                  answer.Stop();
+                  Field<Button>(dialog, typeof(ConfirmScanDialog), "mScanButton").PerformClick();
+               }
+            };
+            answer.Start();
+            UiCommands.ScanMulti(new Vmomi.ManagedEntityArray(new Vmomi.ManagedEntity[] { host }), null, null);
+            Wait(() => view.BaselinesBindingList.Any(b => b.BaselineInfo != null && b.Status == BaselineComplianceStatus.Status.NotCompliant), "the scanned status in the open view");
+         });
+      }
+
+      [Fact]
+      public void StagedPatchesShowAsStaged()
+      {
+         WithServer(session =>
+         {
+            Vmomi.HostSystem host = Host("host-10");
+            BaselineInfo critical = Baseline("Critical Host Patches");
+            Globals.ActiveVumServer.BaselineManager.AssignToEntity(host, new IntArray(new int[] { critical.Key }));
+            Globals.ActiveVumServer.UpdateManager.Scan(new Vmomi.ManagedEntityArray(new Vmomi.ManagedEntity[] { host }), new UpdateManager.ScanSpec());
+            using (StageRemediationWizard wizard = new StageRemediationWizard(host, new BaselineInfoArray(new BaselineInfo[] { critical })))
+            {
+               wizard.Show();
+               Finish(wizard);
+            }
+            Func<int> staged = () => Globals.ActiveVumServer.ComplianceStatusManager.QueryUpdateStatus(host, new IntArray(new int[] { critical.Key }))
+               .Cast<ComplianceStatusManager.BaselineUpdateStatus>().SelectMany(b => b.UpdateStatus.Cast<ComplianceStatusManager.UpdateCompliantStatus>())
+               .Sum(u => u.StagedUpdate == null ? 0 : u.StagedUpdate.Count);
+            Wait(() => staged() > 0, "staged patches");
+         });
+      }
+
+      [Fact]
+      public void ToolsUpgradeOnPowerCycleIsSetForTwoVmsAndUnset()
+      {
+         WithServer(session =>
+         {
+            System.Collections.Generic.List<BaseEntityComplianceStatusPO> vms = new System.Collections.Generic.List<BaseEntityComplianceStatusPO>();
+            foreach (string id in new[] { "vm-20", "vm-21" })
+               vms.Add(new LeafComplianceStatusPO(Globals.ActiveVcServer.VcService.ManagedObjects.GetObject<Vmomi.VirtualMachine>(id)));
+            foreach (bool on in new[] { true, false })
+            {
+               using (EditToolsUpgradeSettingsForm form = new EditToolsUpgradeSettingsForm(vms))
+               {
+                  form.Show();
+                  foreach (object vm in Field<IEnumerable>(form, typeof(EditToolsUpgradeSettingsForm), "mBindingList"))
+                     vm.GetType().GetProperty("Selected").SetValue(vm, on, null);
+                  Field<Button>(form, typeof(EditToolsUpgradeSettingsForm), "mApplyButton").PerformClick();
+               }
+               string policy = on ? "upgradeAtPowerCycle" : "manual";
+               Wait(() => session.ManagementServer.GetEntity("vm-20").ToolsUpgradePolicy == policy && session.ManagementServer.GetEntity("vm-21").ToolsUpgradePolicy == policy,
+                    "the tools upgrade policy " + policy);
+            }
          });
       }
 
