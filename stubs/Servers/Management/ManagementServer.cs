@@ -457,7 +457,8 @@ namespace StandInServers.Management
       }
 
       /// <summary>A method action as the wire gives it back: an argument of type anyType that holds references
-      /// comes back as a plain reference array (ArrayOfManagedObjectReference), whatever array the caller sent.</summary>
+      /// comes back as a plain reference array (ArrayOfManagedObjectReference), whatever array the caller sent; one that
+      /// holds an empty reference is refused.</summary>
       private static Vmomi.Action.Action WireAction(Vmomi.Action.Action action)
       {
          Vmomi.Action.MethodAction method = action as Vmomi.Action.MethodAction;
