@@ -246,6 +246,7 @@ namespace VimIntegrityClient.Baseline.NewBaseLineWizard
          this.Controls.Add(sMainPanel);
          this.Name = "NWzVAUpgradeOptionsPage";
          sComboBoxesTableLayoutPanel.ResumeLayout(false);
+         sComboBoxesTableLayoutPanel.PerformLayout();
          sMainPanel.ResumeLayout(false);
          ((System.ComponentModel.ISupportInitialize)(this.mUpgradesGrid)).EndInit();
          this.mRuleGroupBox.ResumeLayout(false);
