@@ -3195,7 +3195,7 @@ namespace VimIntegrityClient.Resources {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to Schedule.
+        ///   Looks up a localized string similar to Rollback Options.
         /// </summary>
         internal static string RWz_GuestRollbackPage_TocEntry {
             get {
