@@ -9,7 +9,8 @@ cd "$(dirname "$0")"
 OUT=stubs/Host/bin/Release
 STAMP=$OUT/.built
 if [ ! -f "$OUT/Host.exe" ] || [ ! -f "$STAMP" ] || [ -n "$(find stubs 001_Integrity 002_VimIntegrityClient -type f \
-      -newer "$STAMP" -not -path '*/bin/*' -not -path '*/obj/*' -print -quit)" ]; then
+      -newer "$STAMP" -not -path '*/bin/*' -not -path '*/obj/*' \
+      -not -regex 'stubs/Host/Data/[^/]*\.\(zip\|iso\)' -print -quit)" ]; then
    dotnet build stubs/Host/Host.csproj -c Release -nologo -v q -clp:ErrorsOnly
    touch "$STAMP"
 fi
