@@ -14,6 +14,7 @@ using VimIntegrityClient.Baseline;
 using VimIntegrityClient.Baseline.BaselineGroups;
 using VimIntegrityClient.Baseline.Data;
 using VimIntegrityClient.Baseline.NewBaseLineWizard;
+using VimIntegrityClient.Baseline.NewBaselineGroupWizard;
 using VimIntegrityClient.Common;
 using VirtualInfrastructure;
 using VpxClientCommon.Util;
@@ -181,6 +182,31 @@ namespace Tests
 
                Assert.Null(error);
                Assert.True(page.GetNextEnabled());
+            }
+         });
+      }
+
+      [Fact]
+      public void AnApplianceUpgradeBaselineMadeInTheWizardIsOfferedForAGroup()
+      {
+         WithServer(session =>
+         {
+            BaselineWizardData made = new BaselineWizardData();
+            made.BaselineName = "Appliances to latest";
+            made.SetBaselineTargetAndType(SoftwareUpdateInfo.TargetType.VA, BaselineAttribute.BaselineType.Upgrade);
+            Globals.ActiveVumServer.BaselineManager.Create(made.CreateBaselineSpec());
+            Wait(() => Globals.ActiveVumServer.BaselineLoader.VAUpgradeBaselines.Values.Any(b => b.Spec.Name == made.BaselineName), "the new baseline");
+
+            using (Form form = new Form())
+            {
+               UpgradeBaselinePage page = new UpgradeBaselinePage(new BaselineGroupWizardData(SoftwareUpdateInfo.TargetType.VM));
+               form.Controls.Add(page);
+               form.Show();
+
+               // The group wizard's upgrades page lists it among the appliance upgrades.
+               DataGridView grid = (DataGridView)page.Controls.Find("mUpgradeBaselinesList", true).Single();
+               Assert.Contains(grid.Rows.Cast<DataGridViewRow>().Select(r => (UpgradePageBaselinePO)r.DataBoundItem),
+                               po => po.POType == UpgradePageBaselinePO.UpgradePOType.Baseline && po.Baseline.Spec.Name == made.BaselineName);
             }
          });
       }

@@ -177,25 +177,22 @@ namespace Tests
                Field<RadioButton>(Field<HostVmPage>(wizard, typeof(RemediationWizardForm), "mHostVmPage"), typeof(HostVmPage), "mRadioHost").Checked = true;
                Button next = Field<Button>(wizard, typeof(VpxClientCommon.WizardFramework.TocWizard), "btnNext");
                next.PerformClick();
-               // The cluster is picked in the tree; on the selection page the baseline and the host are ticked.
-               Field<VimIntegrityClient.Controls.InventoryTreePageBase>(wizard, typeof(RemediationWizardForm), "mInventoryTreePage").InventoryTree.SelectedObject =
-                  Globals.ActiveVcServer.VcService.ManagedObjects.GetObject<Vmomi.ClusterComputeResource>("domain-c7");
+               // The host is picked in the tree; on the selection page, which has it preselected, the baseline is ticked.
+               Field<VimIntegrityClient.Controls.InventoryTreePageBase>(wizard, typeof(RemediationWizardForm), "mInventoryTreePage").InventoryTree.SelectedObject = host;
                next.PerformClick();
                SelectionPage selection = Field<SelectionPage>(wizard, typeof(RemediationWizardForm), "mSelectionPg");
                IEnumerable baselines = Field<IEnumerable>(selection, typeof(SelectionPage), "mBaselinesBindingList");
                IEnumerable entities = Field<IEnumerable>(selection, typeof(SelectionPage), "mRemediationEntitiesBindingList");
-               Wait(() => baselines.Cast<object>().Any() && entities.Cast<object>().Any(), "the cluster's baselines and hosts");
+               Wait(() => baselines.Cast<object>().Any() && entities.Cast<object>().Any(), "the host's baselines and the host");
                object critical = baselines.Cast<object>().Single(b => ((BaselineInfo)b.GetType().GetProperty("BaselineInfo").GetValue(b, null)).Spec.Name == "Critical Host Patches");
                critical.GetType().GetProperty("CheckState").SetValue(critical, CheckState.Checked, null);
-               object entity = entities.Cast<object>().Single();
-               entity.GetType().GetProperty("Selected").SetValue(entity, true, null);
                // Host Options: later, tomorrow.
                HostSchedulePage later = Field<HostSchedulePage>(wizard, typeof(RemediationWizardForm), "mHostSchedulePage");
                Field<RadioButton>(later, typeof(HostSchedulePage), "mRadioLater").Checked = true;
                Field<DateTimePicker>(later, typeof(HostSchedulePage), "mDateTimeRemediate").Value = DateTime.Now.AddDays(1);
                Finish(wizard);
             }
-            Wait(() => session.ManagementServer.GetScheduledTasks().Any(t => t.Entity != null && t.Entity.Id == "domain-c7" &&
+            Wait(() => session.ManagementServer.GetScheduledTasks().Any(t => t.Entity != null && t.Entity.Id == "host-10" &&
                         ((Vmomi.Action.MethodAction)t.Action).Name.Name == "Remediate"), "the scheduled remediation on the host");
          });
       }
@@ -327,6 +324,23 @@ namespace Tests
                wizard.ScheduledTaskSpec = info;
                Assert.True(wizard.ShowVmBaselines);
             }
+         });
+      }
+
+      [Fact]
+      public void ABaselineNameInTheOpenViewDoesNotEdit()
+      {
+         WithServer(session =>
+         {
+            InventoryItem item = session.GetInventory(InventoryStyles.HostsAndClusters).Find("Host");
+            Globals.ActiveVumServer.BaselineManager.AssignToEntity(Host(item.MoRef.Id), new IntArray(new int[] { Baseline("Critical Host Patches").Key }));
+            Control view = session.ShowView(Assert.Single(session.GetExtensions(item.ViewPoint)), item.MoRef);
+            DataGridView list = Field<DataGridView>(view, typeof(BaseComplianceStatusView), "mBaselineComplianceList");
+            Wait(() => list.Rows.Count == 2, "the baseline in the view");
+
+            // Clicking the selected row again starts no editor: the name has no setter.
+            list.CurrentCell = list.Rows[1].Cells[0];
+            Assert.False(list.BeginEdit(false));
          });
       }
    }

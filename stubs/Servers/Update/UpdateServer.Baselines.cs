@@ -225,7 +225,8 @@ namespace StandInServers.Update
          return new BaselineInfo();
       }
 
-      /// <summary>Content type and update count follow from the spec (and the repository, for a dynamic baseline).</summary>
+      /// <summary>Content type and update count follow from the spec (and the repository, for a dynamic baseline); an
+      /// appliance upgrade baseline's component is the appliance's.</summary>
       private BaselineInfo Describe(BaselineInfo info)
       {
          UpdateBaselineSpec patch = info.Spec as UpdateBaselineSpec;
@@ -243,6 +244,10 @@ namespace StandInServers.Update
          else
          {
             info.ContentType_ = BaselineInfo.ContentType.STATIC.ToString();
+         }
+         if (info.Spec is Integrity.Va.UpgradeBaselineSpec)
+         {
+            info.Spec.Attribute.TargetComponent = SoftwareUpdateInfo.TargetComponent.VA_GENERAL.ToString();
          }
          return info;
       }

@@ -1777,6 +1777,9 @@ namespace EvteTo.Presentation.GridViewEx
 
         protected override void OnCellBeginEdit(DataGridViewCellCancelEventArgs e)
         {
+            // A column bound to a property that has no setter does not edit.
+            PropertyDescriptor property = ListBindingHelper.GetListItemProperties(DataSource).Find(Columns[e.ColumnIndex].DataPropertyName, false);
+            e.Cancel |= property != null && property.IsReadOnly;
             base.OnCellBeginEdit(e);
 
             if (e.Cancel)

@@ -61,7 +61,7 @@ namespace VimIntegrityClient.Remediation.RemediationWizard
       /// <summary>
       /// Only a managed entity can be remediated, so the page is left only with one selected. It
       /// becomes the wizard's selected entity, whose change handler makes the selection page
-      /// reload.
+      /// reload, and the selection page's preselected entity (a host or VM has no check box there).
       /// </summary>
       public override PageValidationResult ValidateData()
       {
@@ -74,6 +74,7 @@ namespace VimIntegrityClient.Remediation.RemediationWizard
          if (!ReferenceEquals(entity, mWizardData.SelectedEntity))
          {
             mWizardData.SelectedEntity = entity;
+            ((RemediationWizardForm)mWizard).InitializeComplianceData(entity);
          }
          return base.ValidateData();
       }
