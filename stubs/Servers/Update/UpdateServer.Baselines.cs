@@ -46,7 +46,7 @@ namespace StandInServers.Update
          {
             BaselineManager.UpdateGroup g = new BaselineManager.UpdateGroup();
             g.BaselineId = k;
-            g.UpdateId = new IntArray(ResolveUpdates(FindBaseline(k)).ToArray());
+            g.UpdateId = new IntArray(VaUpgradesOf(FindBaseline(k)).Union(ResolveUpdates(FindBaseline(k))).ToArray());
             return g;
          }).ToArray()));
          AddMethod("QueryBaselinesForUpgradeRelease", (id, a) => new BaselineInfoArray(mBaselines.Values
@@ -250,6 +250,14 @@ namespace StandInServers.Update
             info.Spec.Attribute.TargetComponent = SoftwareUpdateInfo.TargetComponent.VA_GENERAL.ToString();
          }
          return info;
+      }
+
+      /// <summary>The appliance upgrades of an appliance upgrade baseline: the one it picks for each
+      /// appliance product; none for another baseline.</summary>
+      private IEnumerable<int> VaUpgradesOf(BaselineInfo info)
+      {
+         Integrity.Va.UpgradeBaselineSpec spec = info.Spec as Integrity.Va.UpgradeBaselineSpec;
+         return spec == null ? new int[0] : mVaUpgrades.Where(u => VaTarget(spec, VaOf(u)) == u).Select(u => u.Key);
       }
 
       /// <summary>The updates of a patch baseline: the listed ones and, for a dynamic baseline, those its

@@ -423,6 +423,15 @@ namespace StandInServers.Update
          return n.Contains(".") ? n : n + ".0";
       }
 
+      /// <summary>An appliance of the upgrade's product.</summary>
+      private static VirtApplianceInfo VaOf(Integrity.Va.VAUpgradeInfo upgrade)
+      {
+         VirtApplianceInfo va = new VirtApplianceInfo();
+         va.VendorUuid = upgrade.ProductId.VendorUuid;
+         va.ProductRid = upgrade.ProductId.ProductRid;
+         return va;
+      }
+
       /// <summary>The appliance upgrade a VA baseline asks for on this appliance, or null for none.</summary>
       private Integrity.Va.VAUpgradeInfo VaTarget(Integrity.Va.UpgradeBaselineSpec spec, VirtApplianceInfo va)
       {
@@ -611,7 +620,8 @@ namespace StandInServers.Update
          return NewCollector<UpdateComplianceStatusCollector>(entity, baselines);
       }
 
-      /// <summary>Per upgrade baseline (key = baseline id): installed when the leaves comply, missing when
+      /// <summary>Per upgrade baseline (key = baseline id; on an appliance, the key of the appliance upgrade
+      /// the baseline picks for it): installed when the leaves comply, missing when
       /// one does not, not applicable when it cannot be upgraded, unknown before a scan.</summary>
       private UpgradeComplianceStatusArray UpgradeStatuses(Collector c)
       {
@@ -631,6 +641,9 @@ namespace StandInServers.Update
             {
                VirtApplianceInfo va = vc.VirtualApplianceOf(leaf);
                s.CurrentVersion = va != null ? va.Version : KindOf(leaf) == EntityKind.Host ? vc.ProductVersion(leaf) : "vmx-" + vc.HardwareVersion(leaf);
+               Integrity.Va.VAUpgradeInfo target = va != null && mBaselines[k].Spec is Integrity.Va.UpgradeBaselineSpec ? VaTarget((Integrity.Va.UpgradeBaselineSpec)mBaselines[k].Spec, va) : null;
+               if (target != null)
+                  s.Key = target.Key;
             }
             return s;
          }).ToArray());
