@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Drawing;
 using System.Linq;
 using System.IO;
 using System.Net;
@@ -16,8 +17,12 @@ using VimIntegrityClient.Baseline.Data;
 using VimIntegrityClient.Baseline.NewBaseLineWizard;
 using VimIntegrityClient.Baseline.NewBaselineGroupWizard;
 using VimIntegrityClient.Common;
+using VimIntegrityClient.Patches.Data;
+using VimIntegrityClient.Patches.RepositoryView;
 using VirtualInfrastructure;
 using VpxClientCommon.Util;
+using VpxClientCommon.WizardFramework;
+using Flags = System.Reflection.BindingFlags;
 using Xunit;
 using static Tests.TestHost;
 
@@ -40,6 +45,57 @@ namespace Tests
             }
          }
          return null;
+      }
+
+      /// <summary>Shows the control in a form, as the host shows its tab.</summary>
+      private static Form Show(Control control)
+      {
+         Form form = new Form();
+         control.Dock = DockStyle.Fill;
+         form.Controls.Add(control);
+         form.Show();
+         return form;
+      }
+
+      /// <summary>The rows of a grid bound to presentation objects of type T.</summary>
+      private static List<T> Rows<T>(DataGridView grid)
+      {
+         return grid.Rows.Cast<DataGridViewRow>().Select(r => (T)r.DataBoundItem).ToList();
+      }
+
+      /// <summary>Clicks the link label as the user does.</summary>
+      private static void ClickLink(Control root, string name)
+      {
+         LinkLabel label = (LinkLabel)root.Controls.Find(name, true).Single();
+         Assert.True(label.Enabled, name + " enabled");
+         typeof(LinkLabel).GetMethod("OnLinkClicked", Flags.NonPublic | Flags.Instance).Invoke(label, new object[] { new LinkLabelLinkClickedEventArgs(label.Links[0]) });
+      }
+
+      /// <summary>Runs the job in the modal loop of the first form of type T the program opens.</summary>
+      private static void InDialog<T>(Action<T> job) where T : Form
+      {
+         System.Windows.Forms.Timer watch = new System.Windows.Forms.Timer();
+         watch.Interval = 100;
+         watch.Tick += delegate
+         {
+            T form = Application.OpenForms.OfType<T>().FirstOrDefault();
+            if (form != null)
+            {
+               watch.Stop();
+               job(form);
+            }
+         };
+         watch.Start();
+      }
+
+      private static int Create(string name)
+      {
+         BaselineWizardData data = new BaselineWizardData();
+         data.BaselineName = name;
+         data.SetBaselineTargetAndType(SoftwareUpdateInfo.TargetType.HOST, BaselineAttribute.BaselineType.Patch);
+         data.IsFixedBaseline = true;
+         data.FixedIncludedPatchIds = new IntArray(new int[] { Globals.ActiveVumServer.HostPatchLoader.Patches.Keys.First() });
+         return Globals.ActiveVumServer.BaselineManager.Create(data.CreateBaselineSpec());
       }
 
       /// <summary>Runs the job with the plug-in loaded and its update server active and loaded.</summary>
@@ -207,6 +263,132 @@ namespace Tests
                DataGridView grid = (DataGridView)page.Controls.Find("mUpgradeBaselinesList", true).Single();
                Assert.Contains(grid.Rows.Cast<DataGridViewRow>().Select(r => (UpgradePageBaselinePO)r.DataBoundItem),
                                po => po.POType == UpgradePageBaselinePO.UpgradePOType.Baseline && po.Baseline.Spec.Name == made.BaselineName);
+            }
+         });
+      }
+
+      [Fact]
+      public void ABaselineRenamedInTheEditWizardShowsItsNewNameInTheList()
+      {
+         WithServer(session =>
+         {
+            BaselinesAndGroupsView tab = new BaselinesAndGroupsView();
+            using (Form form = Show(tab))
+            {
+               tab.SetIntegrityServer(Globals.ActiveVumServer);
+               Create("Monthly host patches");
+               DataGridView grid = (DataGridView)tab.Controls.Find("mGridViewEx", true).Single();
+               Wait(() => Rows<BaselineInfoPO>(grid).Any(po => po.BaselineName == "Monthly host patches"), "the baseline's row");
+               grid.ClearSelection();
+               grid.Rows[Rows<BaselineInfoPO>(grid).FindIndex(po => po.BaselineName == "Monthly host patches")].Selected = true;
+
+               // The edit wizard is modal: in its loop the name is changed and the wizard finished.
+               InDialog<NWz>(wizard =>
+               {
+                  wizard.Controls.Find("mNameTextBox", true).Single().Text = "Quarterly host patches";
+                  Button next = (Button)typeof(TocWizard).GetField("btnNext", Flags.NonPublic | Flags.Instance).GetValue(wizard);
+                  for (int i = 0; i < 8 && next.Text != "Finish"; i++)
+                  {
+                     next.PerformClick();
+                  }
+                  next.PerformClick();
+                  wizard.Close();
+               });
+               ClickLink(tab.Controls.Find("mBaselinesView", true).Single(), "mEditLinkLabel");
+
+               Wait(() => Rows<BaselineInfoPO>(grid).Any(po => po.BaselineName == "Quarterly host patches"), "the new name in the list");
+               Assert.DoesNotContain(Rows<BaselineInfoPO>(grid), po => po.BaselineName == "Monthly host patches");
+            }
+         });
+      }
+
+      [Fact]
+      public void TwoSelectedBaselinesAreDeletedAtOnce()
+      {
+         WithServer(session =>
+         {
+            BaselinesAndGroupsView tab = new BaselinesAndGroupsView();
+            using (Form form = Show(tab))
+            {
+               tab.SetIntegrityServer(Globals.ActiveVumServer);
+               string[] names = { "First to delete", "Second to delete" };
+               names.ToList().ForEach(name => Create(name));
+               DataGridView grid = (DataGridView)tab.Controls.Find("mGridViewEx", true).Single();
+               Wait(() => Rows<BaselineInfoPO>(grid).Count(po => names.Contains(po.BaselineName)) == 2, "both rows");
+               grid.ClearSelection();
+               foreach (DataGridViewRow row in grid.Rows.Cast<DataGridViewRow>().Where(r => names.Contains(((BaselineInfoPO)r.DataBoundItem).BaselineName)))
+               {
+                  row.Selected = true;
+               }
+
+               DialogBox.AutoAnswer = request => DialogResult.Yes;
+               ClickLink(tab.Controls.Find("mBaselinesView", true).Single(), "mDeleteLinkLabel");
+
+               Wait(() => !Rows<BaselineInfoPO>(grid).Any(po => names.Contains(po.BaselineName)), "both rows gone");
+            }
+         });
+      }
+
+      [Fact]
+      public void ASelectedGroupIsDeleted()
+      {
+         WithServer(session =>
+         {
+            BaselinesAndGroupsView tab = new BaselinesAndGroupsView();
+            using (Form form = Show(tab))
+            {
+               tab.SetIntegrityServer(Globals.ActiveVumServer);
+               BaselineGroupManager.BaselineGroupSpec spec = new BaselineGroupManager.BaselineGroupSpec();
+               spec.Name = "Hosts to delete";
+               spec.TargetType = SoftwareUpdateInfo.TargetType.HOST.ToString();
+               spec.Baseline = new IntArray(new int[] { Create("In the group") });
+               Globals.ActiveVumServer.BaselineGroupManager.Create(spec);
+               DataGridView groups = (DataGridView)tab.Controls.Find("mBaselineGroupGridView", true).Single();
+               Wait(() => groups.Rows.Count == 1, "the group's row");
+               groups.Rows[0].Selected = true;
+
+               DialogBox.AutoAnswer = request => DialogResult.Yes;
+               ClickLink(tab.Controls.Find("mBaselineGroupView", true).Single(), "mDeleteLinkLabel");
+
+               Wait(() => groups.Rows.Count == 0, "the group's row gone");
+            }
+         });
+      }
+
+      [Fact]
+      public void ARepositoryPatchIsIncludedIntoTwoBaselines()
+      {
+         WithServer(session =>
+         {
+            int[] keys = { Create("Gets the patch"), Create("Gets it too") };
+            Wait(() => keys.All(Globals.ActiveVumServer.BaselineLoader.AllBaselines.ContainsKey), "the new baselines");
+            PatchRepositoryView view = new PatchRepositoryView();
+            using (Form form = Show(view))
+            {
+               view.SetIntegrityServer(Globals.ActiveVumServer);
+               DataGridView grid = (DataGridView)view.Controls.Find("mPatchGridViewEx", true).Single();
+               Wait(() => grid.Rows.Count > 1, "the repository's patches");
+               int row = Rows<PatchPO>(grid).FindIndex(p => p.Key != Globals.ActiveVumServer.HostPatchLoader.Patches.Keys.First() && p.TargetType == SoftwareUpdateInfo.TargetType.HOST);
+               PatchPO patch = (PatchPO)grid.Rows[row].DataBoundItem;
+
+               // The baselines dialog is modal: in its loop both new baselines are ticked and OK pressed.
+               InDialog<IncludePatchForm>(dialog =>
+               {
+                  DataGridView baselines = (DataGridView)dialog.Controls.Find("mBaselinesGridViewEx", true).Single();
+                  Rows<BaselineData>(baselines).Where(b => keys.Contains(b.Key)).ToList().ForEach(b => b.Checked = true);
+                  ((Button)dialog.Controls.Find("mOkButton", true).Single()).PerformClick();
+               });
+               Rectangle cell = grid.GetCellDisplayRectangle(grid.Columns["mShowBaselinesColumn"].Index, row, false);
+               MouseEventArgs click = new MouseEventArgs(MouseButtons.Left, 1, cell.X + 5, cell.Y + cell.Height / 2, 0);
+               foreach (string name in new[] { "OnMouseDown", "OnMouseUp", "OnMouseClick" })
+               {
+                  typeof(DataGridView).GetMethod(name, Flags.NonPublic | Flags.Instance).Invoke(grid, new object[] { click });
+               }
+
+               foreach (BaselineInfo baseline in Globals.ActiveVumServer.BaselineManager.Get(new IntArray(keys)))
+               {
+                  Assert.Contains(patch.Key, ((UpdateBaselineSpec)baseline.Spec).Updates.UpdateId.Cast<int>());
+               }
             }
          });
       }
