@@ -240,7 +240,7 @@ namespace VirtualInfrastructure
          return -1;
       }
 
-      /// <summary>Paths are equal when their wire strings are.</summary>
+      /// <summary>Paths are equal (Equals and ==) when their wire strings are.</summary>
       public override bool Equals(object obj)
       {
          PropertyPath o = obj as PropertyPath;
@@ -248,6 +248,10 @@ namespace VirtualInfrastructure
       }
 
       public override int GetHashCode() { return Value.GetHashCode(); }
+
+      public static bool operator ==(PropertyPath a, PropertyPath b) { return ReferenceEquals(a, b) || (!ReferenceEquals(a, null) && a.Equals(b)); }
+
+      public static bool operator !=(PropertyPath a, PropertyPath b) { return !(a == b); }
    }
 }
 

@@ -343,5 +343,21 @@ namespace Tests
             Assert.False(list.BeginEdit(false));
          });
       }
+
+      [Fact]
+      public void TheDetachDialogShowsTheHostsVersion()
+      {
+         WithServer(session =>
+         {
+            BaselineInfo critical = Baseline("Critical Host Patches");
+            Globals.ActiveVumServer.BaselineManager.AssignToEntity(Host("host-10"), new IntArray(new int[] { critical.Key }));
+            using (DetachBaselineOrGroupForm form = new DetachBaselineOrGroupForm(critical, Host("host-10")))
+            {
+               form.Show();
+               object row = Field<IEnumerable>(form, typeof(DetachBaselineOrGroupForm), "mEntitiesBindingList").Cast<object>().Single();
+               Wait(() => (string)row.GetType().GetProperty("Version").GetValue(row, null) == "5.5.0", "the host's version");
+            }
+         });
+      }
    }
 }
