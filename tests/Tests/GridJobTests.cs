@@ -13,11 +13,13 @@ using Host;
 using Integrity;
 using VirtualInfrastructure;
 using VimIntegrityClient.Baseline;
+using VimIntegrityClient.Baseline.AttachBaseline;
 using VimIntegrityClient.Baseline.BaselineGroups;
 using VimIntegrityClient.Baseline.Controls;
 using VimIntegrityClient.Baseline.Data;
 using VimIntegrityClient.Baseline.NewBaselineGroupWizard;
 using VimIntegrityClient.Common;
+using VimIntegrityClient.Resources;
 using VimIntegrityClient.UpgradeReleases;
 using VpxClientCommon.Util;
 using Xunit;
@@ -254,6 +256,26 @@ namespace Tests
             Find<Button>(tab, "mRemoveBaselineFromGroupButton").PerformClick();
 
             Wait(() => Globals.ActiveVumServer.BaselineGroupManager.Get(new IntArray(new int[] { key }))[0].Baseline.Count == 1, "the group with one baseline");
+         });
+      }
+
+      [Fact]
+      public void AttachDialogsPatchBaselinesRowCollapsesOnItsExpandButton()
+      {
+         Show(new Panel(), () =>
+         {
+            using (AttachBaselineOrGroupForm form = new AttachBaselineOrGroupForm(Globals.ActiveVcServer.VcService.ManagedObjects.GetObject<Vmomi.HostSystem>("host-10"), false, false))
+            {
+               form.Show();
+               DataGridView grid = Find<DataGridView>(form, "mBaselinesGridViewEx");
+               Wait(() => grid.Rows.Count > 2, "the host baselines");
+               int rows = grid.Rows.Count;
+               int patches = grid.Rows.Cast<DataGridViewRow>().Single(r => ((AttachBaselinePO)r.DataBoundItem).TextImage.Text == StringResources.BaselineGroupView_PatchBaselineGroup).Index;
+
+               Click(grid, FirstDrawn(grid, 0, patches).Value);
+
+               Assert.True(grid.Rows.Count < rows);
+            }
          });
       }
    }

@@ -14,6 +14,9 @@ namespace EvteTo.Presentation.GridViewEx.Columns {
       public GridViewExTreeColumn() {
          HeaderCell = new GridViewExHeaderCell(this);
          CellTemplate = new GridViewExTreeCell();
+         // The cell only draws its node and never edits, so the grid must not write the cell's
+         // shown value back into the node's TextImage (that fails when the current row is left).
+         ReadOnly = true;
       }
 
       /// <summary>
