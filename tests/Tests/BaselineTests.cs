@@ -155,7 +155,7 @@ namespace Tests
       public void NameCheckRefusesATakenNameAndTheNewBaselineIsCreatedFromTheWizardData()
       {
          SynchronizationContext old = SynchronizationContext.Current;
-         SynchronizationContext.SetSynchronizationContext(new WindowsFormsSynchronizationContext());
+         SynchronizationContext.SetSynchronizationContext(new TestHost.UiContext());
          DialogBox.AutoAnswer = request => DialogResult.OK;
          try
          {

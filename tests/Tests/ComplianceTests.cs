@@ -42,7 +42,7 @@ namespace Tests
          public PluginHost(Func<string, string> editInventory, params string[] withheldPrivileges)
          {
             mPrevious = SynchronizationContext.Current;
-            SynchronizationContext.SetSynchronizationContext(new WindowsFormsSynchronizationContext());
+            SynchronizationContext.SetSynchronizationContext(new TestHost.UiContext());
             // A dialog would wait for a user: it is answered OK at once instead.
             DialogBox.AutoAnswer = delegate(DialogRequest r) { return DialogResult.OK; };
 

@@ -37,7 +37,7 @@ namespace Tests
       private static void Show(Control control, Action job)
       {
          SynchronizationContext old = SynchronizationContext.Current;
-         SynchronizationContext.SetSynchronizationContext(new WindowsFormsSynchronizationContext());
+         SynchronizationContext.SetSynchronizationContext(new TestHost.UiContext());
          DialogBox.AutoAnswer = request => DialogResult.OK;
          try
          {

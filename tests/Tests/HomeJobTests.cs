@@ -54,7 +54,7 @@ namespace Tests
       private static void Run(Action<HostSession> job)
       {
          SynchronizationContext old = SynchronizationContext.Current;
-         SynchronizationContext.SetSynchronizationContext(new WindowsFormsSynchronizationContext());
+         SynchronizationContext.SetSynchronizationContext(new TestHost.UiContext());
          DialogBox.AutoAnswer = request => DialogResult.OK;
          try
          {

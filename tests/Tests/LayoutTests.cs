@@ -37,7 +37,7 @@ namespace Tests
       public void AVmsUpgradeDetailsShowEachRowsValue()
       {
          SynchronizationContext old = SynchronizationContext.Current;
-         SynchronizationContext.SetSynchronizationContext(new WindowsFormsSynchronizationContext());
+         SynchronizationContext.SetSynchronizationContext(new TestHost.UiContext());
          try
          {
             using (HostSession session = HostSession.Start(Settings()))

@@ -22,7 +22,7 @@ namespace Tests
       public void UpdateServerGoneShowsTheReconnectDialogAndItsReturnReloadsTheServer()
       {
          SynchronizationContext old = SynchronizationContext.Current;
-         SynchronizationContext.SetSynchronizationContext(new WindowsFormsSynchronizationContext());
+         SynchronizationContext.SetSynchronizationContext(new TestHost.UiContext());
          DialogBox.AutoAnswer = delegate(DialogRequest r) { return DialogResult.OK; };
          try
          {

@@ -29,7 +29,7 @@ namespace Tests
 
          public UiThread()
          {
-            SynchronizationContext.SetSynchronizationContext(new WindowsFormsSynchronizationContext());
+            SynchronizationContext.SetSynchronizationContext(new TestHost.UiContext());
             DialogBox.AutoAnswer = delegate(DialogRequest r) { Dialogs.Add(r); return DialogResult.OK; };
          }
 

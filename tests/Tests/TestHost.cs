@@ -39,6 +39,33 @@ namespace Tests
          return port;
       }
 
+      /// <summary>The UI context of the thread a test runs on (Wait pumps it). Mono's WindowsFormsSynchronizationContext
+      /// posts to the thread that made the first one, and xunit runs tests on changing threads.</summary>
+      public sealed class UiContext : SynchronizationContext
+      {
+         private readonly Control mControl = new Control();
+
+         public UiContext()
+         {
+            mControl.CreateControl();
+         }
+
+         public override void Post(SendOrPostCallback d, object state)
+         {
+            mControl.BeginInvoke(d, new object[] { state });
+         }
+
+         public override void Send(SendOrPostCallback d, object state)
+         {
+            mControl.Invoke(d, new object[] { state });
+         }
+
+         public override SynchronizationContext CreateCopy()
+         {
+            return this;
+         }
+      }
+
       public static void Wait(Func<bool> done, string what)
       {
          DateTime end = DateTime.Now.AddSeconds(30);
