@@ -101,26 +101,14 @@ namespace Tests
       /// <summary>Runs the job with the plug-in loaded and its update server active and loaded.</summary>
       private static void WithServer(Action<HostSession> job)
       {
-         SynchronizationContext old = SynchronizationContext.Current;
-         SynchronizationContext.SetSynchronizationContext(new TestHost.UiContext());
-         DialogBox.AutoAnswer = request => DialogResult.OK;
-         try
+         WithPlugin(Settings(), session =>
          {
-            using (HostSession session = HostSession.Start(Settings()))
-            {
-               Wait(() => session.App.GetExtensions(ExtensionPoints.ScheduledTask.EditTask).Count > 0, "the plug-in's registrations");
-               session.ShowView(Assert.Single(session.GetExtensions(ExtensionPoints.Views.Home.Applications)), session.RootFolder);
-               Wait(() => Globals.ActiveVumServer != null && Globals.ActiveVumServer.Connected &&
-                          Globals.ActiveVumServer.BaselineLoader.LoaderStatus == LoaderStatus.UpToDate &&
-                          Globals.ActiveVumServer.HostPatchLoader.LoaderStatus == LoaderStatus.UpToDate, "the baselines and patches");
-               job(session);
-            }
-         }
-         finally
-         {
-            DialogBox.AutoAnswer = null;
-            SynchronizationContext.SetSynchronizationContext(old);
-         }
+            session.ShowView(Assert.Single(session.GetExtensions(ExtensionPoints.Views.Home.Applications)), session.RootFolder);
+            Wait(() => Globals.ActiveVumServer != null && Globals.ActiveVumServer.Connected &&
+                       Globals.ActiveVumServer.BaselineLoader.LoaderStatus == LoaderStatus.UpToDate &&
+                       Globals.ActiveVumServer.HostPatchLoader.LoaderStatus == LoaderStatus.UpToDate, "the baselines and patches");
+            job(session);
+         });
       }
 
       [Fact]

@@ -154,41 +154,29 @@ namespace Tests
       [Fact]
       public void NameCheckRefusesATakenNameAndTheNewBaselineIsCreatedFromTheWizardData()
       {
-         SynchronizationContext old = SynchronizationContext.Current;
-         SynchronizationContext.SetSynchronizationContext(new TestHost.UiContext());
-         DialogBox.AutoAnswer = request => DialogResult.OK;
-         try
+         WithPlugin(Settings(), session =>
          {
-            using (HostSession session = HostSession.Start(Settings()))
-            {
-               Wait(() => session.App.GetExtensions(ExtensionPoints.ScheduledTask.EditTask).Count > 0, "the plug-in's registrations");
-               // Showing a host's compliance view activates the update server of the host's server.
-               InventoryItem host = session.GetInventory(InventoryStyles.HostsAndClusters).Find("Host");
-               session.ShowView(Assert.Single(session.GetExtensions(host.ViewPoint)), host.MoRef);
-               Wait(() => Globals.ActiveVumServer != null && Globals.ActiveVumServer.Connected &&
-                          Globals.ActiveVumServer.BaselineLoader.LoaderStatus == LoaderStatus.UpToDate, "the baselines");
+            // Showing a host's compliance view activates the update server of the host's server.
+            InventoryItem host = session.GetInventory(InventoryStyles.HostsAndClusters).Find("Host");
+            session.ShowView(Assert.Single(session.GetExtensions(host.ViewPoint)), host.MoRef);
+            Wait(() => Globals.ActiveVumServer != null && Globals.ActiveVumServer.Connected &&
+                       Globals.ActiveVumServer.BaselineLoader.LoaderStatus == LoaderStatus.UpToDate, "the baselines");
 
-               // Names compare without case.
-               Assert.False(VUMUtils.ValidateBaselineName("vm hardware upgrade to match host"));
-               Assert.True(VUMUtils.ValidateBaselineName("Monthly host patches"));
+            // Names compare without case.
+            Assert.False(VUMUtils.ValidateBaselineName("vm hardware upgrade to match host"));
+            Assert.True(VUMUtils.ValidateBaselineName("Monthly host patches"));
 
-               BaselineWizardData data = new BaselineWizardData();
-               data.BaselineName = "Monthly host patches";
-               data.SetBaselineTargetAndType(SoftwareUpdateInfo.TargetType.HOST, BaselineAttribute.BaselineType.Patch);
-               data.IsFixedBaseline = true;
-               int key = Globals.ActiveVumServer.BaselineManager.Create(data.CreateBaselineSpec());
+            BaselineWizardData data = new BaselineWizardData();
+            data.BaselineName = "Monthly host patches";
+            data.SetBaselineTargetAndType(SoftwareUpdateInfo.TargetType.HOST, BaselineAttribute.BaselineType.Patch);
+            data.IsFixedBaseline = true;
+            int key = Globals.ActiveVumServer.BaselineManager.Create(data.CreateBaselineSpec());
 
-               BaselineInfo created = Globals.ActiveVumServer.BaselineManager.Get(new IntArray(new int[] { key }))[0];
-               Assert.Equal("Monthly host patches", created.Spec.Name);
-               Assert.Equal("Patch", created.Spec.Attribute.Type);
-               Assert.Equal("HOST", created.Spec.Attribute.TargetType);
-            }
-         }
-         finally
-         {
-            DialogBox.AutoAnswer = null;
-            SynchronizationContext.SetSynchronizationContext(old);
-         }
+            BaselineInfo created = Globals.ActiveVumServer.BaselineManager.Get(new IntArray(new int[] { key }))[0];
+            Assert.Equal("Monthly host patches", created.Spec.Name);
+            Assert.Equal("Patch", created.Spec.Attribute.Type);
+            Assert.Equal("HOST", created.Spec.Attribute.TargetType);
+         });
       }
 
       [Theory]

@@ -36,15 +36,10 @@ namespace Tests
       /// <summary>Shows the control in a form with the plug-in loaded and its update server loaded.</summary>
       private static void Show(Control control, Action job)
       {
-         SynchronizationContext old = SynchronizationContext.Current;
-         SynchronizationContext.SetSynchronizationContext(new TestHost.UiContext());
-         DialogBox.AutoAnswer = request => DialogResult.OK;
-         try
+         WithPlugin(Settings(), session =>
          {
-            using (HostSession session = HostSession.Start(Settings()))
             using (Form form = new Form())
             {
-               Wait(() => session.App.GetExtensions(ExtensionPoints.ScheduledTask.EditTask).Count > 0, "the plug-in's registrations");
                session.ShowView(Assert.Single(session.GetExtensions(ExtensionPoints.Views.Home.Applications)), session.RootFolder);
                Wait(() => Globals.ActiveVumServer != null && Globals.ActiveVumServer.Connected &&
                           Globals.ActiveVumServer.BaselineLoader.LoaderStatus == LoaderStatus.UpToDate &&
@@ -54,12 +49,7 @@ namespace Tests
                form.Show();
                job();
             }
-         }
-         finally
-         {
-            DialogBox.AutoAnswer = null;
-            SynchronizationContext.SetSynchronizationContext(old);
-         }
+         });
       }
 
       private static T Find<T>(Control root, string name) where T : Control

@@ -53,26 +53,14 @@ namespace Tests
       /// <summary>Starts the host with the plug-in on a UI context and activates its update server.</summary>
       private static void Run(Action<HostSession> job)
       {
-         SynchronizationContext old = SynchronizationContext.Current;
-         SynchronizationContext.SetSynchronizationContext(new TestHost.UiContext());
-         DialogBox.AutoAnswer = request => DialogResult.OK;
-         try
+         WithPlugin(Settings(), session =>
          {
-            using (HostSession session = HostSession.Start(Settings()))
-            {
-               Wait(() => session.App.GetExtensions(ExtensionPoints.ScheduledTask.EditTask).Count > 0, "the plug-in's registrations");
-               Globals.ActivateServer(session.ServerInfo.ServiceInstance.ServerUuid);
-               Wait(() => Globals.ActiveVumServer != null && Globals.ActiveVumServer.Connected &&
-                          Globals.ActiveVumServer.ConfigurationLoader.LoaderStatus == LoaderStatus.UpToDate &&
-                          Globals.ActiveVumServer.EnumDescriptions.LoaderStatus == LoaderStatus.UpToDate, "the update server's settings");
-               job(session);
-            }
-         }
-         finally
-         {
-            DialogBox.AutoAnswer = null;
-            SynchronizationContext.SetSynchronizationContext(old);
-         }
+            Globals.ActivateServer(session.ServerInfo.ServiceInstance.ServerUuid);
+            Wait(() => Globals.ActiveVumServer != null && Globals.ActiveVumServer.Connected &&
+                       Globals.ActiveVumServer.ConfigurationLoader.LoaderStatus == LoaderStatus.UpToDate &&
+                       Globals.ActiveVumServer.EnumDescriptions.LoaderStatus == LoaderStatus.UpToDate, "the update server's settings");
+            job(session);
+         });
       }
 
       /// <summary>The control and all the controls inside it.</summary>

@@ -36,25 +36,13 @@ namespace Tests
       /// <summary>Runs the job with the plug-in loaded and its update server active and loaded.</summary>
       private static void WithServer(Action<HostSession> job)
       {
-         SynchronizationContext old = SynchronizationContext.Current;
-         SynchronizationContext.SetSynchronizationContext(new TestHost.UiContext());
-         DialogBox.AutoAnswer = request => DialogResult.OK;
-         try
+         WithPlugin(Settings(), session =>
          {
-            using (HostSession session = HostSession.Start(Settings()))
-            {
-               Wait(() => session.App.GetExtensions(ExtensionPoints.ScheduledTask.EditTask).Count > 0, "the plug-in's registrations");
-               session.ShowView(Assert.Single(session.GetExtensions(ExtensionPoints.Views.Home.Applications)), session.RootFolder);
-               Wait(() => Globals.ActiveVumServer != null && Globals.ActiveVumServer.Connected &&
-                          Globals.ActiveVumServer.BaselineLoader.LoaderStatus == LoaderStatus.UpToDate, "the baselines");
-               job(session);
-            }
-         }
-         finally
-         {
-            DialogBox.AutoAnswer = null;
-            SynchronizationContext.SetSynchronizationContext(old);
-         }
+            session.ShowView(Assert.Single(session.GetExtensions(ExtensionPoints.Views.Home.Applications)), session.RootFolder);
+            Wait(() => Globals.ActiveVumServer != null && Globals.ActiveVumServer.Connected &&
+                       Globals.ActiveVumServer.BaselineLoader.LoaderStatus == LoaderStatus.UpToDate, "the baselines");
+            job(session);
+         });
       }
 
       private static ComplianceStatusManager.EntityComplianceStatus Summary(Vmomi.ManagedEntity entity, BaselineComplianceStatus.Status status, int patches)

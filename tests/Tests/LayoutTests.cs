@@ -36,44 +36,34 @@ namespace Tests
       [Fact]
       public void AVmsUpgradeDetailsShowEachRowsValue()
       {
-         SynchronizationContext old = SynchronizationContext.Current;
-         SynchronizationContext.SetSynchronizationContext(new TestHost.UiContext());
-         try
+         WithPlugin(Settings(), session =>
          {
-            using (HostSession session = HostSession.Start(Settings()))
-            {
-               Wait(() => session.App.GetExtensions(ExtensionPoints.Views.Home.Applications).Count > 0, "the plug-in's home view");
-               session.ShowView(Assert.Single(session.GetExtensions(ExtensionPoints.Views.Home.Applications)), session.RootFolder);
-               Wait(() => Globals.ActiveVumServer != null && Globals.ActiveVumServer.Connected &&
-                          Globals.ActiveVumServer.BaselineLoader.LoaderStatus == LoaderStatus.UpToDate, "the baselines");
-               IntegrityServerContext server = Globals.ActiveVumServer;
-               BaselineManager baselines = server.IntegrityContent.BaselineManager;
-               IntArray hardware = new IntArray(new int[] { baselines.GetBaseline().Cast<BaselineInfo>().Single(b => b.Spec.Name == "VM Hardware Upgrade to Match Host").Key });
-               Vmomi.ManagedEntity vApp = server.VCServerContext.VcService.ManagedObjects.GetObject<Vmomi.VirtualApp>("resgroup-v40");
-               baselines.AssignToEntity(vApp, hardware);
-               server.UpdateManager.Scan(new Vmomi.ManagedEntityArray(new Vmomi.ManagedEntity[] { vApp }), new UpdateManager.ScanSpec());
+            session.ShowView(Assert.Single(session.GetExtensions(ExtensionPoints.Views.Home.Applications)), session.RootFolder);
+            Wait(() => Globals.ActiveVumServer != null && Globals.ActiveVumServer.Connected &&
+                       Globals.ActiveVumServer.BaselineLoader.LoaderStatus == LoaderStatus.UpToDate, "the baselines");
+            IntegrityServerContext server = Globals.ActiveVumServer;
+            BaselineManager baselines = server.IntegrityContent.BaselineManager;
+            IntArray hardware = new IntArray(new int[] { baselines.GetBaseline().Cast<BaselineInfo>().Single(b => b.Spec.Name == "VM Hardware Upgrade to Match Host").Key });
+            Vmomi.ManagedEntity vApp = server.VCServerContext.VcService.ManagedObjects.GetObject<Vmomi.VirtualApp>("resgroup-v40");
+            baselines.AssignToEntity(vApp, hardware);
+            server.UpdateManager.Scan(new Vmomi.ManagedEntityArray(new Vmomi.ManagedEntity[] { vApp }), new UpdateManager.ScanSpec());
 
-               // The VM's row of the vApp's compliance view, as its "Not compliant" link opens it.
-               using (UpgradeDetailsForm form = new UpgradeDetailsForm())
+            // The VM's row of the vApp's compliance view, as its "Not compliant" link opens it.
+            using (UpgradeDetailsForm form = new UpgradeDetailsForm())
+            {
+               form.Initialize(hardware, new ContainerComplianceStatusPO(server.VCServerContext.VcService.ManagedObjects.GetObject<Vmomi.VirtualMachine>("vm-41")));
+               form.Show();
+               ScrollableControl summary = (ScrollableControl)form.Controls["mSummaryControl"];
+               Control[] values = summary.Controls["mTableLayoutPanel"].Controls.Cast<Control>().Where(c => c.Name.StartsWith("valueLabel")).ToArray();
+               Wait(() => values.All(v => v.Text != "Unknown"), "the compliance status and hardware versions");
+               Assert.Equal(6, values.Length);
+               foreach (Control value in values)
                {
-                  form.Initialize(hardware, new ContainerComplianceStatusPO(server.VCServerContext.VcService.ManagedObjects.GetObject<Vmomi.VirtualMachine>("vm-41")));
-                  form.Show();
-                  ScrollableControl summary = (ScrollableControl)form.Controls["mSummaryControl"];
-                  Control[] values = summary.Controls["mTableLayoutPanel"].Controls.Cast<Control>().Where(c => c.Name.StartsWith("valueLabel")).ToArray();
-                  Wait(() => values.All(v => v.Text != "Unknown"), "the compliance status and hardware versions");
-                  Assert.Equal(6, values.Length);
-                  foreach (Control value in values)
-                  {
-                     summary.ScrollControlIntoView(value);
-                     Assert.True(Shown(value), "hidden value: " + value.Text);
-                  }
+                  summary.ScrollControlIntoView(value);
+                  Assert.True(Shown(value), "hidden value: " + value.Text);
                }
             }
-         }
-         finally
-         {
-            SynchronizationContext.SetSynchronizationContext(old);
-         }
+         });
       }
    }
 }

@@ -21,54 +21,42 @@ namespace Tests
       [Fact]
       public void UpdateServerGoneShowsTheReconnectDialogAndItsReturnReloadsTheServer()
       {
-         SynchronizationContext old = SynchronizationContext.Current;
-         SynchronizationContext.SetSynchronizationContext(new TestHost.UiContext());
-         DialogBox.AutoAnswer = delegate(DialogRequest r) { return DialogResult.OK; };
-         try
+         WithPlugin(Settings(), session =>
          {
-            using (HostSession session = HostSession.Start(Settings()))
+            InventoryItem host = session.GetInventory(InventoryStyles.HostsAndClusters).Find("Host");
+            session.ShowView(Assert.Single(session.GetExtensions(host.ViewPoint)), host.MoRef);
+            Wait(() => Globals.ActiveVumServer != null && Globals.ActiveVumServer.Connected, "the active update server");
+            IntegrityServerContext lost = Globals.ActiveVumServer;
+            string serverUuid = lost.VCServerContext.ServerUuid;
+
+            // The reconnect dialog is modal: a timer in its loop records it and brings the server back.
+            bool shown = false;
+            System.Windows.Forms.Timer watch = new System.Windows.Forms.Timer();
+            watch.Interval = 100;
+            watch.Tick += delegate
             {
-               Wait(() => session.App.GetExtensions(ExtensionPoints.ScheduledTask.EditTask).Count > 0, "the plug-in's registrations");
-               InventoryItem host = session.GetInventory(InventoryStyles.HostsAndClusters).Find("Host");
-               session.ShowView(Assert.Single(session.GetExtensions(host.ViewPoint)), host.MoRef);
-               Wait(() => Globals.ActiveVumServer != null && Globals.ActiveVumServer.Connected, "the active update server");
-               IntegrityServerContext lost = Globals.ActiveVumServer;
-               string serverUuid = lost.VCServerContext.ServerUuid;
-
-               // The reconnect dialog is modal: a timer in its loop records it and brings the server back.
-               bool shown = false;
-               System.Windows.Forms.Timer watch = new System.Windows.Forms.Timer();
-               watch.Interval = 100;
-               watch.Tick += delegate
+               foreach (Form f in Application.OpenForms)
                {
-                  foreach (Form f in Application.OpenForms)
+                  if (f is ReconnectDialog && !shown)
                   {
-                     if (f is ReconnectDialog && !shown)
-                     {
-                        shown = true;
-                        session.UpdateServer.Start();
-                     }
+                     shown = true;
+                     session.UpdateServer.Start();
                   }
-               };
-               watch.Start();
-               session.UpdateServer.Dispose();
-               InventoryItem cluster = session.GetInventory(InventoryStyles.HostsAndClusters).Find("Cluster");
-               session.ShowView(Assert.Single(session.GetExtensions(cluster.ViewPoint)), cluster.MoRef);
+               }
+            };
+            watch.Start();
+            session.UpdateServer.Dispose();
+            InventoryItem cluster = session.GetInventory(InventoryStyles.HostsAndClusters).Find("Cluster");
+            session.ShowView(Assert.Single(session.GetExtensions(cluster.ViewPoint)), cluster.MoRef);
 
-               Wait(() => !lost.Connected, "the lost session");
-               Wait(() => Globals.GetVumServer(serverUuid) != lost && Globals.GetVumServer(serverUuid).Connected, "the reloaded update server");
-               watch.Dispose();
+            Wait(() => !lost.Connected, "the lost session");
+            Wait(() => Globals.GetVumServer(serverUuid) != lost && Globals.GetVumServer(serverUuid).Connected, "the reloaded update server");
+            watch.Dispose();
 
-               Assert.True(shown);
-               Assert.False(session.IsPluginUnloaded);
-               Assert.Empty(session.UnloadRequests);
-            }
-         }
-         finally
-         {
-            DialogBox.AutoAnswer = null;
-            SynchronizationContext.SetSynchronizationContext(old);
-         }
+            Assert.True(shown);
+            Assert.False(session.IsPluginUnloaded);
+            Assert.Empty(session.UnloadRequests);
+         });
       }
    }
 }

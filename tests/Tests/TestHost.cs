@@ -4,7 +4,9 @@ using System.Net;
 using System.Net.Sockets;
 using System.Threading;
 using System.Windows.Forms;
+using EvteTo.VIClient.Plugins2;
 using Host;
+using VpxClientCommon.Util;
 using Xunit;
 
 namespace Tests
@@ -63,6 +65,28 @@ namespace Tests
          public override SynchronizationContext CreateCopy()
          {
             return this;
+         }
+      }
+
+      /// <summary>Starts the host with the settings on a UI context of this thread, with dialogs answered OK, and runs
+      /// the job once the plug-in has made its registrations.</summary>
+      public static void WithPlugin(HostSettings settings, Action<HostSession> job)
+      {
+         SynchronizationContext old = SynchronizationContext.Current;
+         SynchronizationContext.SetSynchronizationContext(new UiContext());
+         DialogBox.AutoAnswer = request => DialogResult.OK;
+         try
+         {
+            using (HostSession session = HostSession.Start(settings))
+            {
+               Wait(() => session.App.GetExtensions(ExtensionPoints.ScheduledTask.EditTask).Count > 0, "the plug-in's registrations");
+               job(session);
+            }
+         }
+         finally
+         {
+            DialogBox.AutoAnswer = null;
+            SynchronizationContext.SetSynchronizationContext(old);
          }
       }
 
