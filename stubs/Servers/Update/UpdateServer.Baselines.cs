@@ -44,9 +44,10 @@ namespace StandInServers.Update
          }).ToArray()));
          AddMethod("QueryUpdates", (id, a) => new BaselineManager.UpdateGroupArray(Ids(a[0]).Select(k =>
          {
+            BaselineInfo baseline = FindBaseline(k);
             BaselineManager.UpdateGroup g = new BaselineManager.UpdateGroup();
             g.BaselineId = k;
-            g.UpdateId = new IntArray(VaUpgradesOf(FindBaseline(k)).Union(ResolveUpdates(FindBaseline(k))).ToArray());
+            g.UpdateId = new IntArray(VaUpgradesOf(baseline).Union(ResolveUpdates(baseline)).ToArray());
             return g;
          }).ToArray()));
          AddMethod("QueryBaselinesForUpgradeRelease", (id, a) => new BaselineInfoArray(mBaselines.Values
