@@ -30,7 +30,7 @@ namespace Tests
 {
    /// <summary>
    /// The home view's baseline jobs as the host program starts them: the Baselines and Groups tab
-   /// and the new-baseline wizard's criteria page, against the stand-in servers.
+   /// and the new-baseline wizard with its pages, against the stand-in servers.
    /// </summary>
    public class BaselineJobTests
    {
@@ -286,6 +286,74 @@ namespace Tests
 
                Wait(() => Rows<BaselineInfoPO>(grid).Any(po => po.BaselineName == "Quarterly host patches"), "the new name in the list");
                Assert.DoesNotContain(Rows<BaselineInfoPO>(grid), po => po.BaselineName == "Monthly host patches");
+            }
+         });
+      }
+
+      [Fact]
+      public void ABaselineMadeInTheWizardOfTheCreateLinkIsListedWithItsTypeAndUpdateCount()
+      {
+         WithServer(session =>
+         {
+            BaselinesAndGroupsView tab = new BaselinesAndGroupsView();
+            using (Form form = Show(tab))
+            {
+               tab.SetIntegrityServer(Globals.ActiveVumServer);
+
+               // The wizard is modal: in its loop a name and the host extension type are given, one
+               // extension is added, and the wizard finished.
+               InDialog<NWz>(wizard =>
+               {
+                  Button next = (Button)typeof(TocWizard).GetField("btnNext", Flags.NonPublic | Flags.Instance).GetValue(wizard);
+                  wizard.Controls.Find("mNameTextBox", true).Single().Text = "Storage drivers";
+                  ((RadioButton)wizard.Controls.Find("mHostExtensionRadioButton", true).Single()).Checked = true;
+                  next.PerformClick();
+                  DataGridView extensions = (DataGridView)wizard.Controls.Find("mPatchesGridView", true).Single();
+                  extensions.Rows[0].Selected = true;
+                  ((Button)wizard.Controls.Find("mAddBtn", true).Single()).PerformClick();
+                  next.PerformClick();
+                  next.PerformClick();
+                  wizard.Close();
+               });
+               ClickLink(tab.Controls.Find("mBaselinesView", true).Single(), "mCreateLinkLabel");
+
+               DataGridView grid = (DataGridView)tab.Controls.Find("mGridViewEx", true).Single();
+               BaselineInfoPO row = null;
+               Wait(() => (row = Rows<BaselineInfoPO>(grid).FirstOrDefault(po => po.BaselineName == "Storage drivers")) != null, "the new baseline's row");
+               Assert.Equal(BaselineAttribute.BaselineType.Extension, row.BaselineType);
+               Assert.Equal("1", row.Content);
+            }
+         });
+      }
+
+      [Fact]
+      public void UnpickingTheReleaseOnTheHostUpgradePageDisablesNext()
+      {
+         WithServer(session =>
+         {
+            BaselinesAndGroupsView tab = new BaselinesAndGroupsView();
+            using (Form form = Show(tab))
+            {
+               tab.SetIntegrityServer(Globals.ActiveVumServer);
+
+               // The wizard is modal: in its loop the host upgrade type is given and, on the next
+               // page, the release picked as it opens is unpicked (a ctrl-click).
+               bool picked = false, nextAfterUnpick = true;
+               InDialog<NWz>(wizard =>
+               {
+                  Button next = (Button)typeof(TocWizard).GetField("btnNext", Flags.NonPublic | Flags.Instance).GetValue(wizard);
+                  ((RadioButton)wizard.Controls.Find("mHostUpgradeRadioButton", true).Single()).Checked = true;
+                  next.PerformClick();
+                  DataGridView releases = (DataGridView)wizard.Controls.Find("mReleasesGridView", true).Single();
+                  picked = releases.SelectedRows.Count == 1 && next.Enabled;
+                  releases.SelectedRows[0].Selected = false;
+                  nextAfterUnpick = next.Enabled;
+                  wizard.Close();
+               });
+               ClickLink(tab.Controls.Find("mBaselinesView", true).Single(), "mCreateLinkLabel");
+
+               Assert.True(picked);
+               Assert.False(nextAfterUnpick);
             }
          });
       }

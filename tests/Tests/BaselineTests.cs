@@ -103,21 +103,6 @@ namespace Tests
       }
 
       [Fact]
-      public void ExtensionBaselineSpecTargetsThirdPartyHostComponents()
-      {
-         BaselineWizardData data = new BaselineWizardData();
-         data.BaselineName = "Drivers";
-         data.SetBaselineTargetAndType(SoftwareUpdateInfo.TargetType.HOST, BaselineAttribute.BaselineType.Extension);
-         data.IsFixedBaseline = true;
-         data.FixedIncludedPatchIds = new IntArray(new int[] { 30 });
-
-         BaselineSpec spec = data.CreateBaselineSpec();
-
-         Assert.Equal("Extension", spec.Attribute.Type);
-         Assert.Equal("HOST_THIRDPARTY", spec.Attribute.TargetComponent);
-      }
-
-      [Fact]
       public void GroupWizardDataEditsAGroupAndWritesItBack()
       {
          Dictionary<int, BaselineInfo> all = new Dictionary<int, BaselineInfo>();
@@ -152,7 +137,7 @@ namespace Tests
       }
 
       [Fact]
-      public void NameCheckRefusesATakenNameAndTheNewBaselineIsCreatedFromTheWizardData()
+      public void NameCheckRefusesATakenNameWhateverItsCase()
       {
          WithPlugin(Settings(), session =>
          {
@@ -165,17 +150,6 @@ namespace Tests
             // Names compare without case.
             Assert.False(VUMUtils.ValidateBaselineName("vm hardware upgrade to match host"));
             Assert.True(VUMUtils.ValidateBaselineName("Monthly host patches"));
-
-            BaselineWizardData data = new BaselineWizardData();
-            data.BaselineName = "Monthly host patches";
-            data.SetBaselineTargetAndType(SoftwareUpdateInfo.TargetType.HOST, BaselineAttribute.BaselineType.Patch);
-            data.IsFixedBaseline = true;
-            int key = Globals.ActiveVumServer.BaselineManager.Create(data.CreateBaselineSpec());
-
-            BaselineInfo created = Globals.ActiveVumServer.BaselineManager.Get(new IntArray(new int[] { key }))[0];
-            Assert.Equal("Monthly host patches", created.Spec.Name);
-            Assert.Equal("Patch", created.Spec.Attribute.Type);
-            Assert.Equal("HOST", created.Spec.Attribute.TargetType);
          });
       }
 

@@ -29,6 +29,7 @@ namespace VimIntegrityClient.Baseline.NewBaseLineWizard
          this.mTitle = StringResources.NewBaselineWz_HostUpgradePage_PageTitle;
 
          mReleasesList.InitProviders(Globals.ActiveVumServer);
+         mReleasesList.SelectedReleaseChanged += (sender, e) => RaisePageValidationResultChanged(e);
       }
 
       public override PageValidationResult ValidateData()
