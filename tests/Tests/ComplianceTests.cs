@@ -12,9 +12,11 @@ using EvteTo.VIClient.Plugins2;
 using Host;
 using Integrity;
 using VimIntegrityClient;
+using VimIntegrityClient.Baseline.Controls;
 using VimIntegrityClient.Common;
 using VimIntegrityClient.EntityComplianceStatus;
 using VimIntegrityClient.EntityComplianceStatus.Data.ContainerEntity;
+using VimIntegrityClient.EntityComplianceStatus.Data.LeafEntity;
 using VimIntegrityClient.Remediation;
 using VimIntegrityClient.Remediation.Data;
 using VimIntegrityClient.Patches.Data;
@@ -27,8 +29,8 @@ using static Tests.TestHost;
 namespace Tests
 {
    /// <summary>The compliance jobs through the loaded plug-in: a container's counts summed from its
-   /// children's statuses, which entities the scan, stage and remediate commands are enabled for, and
-   /// the Remediate call the remediation wizard builds from its data.</summary>
+   /// children's statuses, which entities the scan, stage and remediate commands are enabled for, a VM's
+   /// tools status in its upgrade details, and the Remediate call the remediation wizard builds from its data.</summary>
    public class ComplianceTests
    {
       /// <summary>The host program's session (stand-in servers, login, VIApp, plug-in) on a free set of
@@ -217,20 +219,31 @@ namespace Tests
       }
 
       [Fact]
-      public void HostToolsAreEnabledForAConnectedHostWithThePrivileges()
+      public void ScanStageAndRemediateAreEnabledByTheHostsConnectionThePrivilegesAndTheView()
       {
-         using (PluginHost host = new PluginHost(null))
+         Func<string, string> disconnect = text => text.Replace(
+            "productLineId=\"embeddedHost\" connectionState=\"connected\" powerState=\"poweredOn\" maintenance=\"false\"/>",
+            "productLineId=\"embeddedHost\" connectionState=\"disconnected\" powerState=\"poweredOn\" maintenance=\"false\"/>");
+         using (PluginHost host = new PluginHost(disconnect))
          {
+            // A connected host with every privilege: all three enabled.
             ManagedObjectReference host10 = host.MoRef("host-10", "HostSystem");
-            Assert.True(host.IsEnabled(host.Tool(ExtensionPoints.Toolbars.Host, "Scan_RunScanButton"), host10));
+            Extension scan = host.Tool(ExtensionPoints.Toolbars.Host, "Scan_RunScanButton");
+            Assert.True(host.IsEnabled(scan, host10));
             Assert.True(host.IsEnabled(host.Tool(ExtensionPoints.Toolbars.Host, "StagePatches_Button"), host10));
             Assert.True(host.IsEnabled(host.Tool(ExtensionPoints.Toolbars.Host, "Remediate_RemediateButton"), host10));
-         }
-      }
 
-      [Fact]
-      public void AWithheldPrivilegeDisablesOnlyItsCommand()
-      {
+            // A disconnected host: all three disabled.
+            ManagedObjectReference host13 = host.MoRef("host-13", "HostSystem");
+            Assert.False(host.IsEnabled(scan, host13));
+            Assert.False(host.IsEnabled(host.Tool(ExtensionPoints.Toolbars.Host, "StagePatches_Button"), host13));
+            Assert.False(host.IsEnabled(host.Tool(ExtensionPoints.Toolbars.Host, "Remediate_RemediateButton"), host13));
+
+            // The VMs-only view: disabled for the connected host too.
+            host.Session.App.Inventory.ViewStyle = InventoryStyles.VmsOnly;
+            Assert.False(host.IsEnabled(scan, host10));
+         }
+         // A withheld privilege disables only its command.
          using (PluginHost host = new PluginHost(null, "VcIntegrity.Updates.com.evteto.vcIntegrity.Remediate"))
          {
             ManagedObjectReference host10 = host.MoRef("host-10", "HostSystem");
@@ -240,31 +253,28 @@ namespace Tests
       }
 
       [Fact]
-      public void ADisconnectedHostDisablesScanStageAndRemediate()
-      {
-         Func<string, string> disconnect = text => text.Replace(
-            "productLineId=\"embeddedHost\" connectionState=\"connected\" powerState=\"poweredOn\" maintenance=\"false\"/>",
-            "productLineId=\"embeddedHost\" connectionState=\"disconnected\" powerState=\"poweredOn\" maintenance=\"false\"/>");
-         using (PluginHost host = new PluginHost(disconnect))
-         {
-            ManagedObjectReference host13 = host.MoRef("host-13", "HostSystem");
-            Assert.False(host.IsEnabled(host.Tool(ExtensionPoints.Toolbars.Host, "Scan_RunScanButton"), host13));
-            Assert.False(host.IsEnabled(host.Tool(ExtensionPoints.Toolbars.Host, "StagePatches_Button"), host13));
-            Assert.False(host.IsEnabled(host.Tool(ExtensionPoints.Toolbars.Host, "Remediate_RemediateButton"), host13));
-         }
-      }
-
-      [Fact]
-      public void TheVmsOnlyViewDisablesTheCommands()
+      public void AVmsToolsUpgradeDetailsShowItsToolsStatus()
       {
          using (PluginHost host = new PluginHost(null))
          {
-            ManagedObjectReference host10 = host.MoRef("host-10", "HostSystem");
-            Extension scan = host.Tool(ExtensionPoints.Toolbars.Host, "Scan_RunScanButton");
-            Assert.True(host.IsEnabled(scan, host10));
+            host.Activate(host.MoRef("vm-20", "VirtualMachine"));
+            Integrity.BaselineManager baselines = host.Server.IntegrityContent.BaselineManager;
+            IntArray tools = new IntArray(new int[] { baselines.GetBaseline().Cast<BaselineInfo>().Single(b => b.Spec.Name == "Guest Tools Upgrade to Match Host").Key });
+            Vmomi.VirtualMachine vm = host.Entity<Vmomi.VirtualMachine>("vm-20");
+            baselines.AssignToEntity(vm, tools);
+            host.Server.UpdateManager.Scan(new Vmomi.ManagedEntityArray(new Vmomi.ManagedEntity[] { vm }), new Integrity.UpdateManager.ScanSpec());
+            PumpUntil(() => host.Server.BaselineLoader.AllBaselines.ContainsKey(tools[0]), "the baseline was not loaded");
 
-            host.Session.App.Inventory.ViewStyle = InventoryStyles.VmsOnly;
-            Assert.False(host.IsEnabled(scan, host10));
+            // The details of the VM's tools upgrade row in its compliance view; its tools are the hosts' own.
+            using (UpgradeDetailsForm form = new UpgradeDetailsForm())
+            {
+               form.Initialize(tools, new LeafComplianceStatusPO(vm));
+               form.Show();
+               Control panel = form.Controls["mSummaryControl"].Controls["mTableLayoutPanel"];
+               Control caption = panel.Controls.Cast<Control>().Single(c => c.Text == Resource("UpgradeDetailsForm_VMUpgradeVMToolsStatus"));
+               Control status = panel.Controls[caption.Name.Replace("keyLabel", "valueLabel")];
+               PumpUntil(() => status.Text == Resource("GuestInfo_ToolsStatus_ToolsOk"), "the tools status is not shown");
+            }
          }
       }
 

@@ -196,11 +196,11 @@ namespace StandInServers.Update
          mServer.UpdateEntity(id, e => e.HardwareVersion = "vmx-" + version.ToString("00", CultureInfo.InvariantCulture));
       }
 
-      /// <summary>toolsNotInstalled, toolsOld or toolsOk, against the tools the hosts ship.</summary>
+      /// <summary>guestToolsNotInstalled, guestToolsNeedUpgrade or guestToolsCurrent, against the tools the hosts ship.</summary>
       public string ToolsStatus(string id)
       {
          int? v = Record(id).ToolsVersion;
-         return v == null || v == 0 ? "toolsNotInstalled" : v < LatestToolsVersion ? "toolsOld" : "toolsOk";
+         return v == null || v == 0 ? "guestToolsNotInstalled" : v < LatestToolsVersion ? "guestToolsNeedUpgrade" : "guestToolsCurrent";
       }
 
       /// <summary>True when the VM's tools upgrade policy is to upgrade at power cycle.</summary>

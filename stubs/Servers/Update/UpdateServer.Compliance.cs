@@ -354,12 +354,12 @@ namespace StandInServers.Update
          else
          {
             string tools = vc.ToolsStatus(leaf);
-            if (tools == "toolsNotInstalled")
+            if (tools == "guestToolsNotInstalled")
             {
                result.Status = BaselineComplianceStatus.Status.Incompatible.ToString();
                return result;
             }
-            compliant = tools == "toolsOk";
+            compliant = tools == "guestToolsCurrent";
          }
          result.Status = (compliant ? BaselineComplianceStatus.Status.Compliant : BaselineComplianceStatus.Status.NotCompliant).ToString();
          return result;
@@ -1061,7 +1061,7 @@ namespace StandInServers.Update
             if (vc.HardwareVersion(leaf) < LatestHardwareVersion)
                vc.SetHardwareVersion(leaf, LatestHardwareVersion);
          }
-         else if (vc.ToolsStatus(leaf) != "toolsNotInstalled")
+         else if (vc.ToolsStatus(leaf) != "guestToolsNotInstalled")
          {
             vc.UpgradeTools(leaf);
          }
