@@ -71,23 +71,6 @@ namespace Tests
          typeof(LinkLabel).GetMethod("OnLinkClicked", Flags.NonPublic | Flags.Instance).Invoke(label, new object[] { new LinkLabelLinkClickedEventArgs(label.Links[0]) });
       }
 
-      /// <summary>Runs the job in the modal loop of the first form of type T the program opens.</summary>
-      private static void InDialog<T>(Action<T> job) where T : Form
-      {
-         System.Windows.Forms.Timer watch = new System.Windows.Forms.Timer();
-         watch.Interval = 100;
-         watch.Tick += delegate
-         {
-            T form = Application.OpenForms.OfType<T>().FirstOrDefault();
-            if (form != null)
-            {
-               watch.Stop();
-               job(form);
-            }
-         };
-         watch.Start();
-      }
-
       private static int Create(string name)
       {
          BaselineWizardData data = new BaselineWizardData();

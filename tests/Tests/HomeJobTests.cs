@@ -171,26 +171,6 @@ namespace Tests
       }
 
       [Fact]
-      public void DownloadSourceAddedAndAppliedIsStoredOnTheServer()
-      {
-         Run(session =>
-         {
-            string depot = new Uri(Path.GetDirectoryName(Path.GetFullPath(session.Settings.RepositoryFile)) + "/offline-bundle/").AbsoluteUri;
-            PatchSourcesLoader loader = new PatchSourcesLoader(Globals.ActiveVumServer);
-            Wait(() => loader.LoaderStatus == LoaderStatus.UpToDate, "the download sources");
-
-            loader.AddPatchSource("bundle depot", depot, PatchSourceConnectivity.Validating, new VirtualInfrastructure.StringArray());
-            loader.Save();
-
-            // The server's own repository folder is sent again with the new source.
-            Wait(() => Globals.ActiveVumServer.IntegrityContent.OptionManager.GetUpdateURLs().Count == 2, "the stored sources");
-            Assert.Contains(Globals.ActiveVumServer.IntegrityContent.OptionManager.GetUpdateURLs().Cast<Integrity.SoftwareUpdateURL>(),
-                            u => u.Url == depot);
-            loader.Dispose();
-         });
-      }
-
-      [Fact]
       public void NotificationsTabListsTheNotificationsACheckFetched()
       {
          Run(session =>

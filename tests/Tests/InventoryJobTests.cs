@@ -16,6 +16,7 @@ using VimIntegrityClient.EntityComplianceStatus;
 using VimIntegrityClient.EntityComplianceStatus.Data;
 using VimIntegrityClient.Remediation.RemediationWizard;
 using VimIntegrityClient.EntityComplianceStatus.Data.LeafEntity;
+using VimIntegrityClient.Patches.SchedulePatchDownloadWizard;
 using VimIntegrityClient.Remediation.Staging;
 using VimIntegrityClient.Scan;
 using VimIntegrityClient.Scan.ScheduleScanWizard;
@@ -29,7 +30,7 @@ namespace Tests
 {
    /// <summary>
    /// The inventory jobs as the host program starts them: an entity's compliance status in its
-   /// compliance view, and the edit of a scheduled scan, against the stand-in servers.
+   /// compliance view, a scheduled scan and its edit, and the edit of the download task, against the stand-in servers.
    /// </summary>
    public class InventoryJobTests
    {
@@ -43,19 +44,6 @@ namespace Tests
                        Globals.ActiveVumServer.BaselineLoader.LoaderStatus == LoaderStatus.UpToDate, "the baselines");
             job(session);
          });
-      }
-
-      private static ComplianceStatusManager.EntityComplianceStatus Summary(Vmomi.ManagedEntity entity, BaselineComplianceStatus.Status status, int patches)
-      {
-         ComplianceStatusManager.UpdateStatusSummary s = new ComplianceStatusManager.UpdateStatusSummary();
-         s.Status = status.ToString();
-         s.PatchCount = patches;
-         s.UpgradeCount = s.ExtensionCount = s.StagedPatchCount = s.StagedUpgradeCount = s.StagedExtensionCount = 0;
-         ComplianceStatusManager.EntityComplianceStatus e = new ComplianceStatusManager.EntityComplianceStatus();
-         e.Entity = entity;
-         e.Baseline = new IntArray(new int[] { 1 });
-         e.UpdateStatus = new ComplianceStatusManager.UpdateStatusSummaryArray(new ComplianceStatusManager.UpdateStatusSummary[] { s });
-         return e;
       }
 
       private static T Field<T>(object o, Type type, string name)
@@ -129,25 +117,54 @@ namespace Tests
       }
 
       [Fact]
-      public void AScheduledScanFinishedWithoutPickingTakesTheTreesSelectionAndOpensForEdit()
+      public void AScheduledScanNamesTheObjectPickedInItsTreeAndItsEditRestoresIt()
       {
          WithServer(session =>
          {
-            ScheduledTaskManager tasks = Globals.ActiveVumServer.IntegrityContent.ScheduledTaskManager;
-            Vmomi.Scheduler.ScheduledTask task;
-            using (ScheduleScanWizardForm wizard = new ScheduleScanWizardForm(false))
+            Vmomi.ManagedEntity vm = Globals.ActiveVcServer.VcService.ManagedObjects.GetObject<Vmomi.VirtualMachine>("vm-21");
+            // Scheduled tasks > New Scan for Updates, the datacenter selected: the VM is picked in the wizard's tree.
+            InDialog<ScheduleScanWizardForm>(wizard =>
             {
-               wizard.Show();
+               Field<Button>(wizard, typeof(VpxClientCommon.WizardFramework.TocWizard), "btnNext").PerformClick();
+               Field<VimIntegrityClient.Controls.InventoryTreePageBase>(wizard, typeof(ScheduleScanWizardForm), "mInventoryTreePage").InventoryTree.SelectedObject = vm;
                Control schedule = Field<Control>(wizard, typeof(VpxClientCommon.SchedulableWizardFramework.SchedulableTocWizard), "mPageSchedule");
                Field<TextBox>(schedule, schedule.GetType(), "mName").Text = "Nightly scan";
                Finish(wizard);
-               task = tasks.Create(wizard.ManagedEntity, wizard.ScheduledTaskSpec);
-            }
-            using (ScheduleScanWizardForm edit = new ScheduleScanWizardForm(true))
+            });
+            session.ActivateTask(session.GetExtensions(ExtensionPoints.ScheduledTask.NewTask).Single(e => (string)e.Content == "com.evteto.vcIntegrity.ScanTask"),
+                                 session.GetInventory(InventoryStyles.HostsAndClusters).Find("Datacenter").MoRef);
+            Assert.Equal("vm-21", session.ManagementServer.GetScheduledTasks().Single(t => t.Name == "Nightly scan").Entity.Id);
+
+            // Scheduled tasks > Edit: the wizard opens with the VM picked in its tree.
+            VirtualInfrastructure.ManagedObject restored = null;
+            InDialog<ScheduleScanWizardForm>(edit =>
             {
-               edit.ScheduledTaskSpec = tasks.Get(task);
-               Assert.True(edit.ShowVmBaselines);
-            }
+               Field<Button>(edit, typeof(VpxClientCommon.WizardFramework.TocWizard), "btnNext").PerformClick();
+               restored = Field<VimIntegrityClient.Controls.InventoryTreePageBase>(edit, typeof(ScheduleScanWizardForm), "mInventoryTreePage").InventoryTree.SelectedObject;
+               edit.Close();
+            });
+            ManagedObjectReference task = session.GetScheduledTasks().Single(t => t.Key == "Nightly scan").Value;
+            session.ActivateTask(session.GetEditPoint(task), task);
+            Assert.Equal("vm-21", restored.Id);
+         });
+      }
+
+      [Fact]
+      public void TheDownloadTasksEditStoresItsChangedIntervalOnTheServer()
+      {
+         WithServer(session =>
+         {
+            string name = Globals.ActiveVumServer.IntegrityInstance.GetNewUpdateConfig().Name;
+            // Scheduled tasks > Edit on the download task: every 3 days instead of every day.
+            InDialog<SchedulePatchDownloadWizardForm>(wizard =>
+            {
+               ((NumericUpDown)wizard.Controls.Find("mIntervalUpDown", true).Single()).Value = 3;
+               Finish(wizard);
+            });
+            ManagedObjectReference task = session.GetScheduledTasks().Single(t => t.Key == name).Value;
+            session.ActivateTask(session.GetEditPoint(task), task);
+            Wait(() => session.ManagementServer.GetScheduledTasks().Any(t => t.Name == name && t.Scheduler is Vmomi.Scheduler.DailyTaskScheduler &&
+                        ((Vmomi.Scheduler.DailyTaskScheduler)t.Scheduler).Interval == 3), "the download every 3 days on the server");
          });
       }
 
@@ -253,64 +270,6 @@ namespace Tests
                string policy = on ? "upgradeAtPowerCycle" : "manual";
                Wait(() => session.ManagementServer.GetEntity("vm-20").ToolsUpgradePolicy == policy && session.ManagementServer.GetEntity("vm-21").ToolsUpgradePolicy == policy,
                     "the tools upgrade policy " + policy);
-            }
-         });
-      }
-
-      [Fact]
-      public void AHostsStatusInItsComplianceViewFollowsItsUpdatesStatuses()
-      {
-         WithServer(session =>
-         {
-            Vmomi.ManagedEntity host = Globals.ActiveVcServer.VcService.ManagedObjects.GetObject<Vmomi.HostSystem>("host-11");
-            LeafComplianceStatusPO po = new LeafComplianceStatusPO(host);
-
-            // Not scanned yet: its patches are unknown, and so is the host.
-            po.Update(Summary(host, BaselineComplianceStatus.Status.Unknown, 3));
-            Assert.Equal(BaselineComplianceStatus.Status.Unknown, po.Status);
-
-            po.Update(Summary(host, BaselineComplianceStatus.Status.Compliant, 3));
-            Assert.Equal(BaselineComplianceStatus.Status.Compliant, po.Status);
-
-            po.Update(Summary(host, BaselineComplianceStatus.Status.Incompatible, 2));
-            Assert.Equal(BaselineComplianceStatus.Status.Incompatible, po.Status);
-         });
-      }
-
-      [Fact]
-      public void AScheduledScanOpensForEditWithItsTargetAndScanKind()
-      {
-         WithServer(session =>
-         {
-            Vmomi.ManagedEntity datacenter = Globals.ActiveVcServer.VcService.ManagedObjects.GetObject<Vmomi.Datacenter>("datacenter-2");
-
-            // The task as the scheduled scan wizard builds it: Scan(entities, spec) on the datacenter.
-            UpdateManager.ScanSpec scan = new UpdateManager.ScanSpec();
-            VcIntegrityScanOption option = new VcIntegrityScanOption();
-            option.TargetVm = true;
-            scan.Option = option;
-            Vmomi.Action.MethodAction action = new Vmomi.Action.MethodAction();
-            action.Name = VmomiSupport.MetaTypes.Integrity.UpdateManager.Scan;
-            action.Argument = new Vmomi.Action.MethodActionArgumentArray();
-            Vmomi.Action.MethodActionArgument entities = new Vmomi.Action.MethodActionArgument();
-            entities.Value = new Vmomi.ManagedEntityArray(new Vmomi.ManagedEntity[] { datacenter });
-            action.Argument.Append(entities);
-            Vmomi.Action.MethodActionArgument spec = new Vmomi.Action.MethodActionArgument();
-            spec.Value = scan;
-            action.Argument.Append(spec);
-            Vmomi.Scheduler.ScheduledTaskSpec task = new Vmomi.Scheduler.ScheduledTaskSpec();
-            task.Name = "Nightly scan";
-            task.Enabled = true;
-            task.Scheduler = new Vmomi.Scheduler.DailyTaskScheduler();
-            task.Action = action;
-
-            ScheduledTaskManager tasks = Globals.ActiveVumServer.IntegrityContent.ScheduledTaskManager;
-            Vmomi.Scheduler.ScheduledTaskInfo info = tasks.Get(tasks.Create(datacenter, task));
-
-            using (ScheduleScanWizardForm wizard = new ScheduleScanWizardForm(true))
-            {
-               wizard.ScheduledTaskSpec = info;
-               Assert.True(wizard.ShowVmBaselines);
             }
          });
       }

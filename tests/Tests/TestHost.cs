@@ -1,5 +1,6 @@
 using System;
 using System.IO;
+using System.Linq;
 using System.Net;
 using System.Net.Sockets;
 using System.Threading;
@@ -88,6 +89,23 @@ namespace Tests
             DialogBox.AutoAnswer = null;
             SynchronizationContext.SetSynchronizationContext(old);
          }
+      }
+
+      /// <summary>Runs the job in the modal loop of the first form of type T the program opens.</summary>
+      public static void InDialog<T>(Action<T> job) where T : Form
+      {
+         System.Windows.Forms.Timer watch = new System.Windows.Forms.Timer();
+         watch.Interval = 100;
+         watch.Tick += delegate
+         {
+            T form = Application.OpenForms.OfType<T>().FirstOrDefault();
+            if (form != null)
+            {
+               watch.Stop();
+               job(form);
+            }
+         };
+         watch.Start();
       }
 
       public static void Wait(Func<bool> done, string what)
