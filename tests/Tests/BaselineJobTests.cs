@@ -283,16 +283,18 @@ namespace Tests
             {
                tab.SetIntegrityServer(Globals.ActiveVumServer);
 
-               // The wizard is modal: in its loop a name and the host extension type are given, one
-               // extension is added, and the wizard finished.
+               // The wizard is modal: in its loop a name and the host patch type are given, the fixed
+               // kind picked, one patch added, and the wizard finished.
                InDialog<NWz>(wizard =>
                {
                   Button next = (Button)typeof(TocWizard).GetField("btnNext", Flags.NonPublic | Flags.Instance).GetValue(wizard);
-                  wizard.Controls.Find("mNameTextBox", true).Single().Text = "Storage drivers";
-                  ((RadioButton)wizard.Controls.Find("mHostExtensionRadioButton", true).Single()).Checked = true;
+                  wizard.Controls.Find("mNameTextBox", true).Single().Text = "Storage patches";
+                  ((RadioButton)wizard.Controls.Find("mHostPatchRadioButton", true).Single()).Checked = true;
                   next.PerformClick();
-                  DataGridView extensions = (DataGridView)wizard.Controls.Find("mPatchesGridView", true).Single();
-                  extensions.Rows[0].Selected = true;
+                  ((RadioButton)wizard.Controls.Find("mFixedRadioButton", true).Single()).Checked = true;
+                  next.PerformClick();
+                  DataGridView patches = (DataGridView)wizard.Controls.Find("mPatchesGridView", true).Single();
+                  patches.Rows[0].Selected = true;
                   ((Button)wizard.Controls.Find("mAddBtn", true).Single()).PerformClick();
                   next.PerformClick();
                   next.PerformClick();
@@ -302,8 +304,8 @@ namespace Tests
 
                DataGridView grid = (DataGridView)tab.Controls.Find("mGridViewEx", true).Single();
                BaselineInfoPO row = null;
-               Wait(() => (row = Rows<BaselineInfoPO>(grid).FirstOrDefault(po => po.BaselineName == "Storage drivers")) != null, "the new baseline's row");
-               Assert.Equal(BaselineAttribute.BaselineType.Extension, row.BaselineType);
+               Wait(() => (row = Rows<BaselineInfoPO>(grid).FirstOrDefault(po => po.BaselineName == "Storage patches")) != null, "the new baseline's row");
+               Assert.Equal(BaselineAttribute.BaselineType.Patch, row.BaselineType);
                Assert.Equal("1", row.Content);
             }
          });
