@@ -21,6 +21,7 @@ using VimIntegrityClient.Baseline.NewBaselineGroupWizard;
 using VimIntegrityClient.Common;
 using VimIntegrityClient.Resources;
 using VimIntegrityClient.UpgradeReleases;
+using VimIntegrityClient.UpgradeReleases.UpgradeReleaseWizard;
 using VpxClientCommon.Util;
 using Xunit;
 using static Tests.TestHost;
@@ -197,25 +198,54 @@ namespace Tests
       }
 
       [Fact]
-      public void GroupWizardUpgradesPageRadioButtonClickedPutsItsBaselineInTheNewGroup()
+      public void GroupWizardFromTheCreateLinkListsTheNewGroupWithItsUpgradeAndPatchBaselines()
       {
-         BaselineGroupWizardData data = new BaselineGroupWizardData(SoftwareUpdateInfo.TargetType.VM);
-         data.GroupName = "VM upgrades";
-         UpgradeBaselinePage page = new UpgradeBaselinePage(data);
-         Show(page, () =>
+         BaselinesAndGroupsView tab = new BaselinesAndGroupsView();
+         Show(tab, () =>
          {
-            DataGridView grid = Find<DataGridView>(page, "mUpgradeBaselinesList");
-            DataGridViewRow row = grid.Rows.Cast<DataGridViewRow>()
-               .First(r => ((UpgradePageBaselinePO)r.DataBoundItem).POType == UpgradePageBaselinePO.UpgradePOType.Baseline);
+            tab.SetIntegrityServer(Globals.ActiveVumServer);
+            Wait(() => Globals.ActiveVumServer.UpgradeReleaseLoader.UpgradeReleases.Count == 1, "the repository's host upgrade release");
+            ImportUpgradeReleaseWizardData release = new ImportUpgradeReleaseWizardData();
+            release.UpgradeRelease = Globals.ActiveVumServer.UpgradeReleaseLoader.UpgradeReleases.Values.Single();
+            release.BaselineName = "Host upgrade";
+            int upgrade = Globals.ActiveVumServer.BaselineManager.Create(release.CreateBaselineSpec());
+            Wait(() => Globals.ActiveVumServer.BaselineLoader.UpgradeBaselines.ContainsKey(upgrade), "the upgrade baseline");
 
-            // The row's radio button is the first thing drawn in it.
-            Click(grid, FirstDrawn(grid, 0, row.Index).Value);
+            // The wizard is modal: in its loop it is named, the upgrade baseline's radio button (the first
+            // thing drawn in its row) is clicked, a patch baseline's box ticked and Finish clicked.
+            int patch = -1;
+            System.Windows.Forms.Timer watch = new System.Windows.Forms.Timer();
+            watch.Interval = 100;
+            watch.Tick += delegate
+            {
+               NewBaselineGroupWizard wizard = Application.OpenForms.OfType<NewBaselineGroupWizard>().FirstOrDefault();
+               if (wizard == null)
+               {
+                  return;
+               }
+               watch.Stop();
+               Find<TextBox>(wizard, "mGroupNameTxt").Text = "Host updates";
+               Find<Button>(wizard, "mButtonNext").PerformClick();
+               DataGridView upgrades = Find<DataGridView>(wizard, "mUpgradeBaselinesList");
+               int row = upgrades.Rows.Cast<DataGridViewRow>().Single(r => ((UpgradePageBaselinePO)r.DataBoundItem).POType == UpgradePageBaselinePO.UpgradePOType.Baseline).Index;
+               Click(upgrades, FirstDrawn(upgrades, 0, row).Value);
+               Find<Button>(wizard, "mButtonNext").PerformClick();
+               DataGridView patches = Find<DataGridView>(wizard, "mPatchBaselinesList");
+               Rectangle box = patches.GetCellDisplayRectangle(0, 0, false);
+               Click(patches, new Point(box.X + box.Width / 2, box.Y + box.Height / 2));
+               patch = ((BaselineInfoPO)patches.Rows[0].DataBoundItem).BaselineInfo.Key;
+               Find<Button>(wizard, "mButtonFinish").PerformClick();
+            };
+            watch.Start();
+            LinkLabel create = Find<LinkLabel>(Find<BaselineGroupView>(tab, "mBaselineGroupView"), "mCreateLinkLabel");
+            typeof(LinkLabel).GetMethod("OnLinkClicked", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(create, new object[] { new LinkLabelLinkClickedEventArgs(create.Links[0]) });
+            watch.Dispose();
 
-            BaselineGroupManager.BaselineGroupSpec spec = new BaselineGroupManager.BaselineGroupSpec();
-            data.CopyToBaselineGroupSpec(spec);
-            int key = Globals.ActiveVumServer.BaselineGroupManager.Create(spec);
-            BaselineGroupManager.BaselineGroupInfo group = Globals.ActiveVumServer.BaselineGroupManager.Get(new IntArray(new int[] { key }))[0];
-            Assert.Equal(new int[] { ((UpgradePageBaselinePO)row.DataBoundItem).Baseline.Key }, group.Baseline.Cast<int>().ToArray());
+            DataGridView groups = Find<DataGridView>(tab, "mBaselineGroupGridView");
+            Wait(() => groups.Rows.Count == 1, "the new group");
+            BaselineGroupsAdapter.BaselineOrGroupNode group = (BaselineGroupsAdapter.BaselineOrGroupNode)groups.Rows[0].DataBoundItem;
+            Assert.Equal("Host updates", group.BaselineGroupPO.Name);
+            Assert.Equal(new int[] { upgrade, patch }, group.Children.Cast<BaselineGroupsAdapter.BaselineOrGroupNode>().Select(b => b.BaselineInfo.Key).ToArray());
          });
       }
 

@@ -99,10 +99,30 @@ namespace Tests
       {
          WithServer(session =>
          {
-            BaseComplianceDataProvider view = ShowHostView(session);
+            InventoryItem item = session.GetInventory(InventoryStyles.HostsAndClusters).Find("Host");
+            Control control = session.ShowView(Assert.Single(session.GetExtensions(item.ViewPoint)), item.MoRef);
+            BaseComplianceDataProvider view = Field<BaseComplianceDataProvider>(control, typeof(BaseComplianceStatusView), "mBaseDataProvider");
             Wait(() => !view.IsLoading && view.BaselineComplianceStatusProvider.LoaderStatus == LoaderStatus.UpToDate, "the view loaded");
-            Vmomi.HostSystem host = Host(session.GetInventory(InventoryStyles.HostsAndClusters).Find("Host").MoRef.Id);
-            Globals.ActiveVumServer.BaselineManager.AssignToEntity(host, new IntArray(new int[] { Baseline("Critical Host Patches").Key, Baseline("Non-Critical Host Patches").Key }));
+
+            // The Attach dialog is modal: in its loop the two baselines are ticked and Attach clicked.
+            string[] names = { "Critical Host Patches", "Non-Critical Host Patches" };
+            System.Windows.Forms.Timer answer = new System.Windows.Forms.Timer { Interval = 100 };
+            answer.Tick += delegate
+            {
+               AttachBaselineOrGroupForm dialog = Application.OpenForms.OfType<AttachBaselineOrGroupForm>().FirstOrDefault();
+               System.Collections.Generic.List<AttachBaselinePO> rows = dialog == null ? null : ((DataGridView)dialog.Controls.Find("mBaselinesGridViewEx", true).Single())
+                  .Rows.Cast<DataGridViewRow>().Select(r => (AttachBaselinePO)r.DataBoundItem).Where(po => names.Contains(po.TextImage.Text)).ToList();
+               if (rows != null && rows.Count == 2)
+               {
+                  answer.Stop();
+                  rows.ForEach(po => po.CheckState = CheckState.Checked);
+                  Field<Button>(dialog, typeof(AttachBaselineOrGroupForm), "mButtonAttach").PerformClick();
+               }
+            };
+            answer.Start();
+            LinkLabel attach = Field<LinkLabel>(control, typeof(BaseComplianceStatusView), "mAttachBaselineLinkLabel");
+            typeof(LinkLabel).GetMethod("OnLinkClicked", Flags.NonPublic | Flags.Instance).Invoke(attach, new object[] { new LinkLabelLinkClickedEventArgs(attach.Links[0]) });
+            answer.Dispose();
             Wait(() => view.BaselinesBindingList.Count(b => b.BaselineInfo != null) == 2, "both baselines in the open view");
          });
       }
