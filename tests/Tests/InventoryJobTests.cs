@@ -70,7 +70,7 @@ namespace Tests
       }
 
       /// <summary>Clicks Next until the wizard's last page, then Finish.</summary>
-      private static void Finish(VpxClientCommon.WizardFramework.TocWizard wizard, Action<Button> onEachPage = null)
+      private static void Finish(VpxClientCommon.WizardFramework.TocWizard wizard)
       {
          Button next = Field<Button>(wizard, typeof(VpxClientCommon.WizardFramework.TocWizard), "btnNext");
          for (int i = 0; i < 12 && next.Text != "Finish"; i++)
@@ -94,23 +94,17 @@ namespace Tests
 
             // The Attach dialog is modal: in its loop the two baselines are ticked and Attach clicked.
             string[] names = { "Critical Host Patches", "Non-Critical Host Patches" };
-            System.Windows.Forms.Timer answer = new System.Windows.Forms.Timer { Interval = 100 };
-            answer.Tick += delegate
+            InDialog<AttachBaselineOrGroupForm>(dialog =>
             {
-               AttachBaselineOrGroupForm dialog = Application.OpenForms.OfType<AttachBaselineOrGroupForm>().FirstOrDefault();
-               System.Collections.Generic.List<AttachBaselinePO> rows = dialog == null ? null : ((DataGridView)dialog.Controls.Find("mBaselinesGridViewEx", true).Single())
-                  .Rows.Cast<DataGridViewRow>().Select(r => (AttachBaselinePO)r.DataBoundItem).Where(po => names.Contains(po.TextImage.Text)).ToList();
-               if (rows != null && rows.Count == 2)
-               {
-                  answer.Stop();
-                  rows.ForEach(po => po.CheckState = CheckState.Checked);
-                  Field<Button>(dialog, typeof(AttachBaselineOrGroupForm), "mButtonAttach").PerformClick();
-               }
-            };
-            answer.Start();
+               DataGridView grid = (DataGridView)dialog.Controls.Find("mBaselinesGridViewEx", true).Single();
+               Func<AttachBaselinePO[]> rows = () => grid.Rows.Cast<DataGridViewRow>().Select(r => (AttachBaselinePO)r.DataBoundItem).Where(po => names.Contains(po.TextImage.Text)).ToArray();
+               Wait(() => rows().Length == 2, "the two baselines in the dialog");
+               foreach (AttachBaselinePO po in rows())
+                  po.CheckState = CheckState.Checked;
+               Field<Button>(dialog, typeof(AttachBaselineOrGroupForm), "mButtonAttach").PerformClick();
+            });
             LinkLabel attach = Field<LinkLabel>(control, typeof(BaseComplianceStatusView), "mAttachBaselineLinkLabel");
             typeof(LinkLabel).GetMethod("OnLinkClicked", Flags.NonPublic | Flags.Instance).Invoke(attach, new object[] { new LinkLabelLinkClickedEventArgs(attach.Links[0]) });
-            answer.Dispose();
             Wait(() => view.BaselinesBindingList.Count(b => b.BaselineInfo != null) == 2, "both baselines in the open view");
          });
       }
