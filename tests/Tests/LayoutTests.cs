@@ -65,5 +65,82 @@ namespace Tests
             }
          });
       }
+
+      [Fact]
+      public void AClustersComplianceViewNamesTheOneStatusPicked()
+      {
+         WithPlugin(Settings(), session =>
+         {
+            session.ShowView(Assert.Single(session.GetExtensions(ExtensionPoints.Views.Home.Applications)), session.RootFolder);
+            Wait(() => Globals.ActiveVumServer != null && Globals.ActiveVumServer.Connected &&
+                       Globals.ActiveVumServer.BaselineLoader.LoaderStatus == LoaderStatus.UpToDate, "the baselines");
+            IntegrityServerContext server = Globals.ActiveVumServer;
+            InventoryItem item = session.GetInventory(InventoryStyles.HostsAndClusters).Find("Cluster");
+            Vmomi.ManagedEntity cluster = server.VCServerContext.VcService.ManagedObjects.GetObject<Vmomi.ClusterComputeResource>(item.MoRef.Id);
+            server.IntegrityContent.BaselineManager.AssignToEntity(cluster, new IntArray(new int[] { server.IntegrityContent.BaselineManager.GetBaseline().Cast<BaselineInfo>().Single(b => b.Spec.Name == "Critical Host Patches").Key }));
+            server.UpdateManager.Scan(new Vmomi.ManagedEntityArray(new Vmomi.ManagedEntity[] { cluster }), new UpdateManager.ScanSpec());
+
+            Control view = session.ShowView(Assert.Single(session.GetExtensions(item.ViewPoint)), item.MoRef);
+            DataGridView summary = view.Controls.Find("mComplianceStatusSummaryList", true).Cast<DataGridView>().Single();
+            Wait(() => summary.Rows.Count == 5 && summary.Rows[1].Selected, "the statuses loaded and picked");
+
+            // Only the Compliant row picked: the bread crumb names it, as tall as its text.
+            summary.ClearSelection();
+            summary.Rows[4].Selected = true;
+            Control statuses = (Control)typeof(VimIntegrityClient.Controls.BreadCrumbLabel).GetField("mStatusLayoutPanel", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)
+               .GetValue(view.Controls.Find("mBreadCrumbLabel", true).Single());
+            Label label = null;
+            Wait(() => (label = statuses.Controls.OfType<Label>().FirstOrDefault(l => l.Text == "Compliant Hosts")) != null, "the status's label");
+            Assert.True(label.Height >= label.PreferredSize.Height, "the label cut to " + label.Height);
+         });
+      }
+
+      [Fact]
+      public void TheRemediationCountTheGroupUpgradesAndTheVAppSettingShowWholeAndInOrder()
+      {
+         WithPlugin(Settings(), session =>
+         {
+            session.ShowView(Assert.Single(session.GetExtensions(ExtensionPoints.Views.Home.Applications)), session.RootFolder);
+            Wait(() => Globals.ActiveVumServer != null && Globals.ActiveVumServer.Connected &&
+                       Globals.ActiveVumServer.BaselineLoader.LoaderStatus == LoaderStatus.UpToDate, "the baselines");
+            IntegrityServerContext server = Globals.ActiveVumServer;
+            Vmomi.ManagedEntity host = server.VCServerContext.VcService.ManagedObjects.GetObject<Vmomi.HostSystem>("host-10");
+            BaselineInfo critical = server.BaselineLoader.AllBaselines.Values.Single(b => b.Spec.Name == "Critical Host Patches");
+            server.IntegrityContent.BaselineManager.AssignToEntity(host, new IntArray(new int[] { critical.Key }));
+            server.UpdateManager.Scan(new Vmomi.ManagedEntityArray(new Vmomi.ManagedEntity[] { host }), new UpdateManager.ScanSpec());
+
+            // The remediation wizard's patches page: its count under the title docked above it, over the filter bar.
+            using (var wizard = new VimIntegrityClient.Remediation.RemediationWizard.RemediationWizardForm(host, null, new BaselineInfoArray(new BaselineInfo[] { critical })))
+            {
+               wizard.Show();
+               Button next = (Button)typeof(VpxClientCommon.WizardFramework.TocWizard).GetField("btnNext", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(wizard);
+               Wait(() => next.Enabled, "Next enabled");
+               next.PerformClick();
+               Control page = wizard.Controls.Find("mLblPatches", true).Single().Parent, count = page.Controls["mLblPatches"];
+               Wait(() => count.Visible && count.Text.Contains(" of "), "the patch count");
+               Assert.True(Shown(count), "cut count: " + count.Text);
+               Assert.True(count.Top >= page.Controls["mDynamicBaselineTitleLabel"].Bottom, "count under the title");
+               Assert.True(count.Bottom <= page.Controls.Find("mPatchGridViewEx", true).Single().Parent.Top, "count over the filter bar");
+            }
+
+            // The group wizard's upgrades page for VMs: its intro's two lines and each baseline's whole name.
+            using (Form form = new Form())
+            {
+               var upgrades = new VimIntegrityClient.Baseline.NewBaselineGroupWizard.UpgradeBaselinePage(new VimIntegrityClient.Baseline.Data.BaselineGroupWizardData(SoftwareUpdateInfo.TargetType.VM));
+               form.Controls.Add(upgrades);
+               form.Show();
+               upgrades.OnActivate();
+               Control intro = upgrades.Controls["mTitleLabel"];
+               Assert.True(intro.GetPreferredSize(new Size(intro.Width, 0)).Height <= intro.Height, "cut intro: " + intro.Text);
+               DataGridView grid = (DataGridView)upgrades.Controls["mUpgradeBaselinesList"];
+               foreach (string name in server.BaselineLoader.UpgradeBaselines.Values.Select(b => b.Spec.Name))
+                  Assert.True(TextRenderer.MeasureText(name, grid.DefaultCellStyle.Font).Width <= grid.Columns[0].Width, "cut name: " + name);
+            }
+
+            // Configuration, vApp settings: the check box under its heading.
+            var vApp = new VimIntegrityClient.Settings.VServiceSettingsControl();
+            Assert.True(vApp.Controls["mEnableRebootCheckBox"].Top >= vApp.Controls["sLegend1Label"].Bottom, "Enable reboot above its heading");
+         });
+      }
    }
 }

@@ -253,7 +253,6 @@ namespace VimIntegrityClient.Controls
          myLabel.AutoSize = true;
          myLabel.TextAlign = ContentAlignment.MiddleLeft;
          myLabel.Margin = new Padding(0, 0, 0, 0);
-         myLabel.Dock = DockStyle.Fill;
          myLabel.Font = new Font(myLabel.Font, FontStyle.Bold);
          myLabel.Text = text;
          // Keeps "&" in names visible instead of turning it into an access-key marker.
