@@ -21,7 +21,6 @@ using VimIntegrityClient.Patches.Data;
 using VimIntegrityClient.Patches.RepositoryView;
 using VirtualInfrastructure;
 using VpxClientCommon.Util;
-using VpxClientCommon.WizardFramework;
 using Flags = System.Reflection.BindingFlags;
 using Xunit;
 using static Tests.TestHost;
@@ -61,14 +60,6 @@ namespace Tests
       private static List<T> Rows<T>(DataGridView grid)
       {
          return grid.Rows.Cast<DataGridViewRow>().Select(r => (T)r.DataBoundItem).ToList();
-      }
-
-      /// <summary>Clicks the link label as the user does.</summary>
-      private static void ClickLink(Control root, string name)
-      {
-         LinkLabel label = (LinkLabel)root.Controls.Find(name, true).Single();
-         Assert.True(label.Enabled, name + " enabled");
-         typeof(LinkLabel).GetMethod("OnLinkClicked", Flags.NonPublic | Flags.Instance).Invoke(label, new object[] { new LinkLabelLinkClickedEventArgs(label.Links[0]) });
       }
 
       private static int Create(string name)
@@ -257,7 +248,7 @@ namespace Tests
                InDialog<NWz>(wizard =>
                {
                   wizard.Controls.Find("mNameTextBox", true).Single().Text = "Quarterly host patches";
-                  Button next = (Button)typeof(TocWizard).GetField("btnNext", Flags.NonPublic | Flags.Instance).GetValue(wizard);
+                  Button next = NextButton(wizard);
                   for (int i = 0; i < 8 && next.Text != "Finish"; i++)
                   {
                      next.PerformClick();
@@ -287,7 +278,7 @@ namespace Tests
                // kind picked, one patch added, and the wizard finished.
                InDialog<NWz>(wizard =>
                {
-                  Button next = (Button)typeof(TocWizard).GetField("btnNext", Flags.NonPublic | Flags.Instance).GetValue(wizard);
+                  Button next = NextButton(wizard);
                   wizard.Controls.Find("mNameTextBox", true).Single().Text = "Storage patches";
                   ((RadioButton)wizard.Controls.Find("mHostPatchRadioButton", true).Single()).Checked = true;
                   next.PerformClick();
@@ -326,7 +317,7 @@ namespace Tests
                bool picked = false, nextAfterUnpick = true;
                InDialog<NWz>(wizard =>
                {
-                  Button next = (Button)typeof(TocWizard).GetField("btnNext", Flags.NonPublic | Flags.Instance).GetValue(wizard);
+                  Button next = NextButton(wizard);
                   ((RadioButton)wizard.Controls.Find("mHostUpgradeRadioButton", true).Single()).Checked = true;
                   next.PerformClick();
                   DataGridView releases = (DataGridView)wizard.Controls.Find("mReleasesGridView", true).Single();

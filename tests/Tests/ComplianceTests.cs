@@ -300,7 +300,7 @@ namespace Tests
                                                                 { host.Server.BaselineLoader.AllBaselines[critical.Key], host.Server.BaselineLoader.AllBaselines[nonCritical.Key] })))
             {
                wizard.Show();
-               Button next = (Button)typeof(VpxClientCommon.WizardFramework.TocWizard).GetField("btnNext", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(wizard);
+               Button next = NextButton(wizard);
                PumpUntil(() => next.Enabled, "Next stays disabled");
                next.PerformClick();
                PatchPage page = (PatchPage)typeof(RemediationWizardForm).GetField("mPatchPg", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(wizard);
@@ -348,7 +348,7 @@ namespace Tests
                                                                              new BaselineInfoArray(new BaselineInfo[] { host.Server.BaselineLoader.AllBaselines[tools] })))
             {
                wizard.Show();
-               Button next = (Button)typeof(VpxClientCommon.WizardFramework.TocWizard).GetField("btnNext", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(wizard);
+               Button next = NextButton(wizard);
                for (int i = 0; i < 6 && next.Text != "Finish"; i++)
                {
                   PumpUntil(() => next.Enabled, "Next stays disabled");

@@ -214,16 +214,8 @@ namespace Tests
             // The wizard is modal: in its loop it is named, the upgrade baseline's radio button (the first
             // thing drawn in its row) is clicked, a patch baseline's box ticked and Finish clicked.
             int patch = -1;
-            System.Windows.Forms.Timer watch = new System.Windows.Forms.Timer();
-            watch.Interval = 100;
-            watch.Tick += delegate
+            InDialog<NewBaselineGroupWizard>(wizard =>
             {
-               NewBaselineGroupWizard wizard = Application.OpenForms.OfType<NewBaselineGroupWizard>().FirstOrDefault();
-               if (wizard == null)
-               {
-                  return;
-               }
-               watch.Stop();
                Find<TextBox>(wizard, "mGroupNameTxt").Text = "Host updates";
                Find<Button>(wizard, "mButtonNext").PerformClick();
                DataGridView upgrades = Find<DataGridView>(wizard, "mUpgradeBaselinesList");
@@ -235,11 +227,8 @@ namespace Tests
                Click(patches, new Point(box.X + box.Width / 2, box.Y + box.Height / 2));
                patch = ((BaselineInfoPO)patches.Rows[0].DataBoundItem).BaselineInfo.Key;
                Find<Button>(wizard, "mButtonFinish").PerformClick();
-            };
-            watch.Start();
-            LinkLabel create = Find<LinkLabel>(Find<BaselineGroupView>(tab, "mBaselineGroupView"), "mCreateLinkLabel");
-            typeof(LinkLabel).GetMethod("OnLinkClicked", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(create, new object[] { new LinkLabelLinkClickedEventArgs(create.Links[0]) });
-            watch.Dispose();
+            });
+            ClickLink(Find<BaselineGroupView>(tab, "mBaselineGroupView"), "mCreateLinkLabel");
 
             DataGridView groups = Find<DataGridView>(tab, "mBaselineGroupGridView");
             Wait(() => groups.Rows.Count == 1, "the new group");

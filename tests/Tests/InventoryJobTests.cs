@@ -72,7 +72,7 @@ namespace Tests
       /// <summary>Clicks Next until the wizard's last page, then Finish.</summary>
       private static void Finish(VpxClientCommon.WizardFramework.TocWizard wizard)
       {
-         Button next = Field<Button>(wizard, typeof(VpxClientCommon.WizardFramework.TocWizard), "btnNext");
+         Button next = NextButton(wizard);
          for (int i = 0; i < 12 && next.Text != "Finish"; i++)
          {
             Wait(() => next.Enabled, "Next enabled on " + Field<Label>(wizard, typeof(VpxClientCommon.WizardFramework.TocWizard), "lblTitle").Text);
@@ -103,8 +103,7 @@ namespace Tests
                   po.CheckState = CheckState.Checked;
                Field<Button>(dialog, typeof(AttachBaselineOrGroupForm), "mButtonAttach").PerformClick();
             });
-            LinkLabel attach = Field<LinkLabel>(control, typeof(BaseComplianceStatusView), "mAttachBaselineLinkLabel");
-            typeof(LinkLabel).GetMethod("OnLinkClicked", Flags.NonPublic | Flags.Instance).Invoke(attach, new object[] { new LinkLabelLinkClickedEventArgs(attach.Links[0]) });
+            ClickLink(control, "mAttachBaselineLinkLabel");
             Wait(() => view.BaselinesBindingList.Count(b => b.BaselineInfo != null) == 2, "both baselines in the open view");
          });
       }
@@ -139,7 +138,7 @@ namespace Tests
             // Scheduled tasks > New Scan for Updates, the datacenter selected: the VM is picked in the wizard's tree.
             InDialog<ScheduleScanWizardForm>(wizard =>
             {
-               Field<Button>(wizard, typeof(VpxClientCommon.WizardFramework.TocWizard), "btnNext").PerformClick();
+               NextButton(wizard).PerformClick();
                Field<VimIntegrityClient.Controls.InventoryTreePageBase>(wizard, typeof(ScheduleScanWizardForm), "mInventoryTreePage").InventoryTree.SelectedObject = vm;
                Control schedule = Field<Control>(wizard, typeof(VpxClientCommon.SchedulableWizardFramework.SchedulableTocWizard), "mPageSchedule");
                Field<TextBox>(schedule, schedule.GetType(), "mName").Text = "Nightly scan";
@@ -153,7 +152,7 @@ namespace Tests
             VirtualInfrastructure.ManagedObject restored = null;
             InDialog<ScheduleScanWizardForm>(edit =>
             {
-               Field<Button>(edit, typeof(VpxClientCommon.WizardFramework.TocWizard), "btnNext").PerformClick();
+               NextButton(edit).PerformClick();
                restored = Field<VimIntegrityClient.Controls.InventoryTreePageBase>(edit, typeof(ScheduleScanWizardForm), "mInventoryTreePage").InventoryTree.SelectedObject;
                edit.Close();
             });
@@ -194,7 +193,7 @@ namespace Tests
             {
                wizard.Show();
                Field<RadioButton>(Field<HostVmPage>(wizard, typeof(RemediationWizardForm), "mHostVmPage"), typeof(HostVmPage), "mRadioHost").Checked = true;
-               Button next = Field<Button>(wizard, typeof(VpxClientCommon.WizardFramework.TocWizard), "btnNext");
+               Button next = NextButton(wizard);
                next.PerformClick();
                // The host is picked in the tree; on the selection page, which has it preselected, the baseline is ticked.
                Field<VimIntegrityClient.Controls.InventoryTreePageBase>(wizard, typeof(RemediationWizardForm), "mInventoryTreePage").InventoryTree.SelectedObject = host;

@@ -170,7 +170,7 @@ namespace Tests
             using (var wizard = new VimIntegrityClient.Remediation.RemediationWizard.RemediationWizardForm(host, null, new BaselineInfoArray(new BaselineInfo[] { critical })))
             {
                wizard.Show();
-               Button next = (Button)typeof(VpxClientCommon.WizardFramework.TocWizard).GetField("btnNext", Flags.NonPublic | Flags.Instance).GetValue(wizard);
+               Button next = NextButton(wizard);
                Wait(() => next.Enabled, "Next enabled");
                next.PerformClick();
                Control page = wizard.Controls.Find("mLblPatches", true).Single().Parent, count = page.Controls["mLblPatches"];

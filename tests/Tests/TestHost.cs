@@ -3,11 +3,13 @@ using System.IO;
 using System.Linq;
 using System.Net;
 using System.Net.Sockets;
+using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
 using EvteTo.VIClient.Plugins2;
 using Host;
 using VpxClientCommon.Util;
+using VpxClientCommon.WizardFramework;
 using Xunit;
 
 namespace Tests
@@ -106,6 +108,20 @@ namespace Tests
             }
          };
          watch.Start();
+      }
+
+      /// <summary>Clicks the link label as the user does.</summary>
+      public static void ClickLink(Control root, string name)
+      {
+         LinkLabel label = (LinkLabel)root.Controls.Find(name, true).Single();
+         Assert.True(label.Enabled, name + " enabled");
+         typeof(LinkLabel).GetMethod("OnLinkClicked", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(label, new object[] { new LinkLabelLinkClickedEventArgs(label.Links[0]) });
+      }
+
+      /// <summary>The wizard's Next button (Finish on its last page).</summary>
+      public static Button NextButton(TocWizard wizard)
+      {
+         return (Button)typeof(TocWizard).GetField("btnNext", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(wizard);
       }
 
       public static void Wait(Func<bool> done, string what)
