@@ -11,7 +11,7 @@ namespace Integrity
     /// </summary>
     [Serializable()]
     [VmodlVersion("integrity.version.version1")]
-    public class BaselineSoftwareUpdates : Vmomi.DynamicData
+    public partial class BaselineSoftwareUpdates : Vmomi.DynamicData
     {
         /// <summary>
         /// New instance Factory method
