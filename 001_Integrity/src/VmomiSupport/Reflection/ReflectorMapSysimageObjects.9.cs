@@ -179,12 +179,11 @@ namespace VmomiSupport.Reflection
       private static void Set120__TargetProductVersion_(object dst, object fieldValue) { ((Sysimage.ImportParams)dst).TargetProductVersion_ = (Sysimage.ImportParams.TargetProductVersion)fieldValue; }
       private static object Get120__DiskType(object src) { return ((Sysimage.ImportParams)src).DiskType; }
       /// <summary>
-      /// Unlike the other nullable setters here, this one unboxes to the plain enum type before
-      /// wrapping it. A null fieldValue therefore throws a NullReferenceException instead of
-      /// clearing DiskType, so callers must pass a boxed DiskCreateType. Passing a boxed nullable
-      /// holding a value works, because boxing such a value yields the underlying enum.
+      /// Like the other nullable setters here, this one unboxes to the nullable enum type. A null
+      /// fieldValue leaves DiskType unset; otherwise callers pass a boxed DiskCreateType. Passing a
+      /// boxed nullable holding a value works, because boxing such a value yields the underlying enum.
       /// </summary>
-      private static void Set120__DiskType(object dst, object fieldValue) { ((Sysimage.ImportParams)dst).DiskType = new System.Nullable<Sysimage.DiskCreationOptions.DiskCreateType>((Sysimage.DiskCreationOptions.DiskCreateType)fieldValue); }
+      private static void Set120__DiskType(object dst, object fieldValue) { ((Sysimage.ImportParams)dst).DiskType = (System.Nullable<Sysimage.DiskCreationOptions.DiskCreateType>)fieldValue; }
       private static object Get120__PreallocateDisks(object src) { return ((Sysimage.ImportParams)src).PreallocateDisks; }
       /// <summary>
       /// PreallocateDisks and the other bool? setters in ImportParams accept null, which leaves the
