@@ -290,7 +290,7 @@ namespace EvteTo.Presentation.DataLoaders {
       /// </summary>
       public bool ContainsListCollection {
          get {
-            return true;
+            return false;
          }
       }
 
