@@ -529,8 +529,9 @@ namespace EvteTo.Presentation.GridViewEx.Columns
                     object value = null;
 
                     // Mixed is written as unchecked. For a property that is neither CheckState nor
-                    // bool, the value stays null.
-                    if (propertyInfo.PropertyType == typeof(CheckState))
+                    // bool, nullable or not, the value stays null.
+                    if (propertyInfo.PropertyType == typeof(CheckState) ||
+                        propertyInfo.PropertyType == typeof(CheckState?))
                     {
                         if ((checkBoxState) == CheckBoxState.CheckedNormal)
                         {
@@ -542,7 +543,8 @@ namespace EvteTo.Presentation.GridViewEx.Columns
                             value = CheckState.Unchecked;
                         }
                     }
-                    else if (propertyInfo.PropertyType == typeof(bool))
+                    else if (propertyInfo.PropertyType == typeof(bool) ||
+                             propertyInfo.PropertyType == typeof(bool?))
                     {
                         if ((checkBoxState) == CheckBoxState.CheckedNormal)
                         {
