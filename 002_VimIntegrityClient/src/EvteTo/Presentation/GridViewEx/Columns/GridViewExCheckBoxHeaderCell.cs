@@ -188,7 +188,7 @@ namespace EvteTo.Presentation.GridViewEx.Columns {
         protected override void OnMouseClick(DataGridViewCellMouseEventArgs e) {
             // Mouse coordinates are relative to the cell, so they are shifted by the cached
             // painted location before testing against the checkbox bounds.
-            if (e.Button == MouseButtons.Left) {
+            if (e.Button == MouseButtons.Left && this.ShowHeaderCheckBox) {
                 //calculating mouse click point in cell coordinate system
                 Point point = new Point(this.mCellLocation.X + e.X, this.mCellLocation.Y + e.Y);
                 // if mouse click point is in check box fire check box clicked function
