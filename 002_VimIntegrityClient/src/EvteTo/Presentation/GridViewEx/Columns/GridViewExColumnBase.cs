@@ -244,6 +244,7 @@ namespace EvteTo.Presentation.GridViewEx.Columns {
       public override object Clone() {
          GridViewExColumnBase clone = (GridViewExColumnBase)base.Clone();
          clone.HeaderImage = this.HeaderImage;
+         clone.DefaultImage = this.DefaultImage;
          clone.ResizableEx = this.ResizableEx;
          clone.AllowHide = this.AllowHide;
          clone.ContextMenuText = this.ContextMenuText;
