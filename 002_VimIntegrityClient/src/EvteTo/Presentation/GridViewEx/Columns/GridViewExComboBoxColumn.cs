@@ -58,11 +58,15 @@ namespace EvteTo.Presentation.GridViewEx.Columns
         }
 
         /// <summary>
-        /// Only the base clone is taken; the flags and the predefined list are not copied here.
+        /// The base clone is taken and the flags and the predefined list are copied to it.
         /// </summary>
         public override object Clone()
         {
             GridViewExComboBoxColumn column = (GridViewExComboBoxColumn)base.Clone();
+            column.mAllowToEditText = mAllowToEditText;
+            column.mAllowToEditImage = mAllowToEditImage;
+            column.mAutoFillPredefinedList = mAutoFillPredefinedList;
+            column.mPredefinedValuesList = mPredefinedValuesList;
             return column;
         }
     }
