@@ -124,7 +124,7 @@ namespace EvteTo.Presentation.GridViewEx.Columns
             var value = GetValue(rowIndex);
             // Formatted directly because preferred size is computed outside a paint pass.
             var formattedValue = GetFormattedValue(value, rowIndex, ref cellStyle, null, null, DataGridViewDataErrorContexts.PreferredSize);
-            if (formattedValue == null)
+            if (!(formattedValue is GridViewExMeterData))
             {
                 return base.GetPreferredSize(graphics, cellStyle, rowIndex, constraintSize);
             }
