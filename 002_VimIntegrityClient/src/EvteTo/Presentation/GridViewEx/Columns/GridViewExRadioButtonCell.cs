@@ -101,16 +101,17 @@ namespace EvteTo.Presentation.GridViewEx.Columns
             // Space works like a click, so the selection can be made from the keyboard.
             if (e.KeyCode == Keys.Space)
             {
-                if (Value is bool)
+                var value = GetValue(rowIndex);
+                if (value is bool)
                 {
-                    if (!(bool) Value)
+                    if (!(bool) value)
                     {
                         mColumn.HandleCellClick(rowIndex, string.Empty);
                     }
                 }
-                else if (Value is RadioButtonState)
+                else if (value is RadioButtonState)
                 {
-                    var groupName = ((RadioButtonState) Value).GroupName;
+                    var groupName = ((RadioButtonState) value).GroupName;
                     mColumn.HandleCellClick(rowIndex, groupName);
                 }
             }
