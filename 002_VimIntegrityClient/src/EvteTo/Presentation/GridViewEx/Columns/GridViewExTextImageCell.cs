@@ -67,9 +67,18 @@ namespace EvteTo.Presentation.GridViewEx.Columns {
                                       string errorText, DataGridViewCellStyle cellStyle,
                                       DataGridViewAdvancedBorderStyle advancedBorderStyle,
                                       DataGridViewPaintParts paintParts) {
-            // GetFormattedValue returns null for a null value, so a null cell paints nothing at
-            // all, not even its border.
+            // GetFormattedValue returns null for a null value, so a null cell paints only its
+            // background and border.
             if (formattedValue == null) {
+                if ((paintParts & DataGridViewPaintParts.Background) != 0) {
+                    bool selected = (cellState & DataGridViewElementStates.Selected) != 0;
+                    using (SolidBrush brush = new SolidBrush(selected ? cellStyle.SelectionBackColor : cellStyle.BackColor)) {
+                        graphics.FillRectangle(brush, cellBounds);
+                    }
+                }
+                if ((paintParts & DataGridViewPaintParts.Border) != 0) {
+                    PaintBorder(graphics, clipBounds, cellBounds, cellStyle, advancedBorderStyle);
+                }
                 return;
             }
 
