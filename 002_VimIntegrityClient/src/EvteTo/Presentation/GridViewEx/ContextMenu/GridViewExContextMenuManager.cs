@@ -336,6 +336,7 @@ namespace EvteTo.Presentation.GridViewEx.ContextMenu
 			if (data.Cancel)
 				return;
 
+			List<MenuCommand> previousCommands = new List<MenuCommand>(mCommandsToDisplay);
 			mCommandsToDisplay.Clear();
 			switch (mDisplayMode) 
             {
@@ -363,12 +364,15 @@ namespace EvteTo.Presentation.GridViewEx.ContextMenu
             // With nothing to show, the previous strip and its subscriptions are left as they are
             // and no menu appears.
             if (mCommandsToDisplay.Count == 0)
+            {
+                mCommandsToDisplay.AddRange(previousCommands);
                 return;
+            }
 
 			// The strip is reused for every request and BuildContextMenu subscribes again each
 			// time. Without unhooking first, handlers would pile up and every notification would
 			// be raised once per earlier request.
-			ClearReferences();
+			ClearReferences(previousCommands);
 			mMenuStrip.Items.Clear();
 
 			BuildContextMenu(mCommandsToDisplay, mMenuStrip);
@@ -599,10 +603,10 @@ namespace EvteTo.Presentation.GridViewEx.ContextMenu
 			mCreatedItems.Clear();
 		}
 
-		private void ClearReferences()
+		private void ClearReferences(List<MenuCommand> commands)
 		{
 			ClearEventSubscriptions();
-			foreach (MenuCommand command in mCommandsToDisplay)
+			foreach (MenuCommand command in commands)
 				command.OnRemovedFromMenu();
 		}
 
