@@ -166,6 +166,7 @@ namespace EvteTo.Presentation.GridViewEx.Controls {
         /// <summary>
         /// In converted mode the editor holds text, which is turned back into a typed value.
         /// Without a converter that reads strings, the raw editor data is stored as is.
+        /// Text the converter rejects, such as a partly typed value, keeps the previous value.
         /// </summary>
         object ParseData(object data) {
             if (!mUseConvertedData) {
@@ -174,7 +175,11 @@ namespace EvteTo.Presentation.GridViewEx.Controls {
             object newData = data;
             if (mTypeConverter != null &&
                  mTypeConverter.CanConvertFrom(typeof(String))) {
-                newData = mTypeConverter.ConvertFrom(data);
+                try {
+                    newData = mTypeConverter.ConvertFrom(data);
+                } catch (Exception) {
+                    newData = mData;
+                }
             }
             return newData;
         }
