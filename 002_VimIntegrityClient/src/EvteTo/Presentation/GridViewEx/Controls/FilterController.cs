@@ -138,6 +138,8 @@ namespace EvteTo.Presentation.GridViewEx.Controls
          // ParentChanged raised by moving the grid into the panel does not adopt again.
          if (mParentControlsCollection == null && mGridView.Parent != null)
          {
+            mParentControlsCollection = mGridView.Parent.Controls;
+            mGridView.Parent.BackColorChanged += OnGridViewParentBackColorChanged;
             AdoptParent();
          }
       }
