@@ -79,13 +79,17 @@ namespace EvteTo.Presentation.GridViewEx.Controls
                 // The field is set before ApplyAdvancedFilter runs. Writing the "applied" text
                 // into the text box fires TextChanged, and UpdateFilter only leaves the string
                 // filter alone because mAdvancedFilter is already non-null.
+                bool wasApplied = mAdvancedFilter != null;
                 mAdvancedFilter = value;
 
                 if (value != null)
                 {
-                    // Assigning a new advanced filter while one is active overwrites
-                    // mLastFilterText with the "applied" text currently in the box.
-                    ApplyAdvancedFilter();
+                    // Assigning a new advanced filter while one is active keeps the
+                    // mLastFilterText saved when the first advanced filter was applied.
+                    if (!wasApplied)
+                    {
+                        ApplyAdvancedFilter();
+                    }
                 }
                 else
                 {
