@@ -355,7 +355,12 @@ namespace EvteTo.Presentation.GridViewEx.Data
                 // FlatIndex is the row position, so the descendant rows sit directly after it. For
                 // example, a node at row 4 with 3 visible descendants has rows 5 to 7 removed.
                 int myIndex = node.FlatIndex;
-                mFlattenedTreeList.RemoveRange(myIndex + 1, descendants.Count);
+                // A node never flattened still holds 0, so only a node found at its own row has
+                // its descendants' rows edited.
+                if (FindNodeByFlatIndex(myIndex) == node)
+                {
+                    mFlattenedTreeList.RemoveRange(myIndex + 1, descendants.Count);
+                }
                 // Every row after the removed range moves up, so its stored FlatIndex is
                 // renumbered to match its new position.
                 UpdateFlatIndexes(myIndex + 1);
@@ -398,7 +403,10 @@ namespace EvteTo.Presentation.GridViewEx.Data
                 List<BindingTreeListNode> descendants = new List<BindingTreeListNode>();
                 CollectNodeVisibleDescendants(node, descendants);
                 int myIndex = node.FlatIndex;
-                mFlattenedTreeList.InsertRange(myIndex + 1, descendants);
+                if (FindNodeByFlatIndex(myIndex) == node)
+                {
+                    mFlattenedTreeList.InsertRange(myIndex + 1, descendants);
+                }
                 // Rows after the inserted block are pushed down, and the new rows themselves get
                 // their indexes, all starting just after this node.
                 UpdateFlatIndexes(myIndex + 1);
@@ -972,6 +980,7 @@ namespace EvteTo.Presentation.GridViewEx.Data
         {
             // The flat list is rebuilt from scratch. Rows are numbered in depth-first order,
             // taking only visible nodes and descending only through expanded ones.
+            InvalidateFlatIndexes(mFlattenedTreeList);
             mFlattenedTreeList.Clear();
             int indexCounter = 0;
             foreach (BindingTreeListNode node in mList)
@@ -1407,16 +1416,19 @@ namespace EvteTo.Presentation.GridViewEx.Data
         /// <param name="e">The event arguments</param>
         private void TraverseDepthFirst(BindingTreeListNodeCollectionBase collection, VisitNodeCallBack callBack, CancelEventArgs e)
         {
-            // Once cancelled, the remaining siblings are still iterated, but each recursive call
-            // returns straight away.
+            // Once cancelled, each recursive call returns straight away.
             if (e.Cancel)
             {
                 return;
             }
             foreach (BindingTreeListNode node in collection)
             {
-                // Cancel is only checked before descending. Siblings later in the same loop are
-                // still passed to the callback after a cancel.
+                // Cancel is checked before each sibling and before descending, so no node is
+                // passed to the callback after a cancel.
+                if (e.Cancel)
+                {
+                    return;
+                }
                 callBack(node, e);
                 if (!e.Cancel)
                 {
@@ -1489,13 +1501,13 @@ namespace EvteTo.Presentation.GridViewEx.Data
         {
             foreach (BindingTreeListNode child in node.Children)
             {
-                // Hidden nodes are left out, but their expanded children are still collected.
-                // FlattenNode, by contrast, skips a hidden node's whole subtree.
+                // Hidden nodes are left out together with their whole subtree, as in
+                // FlattenNode.
                 if (child.Visible)
                 {
                     descendants.Add(child);
                 }
-                if (child.IsExpanded)
+                if (child.Visible && child.IsExpanded)
                 {
                     CollectNodeVisibleDescendants(child, descendants);
                 }
