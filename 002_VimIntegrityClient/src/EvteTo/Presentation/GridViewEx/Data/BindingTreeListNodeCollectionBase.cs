@@ -146,6 +146,10 @@ namespace EvteTo.Presentation.GridViewEx.Data
         }
 
         public void RemoveAt(int index) {
+            if (Readonly) {
+                throw new InvalidOperationException(Resource.BindingTreeListNodeCollectionBase_ModifyReadonlyException);
+            }
+
             // An out-of-range index is ignored rather than thrown.
             if (index < 0 || index > mList.Count - 1) {
                 return;
@@ -161,6 +165,10 @@ namespace EvteTo.Presentation.GridViewEx.Data
         /// <param name="index">The position index to insert the node.</param>
         /// <param name="item">The node to insert.</param>
         public void Insert(int index, BindingTreeListNode item) {
+            if (mReadonly) {
+                throw new InvalidOperationException(Resource.BindingTreeListNodeCollectionBase_ModifyReadonlyException);
+            }
+
             ValidateNewNode(item);
 
             InsertCore(index, item);
