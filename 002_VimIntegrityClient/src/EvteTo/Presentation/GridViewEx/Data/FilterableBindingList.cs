@@ -454,6 +454,10 @@ namespace EvteTo.Presentation.GridViewEx.Data
          {
             mObjectFilter.Changed -= ObjectFilter_Changed;
          }
+         if (mOriginalList != null)
+         {
+            mOriginalList.ListChanged -= BindingList_ListChanged;
+         }
       }
 
       public bool RaiseListChangedEventsEx
@@ -611,7 +615,8 @@ namespace EvteTo.Presentation.GridViewEx.Data
          {
             // The old list is unhooked and its mapping dropped before the new list is taken, so
             // its events no longer touch this mapping.
-            if (mOriginalList != null)
+            bool abandoned = mOriginalList != null;
+            if (abandoned)
             {
                AbandonBindingList();
             }
@@ -621,6 +626,10 @@ namespace EvteTo.Presentation.GridViewEx.Data
             if (mOriginalList != null)
             {
                AdoptBindingList();
+            }
+            else if (abandoned && mListChanged != null)
+            {
+               mListChanged(this, new ListChangedEventArgs(ListChangedType.Reset, 0));
             }
          }
       }
@@ -639,6 +648,10 @@ namespace EvteTo.Presentation.GridViewEx.Data
          mGeneration++;
          mOriginalList.ListChanged += BindingList_ListChanged;
          BuildInitialMapping();
+         if (!mMappingAvailable && mListChanged != null)
+         {
+            mListChanged(this, new ListChangedEventArgs(ListChangedType.Reset, 0));
+         }
       }
       
       /// <summary>
@@ -860,7 +873,7 @@ namespace EvteTo.Presentation.GridViewEx.Data
          {
             for (i = 0; i < mMapping.Count; i++)
             {
-               if (mMapping[i] < newIndex)
+               if (mMapping[i] <= newIndex)
                {
                   newPositionToInsert = i;
                }
@@ -890,15 +903,27 @@ namespace EvteTo.Presentation.GridViewEx.Data
          {
             // Only moves of visible items are reported, from the old to the new filtered position.
             int filteredIndex = mReverseMap[oldIndex];
-            mReverseMap.Remove(oldIndex);
-            mReverseMap.Add(newIndex, newPositionToInsert);
             mMapping.RemoveAt(filteredIndex);
             mMapping.Insert(newPositionToInsert, newIndex);
+            RebuildReverseMap();
             mGeneration++;
             if (mListChanged != null)
             {
                mListChanged(this, new ListChangedEventArgs(ListChangedType.ItemMoved, filteredIndex, newPositionToInsert));
             }
+         }
+         else
+         {
+            RebuildReverseMap();
+         }
+      }
+
+      private void RebuildReverseMap()
+      {
+         mReverseMap.Clear();
+         for (int k = 0; k < mMapping.Count; k++)
+         {
+            mReverseMap.Add(mMapping[k], k);
          }
       }
       
