@@ -745,6 +745,16 @@ namespace EvteTo.Presentation.GridViewEx
                 // points at that cell object.
                 CurrentCell = null;
                 CurrentCell = newCurrRow.Cells[mLastCurrentCellColIndex];
+
+                // Moving the current cell resets the selection to that row, so the kept rows are
+                // selected again afterwards.
+                foreach (DataGridViewRow row in Rows)
+                {
+                    if (row.DataBoundItem != null && mPOToSelectedMap.ContainsKey(row.DataBoundItem))
+                    {
+                        row.Selected = true;
+                    }
+                }
             }
 
             mPOToSelectedMap.Clear();
