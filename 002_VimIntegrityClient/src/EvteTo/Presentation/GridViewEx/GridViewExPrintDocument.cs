@@ -234,12 +234,12 @@ namespace EvteTo.Presentation.GridViewEx
         }
 
         /// <summary>
-        /// Measures the text wrapped to the column width. A non-string cell value makes this cast
-        /// throw.
+        /// Measures the text wrapped to the column width. A non-string cell value measures as
+        /// empty, as it is left blank when painted.
         /// </summary>
         private SizeF GetCellSize(Graphics g, System.Windows.Forms.DataGridViewCell cell)
         {
-            return g.MeasureString((String)cell.Value, mGridView.DefaultCellStyle.Font,
+            return g.MeasureString(cell.Value as String, mGridView.DefaultCellStyle.Font,
                 mColumnWidths[cell.ColumnIndex]);
         }
     }
