@@ -111,7 +111,7 @@ namespace EvteTo.Presentation.GridViewEx.Painters
          }
          else
          {
-            return new Rectangle(availableArea.X, availableArea.Y, availableArea.Width - Appearance.MeterWidth,
+            return new Rectangle(availableArea.X + Appearance.MeterWidth, availableArea.Y, availableArea.Width - Appearance.MeterWidth,
                                  availableArea.Height);
          }
       }
