@@ -265,7 +265,7 @@ namespace EvteTo.Presentation.GridViewEx.Painters
                remainingArea.Width = availableArea.Width;
                break;
             case PaintPosition.Bottom:
-               remainingArea.Y = textArea.Y;
+               remainingArea.Y = availableArea.Y;
                remainingArea.Height = availableArea.Height - textArea.Height;
                remainingArea.X = availableArea.X;
                remainingArea.Width = availableArea.Width;
