@@ -494,10 +494,11 @@ namespace EvteTo.Presentation.GridViewEx.Visuals
     {
       base.PrePaint(context);
 
-      // Call layout if needed.
-      if (mNeedLayout)
+      // Call layout if needed, including when the text has changed since the last layout.
+      if (mNeedLayout || mLaidOutText != mText.Text)
       {
         UpdateLayout(context);
+        mLaidOutText = mText.Text;
         mNeedLayout = false;
       }
 
@@ -711,6 +712,7 @@ namespace EvteTo.Presentation.GridViewEx.Visuals
     private TextImageRelation mTextImageRelation;
     private int mTextImageSpacing;
     private bool mNeedLayout;
+    private string mLaidOutText;
     private ImageElement mImage;
     private TextElement mText;
     #endregion
