@@ -9,8 +9,8 @@ namespace VimIntegrityClient.Baseline.Controls
       private BaselineInfoPO mExistingBaseline;
       private BaselineInfoPO mNewBaseline;
       /// <summary>
-      /// Null until a radio button is clicked; the existing button's initial Checked state does not
-      /// set it.
+      /// Set from the existing button's initial Checked state, then by whichever radio button is
+      /// clicked.
       /// </summary>
       private BaselineInfoPO mSelectedBaseline;
 
@@ -38,6 +38,7 @@ namespace VimIntegrityClient.Baseline.Controls
          mNewBaselineRadioButton.Text = newBaseline.BaselineName;
          mExistingBaseline = existingBaseline;
          mNewBaseline = newBaseline;
+         mSelectedBaseline = mExistingBaselineRadioButton.Checked ? existingBaseline : null;
       }
 
       /// <summary>
