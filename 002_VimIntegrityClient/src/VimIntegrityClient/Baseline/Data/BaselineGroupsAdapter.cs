@@ -245,9 +245,10 @@ namespace VimIntegrityClient.Baseline.Data
 					break;
 
 				case ListChangedType.Reset:
-					// A list reset only empties the tree here; it is filled again when ItemAdded
-					// events follow.
+					// A list reset raises no per-item events, so the tree is emptied and
+					// filled again from the group list.
 					mBindingList.Clear();
+					PopulateGroupsList();
 					break;
 			}
 		}
