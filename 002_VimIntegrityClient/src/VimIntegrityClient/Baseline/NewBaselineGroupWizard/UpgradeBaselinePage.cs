@@ -345,6 +345,11 @@ namespace VimIntegrityClient.Baseline.NewBaselineGroupWizard
             // The status control is created in the constructor rather than in components, so it
             // has to be disposed of here separately.
             mOnTopStatusControl.Dispose();
+            if (mIntegrityServerContext != null)
+            {
+               mWizardData.BaselineGroupTargetTypeChanged -= OnBaselineGroupTargetTypeChanged;
+               mIntegrityServerContext.BaselineLoader.DataUpdated -= OnBaselineLoader_DataUpdated;
+            }
          }
          base.Dispose(disposing);
       }
