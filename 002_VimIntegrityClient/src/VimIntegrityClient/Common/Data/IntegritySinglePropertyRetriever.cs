@@ -39,8 +39,8 @@ namespace VimIntegrityClient.Common.Data {
       }
 
       /// <summary>
-      /// Safe to call more than once. This override does not call the base Dispose, so the base
-      /// filter removal does not run from here.
+      /// Safe to call more than once. This override calls the base Dispose, so the base
+      /// filter removal runs from here.
       /// </summary>
       public override void Dispose() {
          if (mIsDisposed) {
@@ -50,6 +50,7 @@ namespace VimIntegrityClient.Common.Data {
          DetachFromServerContext();
 
          mIsDisposed = true;
+         base.Dispose();
          mServerContext = null;
       }
 
