@@ -88,6 +88,10 @@ namespace VimIntegrityClient.Common
                     // longer be looked up through GetVumServer.
                     sRegisteredServers.Remove(serverInfo.ServiceInstance.ServerUuid);
                     vumServerContext.Dispose();
+                    if (sCurrentVumServer == vumServerContext)
+                    {
+                        sCurrentVumServer = null;
+                    }
                     Log.Trace("Unload the plugin for server " + vumServerContext.VCServerContext);
                 }
             }
