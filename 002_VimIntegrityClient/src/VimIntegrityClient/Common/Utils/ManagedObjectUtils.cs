@@ -393,7 +393,7 @@ namespace VimIntegrityClient.Common.Utils
                 Vmomi.VirtualMachine vm = (Vmomi.VirtualMachine)
                             ToManagedObject(mo, Globals.ActiveVcServer.VcService);
 
-                Vmomi.Vm.ConfigInfo vmConfig = vm.GetConfig();
+                Vmomi.Vm.ConfigInfo vmConfig = (vm != null) ? vm.GetConfig() : null;
                 // A null config is treated as not being a template.
                 if (vmConfig != null)
                 {
