@@ -60,9 +60,9 @@ namespace VimIntegrityClient.Controls
       /// Label and picture box caches keyed by text and status. An unchanged key gets its earlier
       /// control back instead of a new one.
       /// </summary>
-      private static Dictionary<string, Label> mLabelsDictionary;
+      private Dictionary<string, Label> mLabelsDictionary;
 
-      private static Dictionary<string, PictureBox> mPictureBoxDictionary;
+      private Dictionary<string, PictureBox> mPictureBoxDictionary;
 
       private IContainer components;
 
@@ -261,7 +261,7 @@ namespace VimIntegrityClient.Controls
          return myLabel;
       }
 
-      private static Label GetLabel(string text)
+      private Label GetLabel(string text)
       {
          if (mLabelsDictionary.ContainsKey(text))
             return mLabelsDictionary[text];
@@ -276,7 +276,7 @@ namespace VimIntegrityClient.Controls
       /// The image is set only when the box is first created for a status. Later images for that
       /// status are not applied.
       /// </summary>
-      private static PictureBox GetPictureBox(string status, Image image)
+      private PictureBox GetPictureBox(string status, Image image)
       {
          if (mPictureBoxDictionary.ContainsKey(status))
             return mPictureBoxDictionary[status];
