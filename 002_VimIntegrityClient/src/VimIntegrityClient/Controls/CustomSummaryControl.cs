@@ -315,7 +315,16 @@ namespace VimIntegrityClient.Controls
 			this.mTableLayoutPanel.RowStyles.Clear();
 			// Clear also removes the tree view from the table, so the next parent node added puts
 			// it back in a fresh row.
+			Control[] lRemoved = new Control[this.mTableLayoutPanel.Controls.Count];
+			this.mTableLayoutPanel.Controls.CopyTo(lRemoved, 0);
 			this.mTableLayoutPanel.Controls.Clear();
+			foreach (Control lControl in lRemoved)
+			{
+				if (lControl != this.mTreeView)
+				{
+					lControl.Dispose();
+				}
+			}
 			this.mTreeView.Nodes.Clear();
 		}
 
