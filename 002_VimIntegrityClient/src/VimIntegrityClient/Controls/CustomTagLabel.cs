@@ -167,6 +167,7 @@ namespace VimIntegrityClient.Controls
          computedSize.Height = Font.Height;
 
          int runcount = 0;
+         int maxWidth = 0;
 
          // Drawing origin of the next word, kept in client coordinates starting inside the
          // padding.
@@ -198,8 +199,8 @@ namespace VimIntegrityClient.Controls
 
                Size textSize = MeasureText( g, text, currentFont );
 
-               // Width of the current line only; a wrap resets it, so the result is the width of
-               // the last line, not of the widest one.
+               // Width of the current line only; a wrap resets it, and the widest line is kept
+               // separately for the result.
                computedSize.Width += textSize.Width;
 
                Point nextPoint = runtangle;
@@ -240,12 +241,15 @@ namespace VimIntegrityClient.Controls
 
                // Advances by the measured width, which counts trailing spaces because of the
                // format flags set in MeasureText.
+               maxWidth = Math.Max( maxWidth, computedSize.Width );
                runtangle.X += textSize.Width;
                runcount++;
             }
 
+            currentFont.Dispose();
          }
 
+         computedSize.Width = maxWidth;
          return computedSize;
       }
 
