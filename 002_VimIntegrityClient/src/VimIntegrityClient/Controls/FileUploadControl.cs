@@ -166,7 +166,7 @@ namespace VimIntegrityClient.Controls
                VimIntegrityClient.Common.Log.Trace("Uploader: exception occured; exception stack trace:\r\n" + e.StackTrace);
                // Invoke blocks this worker thread until EndUpload has run on the UI thread, so the
                // failure is reported before the thread returns to the pool.
-               Invoke(mEndUploadDelegate, new Object[] { e });
+               Invoke(new Action<Exception>(EndUpload), new Object[] { e });
             }
          }
       }
