@@ -331,6 +331,21 @@ namespace VimIntegrityClient.Controls
             intervalType = DisplayIntervalType.Hours;
          }
 
+         // A unit that is not offered is replaced by the next smaller one that is.
+         while ( Array.IndexOf( this.mIntervalTypes, intervalType ) < 0 && intervalType != DisplayIntervalType.Seconds )
+         {
+            intervalType--;
+            value *= SECONDS_TO_MINUTES_DIVISOR;
+         }
+         if ( Array.IndexOf( this.mIntervalTypes, intervalType ) < 0 )
+         {
+            // No offered unit can show the value (e.g. 45 s without seconds), so it is shown in the
+            // advanced layout, as AutoMode does; later values then follow that layout too.
+            this.CurrentMode = DisplayMode.Advanced;
+            this.DisplayInAdvancedMode( timeSpan );
+            return;
+         }
+
          // The unit is selected before the value is assigned. The selection change resets Minimum
          // and Maximum for the new unit, so the value is checked against the right range.
          SelectComboItemByType( intervalType );
