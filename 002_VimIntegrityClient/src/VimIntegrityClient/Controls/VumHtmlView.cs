@@ -25,7 +25,7 @@ namespace VimIntegrityClient.Controls
       #region Overridden Methods
 
       /// <summary>
-      /// Base OnLoad is not called, so Load event subscribers are never raised by this control.
+      /// Loads the resource file, then calls base OnLoad so Load event subscribers are raised.
       /// </summary>
       protected override void OnLoad(EventArgs e)
       {
@@ -34,6 +34,7 @@ namespace VimIntegrityClient.Controls
          {
             LoadResourceFile();
          }
+         base.OnLoad(e);
       }
       #endregion
 
