@@ -42,6 +42,12 @@ namespace VimIntegrityClient.EntityComplianceStatus.Data
 
       protected Vmomi.ManagedEntity mManagedEntity;
 
+      /// <summary>
+      /// The loader subscribed to in the constructor; Dispose unsubscribes from this one even when
+      /// the active server has changed since.
+      /// </summary>
+      private readonly VMPropertiesLoader mVMPropertiesLoader;
+
       public int CompliantEntities
       {
          get
@@ -91,9 +97,9 @@ namespace VimIntegrityClient.EntityComplianceStatus.Data
 
       public BaseEntityComplianceStatusProvider()
       {
-         // Subscribed once per instance and never unsubscribed in Dispose, so the server loader
-         // keeps this provider reachable.
-         Globals.ActiveVumServer.VMPropertiesLoader.DataUpdated += OnToolsPolicyLoaderDataUpdated;
+         // Subscribed once per instance and unsubscribed in Dispose.
+         mVMPropertiesLoader = Globals.ActiveVumServer.VMPropertiesLoader;
+         mVMPropertiesLoader.DataUpdated += OnToolsPolicyLoaderDataUpdated;
       }
 
       public virtual void SetManagedEntity(ManagedEntity managedEntity)
@@ -122,6 +128,7 @@ namespace VimIntegrityClient.EntityComplianceStatus.Data
 
       public virtual void Dispose()
       {
+         mVMPropertiesLoader.DataUpdated -= OnToolsPolicyLoaderDataUpdated;
          foreach (var entityStatus in mAllPOs.Values)
          { 
             // Unsubscribes listeners but leaves mAllPOs filled, unlike Clear.
