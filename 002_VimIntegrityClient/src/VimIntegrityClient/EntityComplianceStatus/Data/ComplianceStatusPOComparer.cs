@@ -95,9 +95,9 @@ namespace VimIntegrityClient.EntityComplianceStatus.Data
             }
          }
 
-         // The direction is applied only when x is not "show all", so such a row stays first when
-         // sorting is descending. If only y is "show all", its result of 1 is still flipped.
-         if (!x.ShowingAll)
+         // The direction is applied only when neither row is "show all", so such a row stays first when
+         // sorting is descending.
+         if (!x.ShowingAll && !y.ShowingAll)
          {
             result = AdjustOrdering(result);
          }
