@@ -372,6 +372,7 @@ namespace VimIntegrityClient.EntityComplianceStatus.Data.ContainerEntity {
             // A NoEntities fault means nothing to report, not a failure, so loading still
             // completes with an empty baseline map.
             if (method.Error is Integrity.Fault.NoEntities) {
+               mEntityStatusSummary = null;
                mAreBaselinesInitiallyLoaded = true;
 
                if (mAreGroupsInitiallyLoaded) {
