@@ -253,9 +253,8 @@ namespace VimIntegrityClient.EntityComplianceStatus.Data.LeafEntity {
 
 		/// <summary>
 		/// Adds one entry per upgrade mapped to the baseline. A baseline with no mapped upgrades
-		/// gets a single entry without an upgrade. The lookup result is not checked, so an id
-		/// missing from the loader passes a null upgrade, and that constructor then dereferences
-		/// it.
+		/// gets a single entry without an upgrade. An upgrade id missing from the loader is
+		/// skipped.
 		/// </summary>
 		private void AddBaselineVaUpgradeCombination(Integrity.BaselineGroupManager.BaselineGroupInfo baselineGroupInfo, int bslId) {
 			if (mVaUpgradesProvider.BaselineToVaUpgradeMap.ContainsKey(bslId)) {
@@ -265,13 +264,18 @@ namespace VimIntegrityClient.EntityComplianceStatus.Data.LeafEntity {
 
 					// A directly attached baseline is also marked here. This does not affect
 					// PopulateDataTable, whose check happens before this call.
-					AddCombination(baselineGroupInfo, mServerContext.BaselineLoader.AllBaselines[bslId], vaUpgradeInfo);
+					if (vaUpgradeInfo != null) {
+						AddCombination(baselineGroupInfo, mServerContext.BaselineLoader.AllBaselines[bslId], vaUpgradeInfo);
+					}
 					if (!mBaselineIdsAddedWithGroups.Contains(bslId)) {
 						mBaselineIdsAddedWithGroups.Add(bslId);
 					}
 				}
 			} else {
 				AddCombination(baselineGroupInfo, mServerContext.BaselineLoader.AllBaselines[bslId]);
+				if (!mBaselineIdsAddedWithGroups.Contains(bslId)) {
+					mBaselineIdsAddedWithGroups.Add(bslId);
+				}
 			}
 		}
 
