@@ -65,6 +65,7 @@ namespace VimIntegrityClient.EntityComplianceStatus.Data.LeafEntity
       public void Load(StringArray selectedStatus, IntArray baselines, bool reloadCOllection)
       {
          Log.Trace(string.Format("LeafEntitiesComplianceStatusProvider: Load() method called for entity {0}", mManagedEntity));
+         bool lastLoadFailed = LoaderStatus == LoaderStatus.Failed;
          if (LoaderStatus != LoaderStatus.Loading)
          {
             OnStatusChangedOrDataUpdated(LoaderStatus.Loading);
@@ -79,7 +80,7 @@ namespace VimIntegrityClient.EntityComplianceStatus.Data.LeafEntity
 
          // The server is queried again only when the baseline set changed, a reload is forced, or
          // the last load failed; otherwise cached statuses are refiltered.
-         if (!mLastBaselines.IsEquivalent(baselines) || reloadCOllection || LoaderStatus == LoaderStatus.Failed)
+         if (!mLastBaselines.IsEquivalent(baselines) || reloadCOllection || lastLoadFailed)
          {
             mLastBaselines = baselines;
             if (baselines.Count > 0)
