@@ -190,8 +190,8 @@ namespace VimIntegrityClient.Events {
             format = GetFormatOnComputeResource(ed);
          }
 
-         if (format == null || format.Length == 0) {
-            // Dereferences ed, so a null detail is not allowed on this path.
+         if ((format == null || format.Length == 0) && ed != null) {
+            // Dereferences ed, so it is only taken when a detail was found.
             format = ed.FullFormat;
          }
 
