@@ -75,7 +75,7 @@ namespace VimIntegrityClient.Events {
          // "vcIntegrity". The && groups bind tighter than ||.
          bool itemAdded = e is ExtendedEvent && ((ExtendedEvent) e).EventTypeId.Contains("vcIntegrity") ||
                           // Can't seem to be able to sort task done exetended events by type id. 
-                          e is TaskEvent && ((TaskEvent) e).Info.DescriptionId.Contains("vcIntegrity") || e.UserName.Contains("vcIntegrity");
+                          e is TaskEvent && ((TaskEvent) e).Info.DescriptionId.Contains("vcIntegrity") || e.UserName != null && e.UserName.Contains("vcIntegrity");
 
          if (itemAdded) {
             base.AddItem(e);
@@ -146,9 +146,12 @@ namespace VimIntegrityClient.Events {
          }
 
          Dispose();
-         // Raises the event after Dispose, so handlers see IsDisposed as true. This throws if no
-         // handler is subscribed.
-         ServerContextDisposed(this, new EventArgs());
+         // Raises the event after Dispose, so handlers see IsDisposed as true. Nothing is raised if
+         // no handler is subscribed.
+         EventHandler handler = ServerContextDisposed;
+         if (handler != null) {
+            handler(this, new EventArgs());
+         }
       }
 
       public event EventHandler ServerContextDisposed;
