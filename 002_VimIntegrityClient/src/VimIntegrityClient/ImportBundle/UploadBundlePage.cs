@@ -56,9 +56,12 @@ namespace VimIntegrityClient.ImportBundle
 
       public override void OnActivate()
       {
-         // The upload restarts only when the chosen file differs from the one last sent, so going
-         // Back and then Next again with the same file does not upload it twice.
-         if (mWizardData.FileName != mFileUploadControl.Uploader.FileName)
+         // The upload restarts only when the chosen file differs from the one last sent or the last
+         // upload did not succeed, so going Back and then Next again with the same file does not
+         // upload it twice after a successful upload.
+         if (mWizardData.FileName != mFileUploadControl.Uploader.FileName
+            || (!mFileUploadControl.Uploader.UploadRunning
+               && !mFileUploadControl.Uploader.IsUploadSuccessful))
          {
             mFileUploadControl.Uploader.FileName = mWizardData.FileName;
             mFileUploadControl.BeginUpload();
