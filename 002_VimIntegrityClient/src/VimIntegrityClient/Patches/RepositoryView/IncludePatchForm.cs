@@ -73,11 +73,12 @@ namespace VimIntegrityClient.Patches.RepositoryView
          mStatusControl.TargetControl = mBaselinesGridViewEx;
 
          //If loader is not up to date, register a delegate
-         if (Globals.ActiveVumServer.BaselineLoader.LoaderStatus != LoaderStatus.UpToDate)
+         if (Globals.ActiveVumServer.BaselineLoader.LoaderStatus != LoaderStatus.UpToDate || Globals.ActiveVumServer.EnumDescriptions.LoaderStatus != LoaderStatus.UpToDate)
          {
             // Every status change repopulates the list. The check inside PopulateBaselines decides
             // whether rows appear.
             Globals.ActiveVumServer.BaselineLoader.LoaderStatusChanged += Baselines_LoaderStatusChanged;
+            Globals.ActiveVumServer.EnumDescriptions.LoaderStatusChanged += Baselines_LoaderStatusChanged;
          }
          else
          {
