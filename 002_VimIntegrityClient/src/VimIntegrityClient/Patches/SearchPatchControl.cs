@@ -107,9 +107,10 @@ namespace VimIntegrityClient.Patches
                 if (value != null)
                 {
                     this.mSearchSpec = value;
-                    // Selection handlers are muted while the controls are set from the new spec,
-                    // so filling the list boxes does not write partial values back into it. A
-                    // single change event follows once the update is done.
+                    mProductKeys.Clear();
+                    // Selection and date handlers are muted while the controls are set from the
+                    // new spec, so filling the list boxes and pickers does not write partial values
+                    // back into it. A single change event follows once the update is done.
                     mProcessSelectedIndexChangedEvent = false;
                     this.UpdateFormState();
                     mProcessSelectedIndexChangedEvent = true;
@@ -119,6 +120,10 @@ namespace VimIntegrityClient.Patches
                     // A null spec is replaced with an empty one that still targets hosts, so
                     // callers and handlers never see a null spec.
                     this.mSearchSpec = CreateNewSearchSpec();
+                    mProductKeys.Clear();
+                    mProcessSelectedIndexChangedEvent = false;
+                    this.UpdateFormState();
+                    mProcessSelectedIndexChangedEvent = true;
                 }
                 RaiseSearchSpecChanged();
             }
@@ -417,8 +422,12 @@ namespace VimIntegrityClient.Patches
                     // and in the handler below the after picker cannot go past the before date.
                     mBeforeDate.MinDate = mAfterDate.Value.Date;
                 }
-                mSearchSpec.StartTime = mAfterDate.Value.Date;
-                UpdateLabelAndRaiseSearchSpecChanged();
+                // While the pickers are set from a new spec, the spec is not written back.
+                if (mProcessSelectedIndexChangedEvent)
+                {
+                    mSearchSpec.StartTime = mAfterDate.Value.Date;
+                    UpdateLabelAndRaiseSearchSpecChanged();
+                }
             }
         }
 
@@ -433,8 +442,11 @@ namespace VimIntegrityClient.Patches
                 }
                 // Subtract a second, so that we're getting everything that happens
                 // on this day, but not the next.
-                mSearchSpec.EndTime = mBeforeDate.Value.Date.AddDays(1.0).AddSeconds(-1.0);
-                UpdateLabelAndRaiseSearchSpecChanged();
+                if (mProcessSelectedIndexChangedEvent)
+                {
+                    mSearchSpec.EndTime = mBeforeDate.Value.Date.AddDays(1.0).AddSeconds(-1.0);
+                    UpdateLabelAndRaiseSearchSpecChanged();
+                }
             }
         }
 
@@ -483,11 +495,11 @@ namespace VimIntegrityClient.Patches
 
             if (!this.Disposing && !this.IsDisposed)
             {
+                // Repopulating reselects from the current spec without generating spec changes.
+                mProcessSelectedIndexChangedEvent = false;
                 PopulateSeverityList();
                 PopulateCategoryList();
                 PopulateVendorList();
-                // Repopulating reselects from the current spec without generating spec changes.
-                mProcessSelectedIndexChangedEvent = false;
                 UpdateFormState();
                 mProcessSelectedIndexChangedEvent = true;
             }
@@ -503,8 +515,10 @@ namespace VimIntegrityClient.Patches
 
             if (!this.Disposing && !this.IsDisposed)
             {
+                mProcessSelectedIndexChangedEvent = false;
                 InitProductCache();
                 PopulateProductsForSelectedVendors();
+                mProcessSelectedIndexChangedEvent = true;
             }
         }
 
@@ -701,6 +715,7 @@ namespace VimIntegrityClient.Patches
                 {
                     this.mDateAfterCheckbox.Checked = true;
                     this.mAfterDate.Enabled = true;
+                    this.mAfterDate.MaxDate = mMaxDate;
                     this.mAfterDate.Value = mSearchSpec.StartTime.Value;
                 }
                 else
@@ -813,10 +828,10 @@ namespace VimIntegrityClient.Patches
                     {
                         foreach (string keyStr in Globals.ActiveVumServer.UpdateProductsLoader.KeyToProductMap.Keys)
                         {
-                            // With no vendor filter, every loader key that contains the product
-                            // text is taken, so one product name can match keys for several
-                            // vendors.
-                            if (keyStr.Contains(product))
+                            // With no vendor filter, every loader key whose product part equals
+                            // the product text is taken, so one product name can match keys for
+                            // several vendors.
+                            if (keyStr.LastIndexOf('^') == product.Length && keyStr.StartsWith(product, StringComparison.Ordinal))
                             {
                                 this.mProductKeys.Append(keyStr);
                             }
