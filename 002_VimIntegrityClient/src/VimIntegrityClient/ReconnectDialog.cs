@@ -260,12 +260,12 @@ namespace VimIntegrityClient
       /// </summary>
       private void RaiseReconnectStatusChanged()
       {
-         if (ReconnectStatusChanged != null)
+         if (ReconnectStatusChanged != null && !mStatusChangedEventRaised)
          {
-            ReconnectStatusChanged(this, EventArgs.Empty);
-            // The flag is set only when a subscriber was actually called; with no subscriber,
+            // The flag is set only when a subscriber is about to be called; with no subscriber,
             // closing still reports abandonment.
             mStatusChangedEventRaised = true;
+            ReconnectStatusChanged(this, EventArgs.Empty);
          }
       }
 
