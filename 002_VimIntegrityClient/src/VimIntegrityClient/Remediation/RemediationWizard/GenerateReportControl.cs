@@ -16,6 +16,7 @@ namespace VimIntegrityClient.Remediation.RemediationWizard
        private Panel mGenerateReportPanel;
        private Panel mGeneratingPanel;
        private Label mPercentCompleteLabel;
+       private string mGeneratingReportText;
 
        public bool GeneratingReport 
        {
@@ -32,6 +33,10 @@ namespace VimIntegrityClient.Remediation.RemediationWizard
               this.mGeneratingPanel.Visible = this.mGeneratingReport;
               this.mCancelBtn.Enabled = this.mGeneratingReport;
               this.mGenerateReportBtn.Enabled = !this.mGeneratingReport;
+              if ( value )
+              {
+                 this.mGeneratingReportLabel.Text = this.mGeneratingReportText;
+              }
            }
        }
 
@@ -41,6 +46,7 @@ namespace VimIntegrityClient.Remediation.RemediationWizard
        public GenerateReportControl()
        {
           InitializeComponent();
+          this.mGeneratingReportText = this.mGeneratingReportLabel.Text;
           // Must follow InitializeComponent, since the setter touches the controls created there.
           this.GeneratingReport = false;
        }
