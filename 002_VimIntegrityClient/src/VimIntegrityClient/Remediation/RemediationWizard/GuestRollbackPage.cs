@@ -128,6 +128,9 @@ namespace VimIntegrityClient.Remediation.RemediationWizard
             mRemediationSnapshotCheckbox.Checked = guestRollback.CreateSnapshot;
             if (guestRollback.CreateSnapshot)
             {
+                mTextName.Text = guestRollback.SnapshotName;
+                mTextDescription.Text = guestRollback.SnapshotDesc;
+                mSnapshotMemory.Checked = guestRollback.TakeMemoryDump;
                 // 3. remediate w/ snapshot and keep X hours
                 if (guestRollback.HoursToKeepSnapshot != null)
                 {
