@@ -329,9 +329,9 @@ namespace VimIntegrityClient.Remediation.RemediationWizard
          string upgradeVersion = upgrade.Version;
 
          // The baseline version is a pattern where "." is literal and "*" matches any run of
-         // characters, e.g. "5.*" becomes "5\..*" and matches "5.1.0". The match is unanchored, so
-         // the pattern may match anywhere inside the upgrade version.
-         string regexReady = infoVersion.Replace(".", "\\.").Replace("*", ".*");
+         // characters, e.g. "5.*" becomes "5\..*" and matches "5.1.0". The match is anchored, so
+         // the pattern must match the whole upgrade version.
+         string regexReady = "^" + infoVersion.Replace(".", "\\.").Replace("*", ".*") + "$";
          return Regex.IsMatch(upgradeVersion, regexReady);
       }
 
