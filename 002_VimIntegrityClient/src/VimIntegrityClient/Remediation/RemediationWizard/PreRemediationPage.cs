@@ -107,7 +107,10 @@ namespace VimIntegrityClient.Remediation.RemediationWizard
             if (maxHosts != null &&
                 maxHosts.Value >= mNumMaxConcurrentHosts.Minimum &&
                 maxHosts.Value <= mNumMaxConcurrentHosts.Maximum)
+            {
+                mRadioManualClusterSize.Checked            = true;
                 mNumMaxConcurrentHosts.Value               = maxHosts.Value;
+            }
         }
 
         private void ShowException(Exception ex)
@@ -197,6 +200,7 @@ namespace VimIntegrityClient.Remediation.RemediationWizard
 
         private void OnGenerateReport(object sender, EventArgs e)
         {
+            mRemediationCheckTaskInfo = null;
             Globals.ActiveVumServer.UpdateManager.RemediatePrecheck(mWizardData.RemediatingEntities.ToArray(), OnPrecheckTaskCreation);
         }
 
@@ -242,10 +246,9 @@ namespace VimIntegrityClient.Remediation.RemediationWizard
         {
             int progress;
 
-            // Keeps the first TaskInfo seen so OnCancelGenerateReport has a task to cancel. It
+            // Keeps the latest TaskInfo seen so OnCancelGenerateReport has a task to cancel. It
             // stays null until the first progress callback arrives.
-            if (mRemediationCheckTaskInfo == null)
-                mRemediationCheckTaskInfo = monitor.TaskInfo;
+            mRemediationCheckTaskInfo = monitor.TaskInfo;
 
             if (monitor.TaskInfo.State_ == TaskInfo.State.error)
             {
