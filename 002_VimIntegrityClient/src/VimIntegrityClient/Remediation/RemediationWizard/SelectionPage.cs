@@ -428,7 +428,7 @@ namespace VimIntegrityClient.Remediation.RemediationWizard
 			mBaselineAndGroupStatusLoader = new CompositeLoader();
 			mBaselineAndGroupStatusLoader.Add(baselineStatusLoader);
 			mBaselineAndGroupStatusLoader.Add(groupStatusLoader);
-			mBaselineAndGroupStatusLoader.LoaderStatusChanged += OnStatusForBaselineAndGroupsRetrieved;
+			mBaselineAndGroupStatusLoader.DataUpdated += OnStatusForBaselineAndGroupsRetrieved;
 			mBaselinesOnTopStatusControl.Loaders = mBaselineAndGroupStatusLoader.ToArray();
 			mGroupsOnTopStatusControl.Loaders = mBaselineAndGroupStatusLoader.ToArray();
 
