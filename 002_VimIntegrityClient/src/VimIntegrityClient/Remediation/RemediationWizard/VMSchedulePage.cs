@@ -186,13 +186,13 @@ namespace VimIntegrityClient.Remediation.RemediationWizard
          }
 
          // Core VM Tools baselines don't support on next reboot. Give a precedence to core vm tools baselines if selection also contains vm tools non core or host baselines
-         if ((numVmToolsVaCoreBaselines + numVmToolsVaNonCoreBaselines) > 0)
+         if (numVmToolsVaCoreBaselines > 0)
          {
-            // Any appliance baseline, core or non-core, forces the scheduled upgrade. The
-            // precedence label is shown only when a core baseline is present.
+            // A core appliance baseline forces the scheduled upgrade. The precedence label is
+            // shown only when non-core or host tools baselines are also selected.
             mToolsUpgradeOnNextRebootRadioButton.Enabled = false;
             mScheduleUpgradeAtTimeRadioButton.Checked = true;
-            if (numVmToolsVaCoreBaselines > 0)
+            if ((numVmToolsVaNonCoreBaselines + numVmToolsHostBaselines) > 0)
             {
                mScheduledTimeToolsUpgradePrecedenceLabel.Visible = true;
             }
