@@ -227,6 +227,9 @@ namespace VimIntegrityClient.Settings {
 
       private void OnPowerStateComboBoxSelectedIndexChanged(object sender, EventArgs e) {
          OnHostSettingsChanged(sender, e);
+         if (mPreRemediationPowerActionComboBox.SelectedItem == null) {
+            return;
+         }
          HostRemediationScheduleOption.PreRemediationPowerAction selectedAction =
              mIntegrityServerContext.EnumDescriptions.PreRemediationPowerAction.GetEnumKey(mPreRemediationPowerActionComboBox.SelectedItem.ToString());
          // Removable devices can only be disconnected when the chosen action is PowerOffVMs, so the
