@@ -243,6 +243,12 @@ namespace VimIntegrityClient.Settings
 
       private void UpdateImageAndText()
       {
+         if (this.InvokeRequired)
+         {
+            this.Invoke(new MethodInvoker(UpdateImageAndText));
+            return;
+         }
+
          System.Drawing.Image animatedImage = null;
          // Validating has no case here on purpose; the null image selects the animation below.
          switch( mConnectivityStatus )
