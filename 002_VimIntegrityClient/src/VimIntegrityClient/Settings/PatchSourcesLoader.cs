@@ -166,8 +166,8 @@ namespace VimIntegrityClient.Settings
       {
          // Only URLs known to the server need a delete call; sources added since the last save are
          // just dropped from the list.
-         if (mPatchSourcesCollector.UpdateUrls.ContainsKey(po.Url))
-            mURLsToDelete.Append(po.Url);
+         if (mPatchSourcesCollector.UpdateUrls.ContainsKey(po.InitialUrl))
+            mURLsToDelete.Append(po.InitialUrl);
 
          mBindingList.Remove(po);
       }
@@ -499,6 +499,7 @@ namespace VimIntegrityClient.Settings
       {
          // A callback with no map entry is ignored, so an unknown invocation or a second reply
          // changes nothing.
+         if (mOptionManager == null) return;
          if (!mMethodInvocationToPOMap.ContainsKey(mi)) return;
          PatchSourcePO po = mMethodInvocationToPOMap[mi];
          mMethodInvocationToPOMap.Remove(mi);
@@ -531,6 +532,7 @@ namespace VimIntegrityClient.Settings
       void OnServerSetDeleteComplete(MethodInvocation mi)
       {
          // The first failure ends the save, so if the delete fails the add is never sent.
+         if (mOptionManager == null) return;
          if (mi.Error != null)
          {
             LastCallErrors.Add(mi.Error);
