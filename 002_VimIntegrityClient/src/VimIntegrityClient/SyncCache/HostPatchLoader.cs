@@ -106,12 +106,13 @@ namespace VimIntegrityClient.SyncCache
       }
 
       /// <summary>
-      /// Only the main dictionary is updated; the third party dictionary and vendor list keep the
+      /// The main and third party dictionaries are updated; the vendor list keeps the
       /// removed item.
       /// </summary>
       protected override void RemoveItem(SoftwareUpdateInfo item)
       {
          mPatchDictionary.Remove(item.Key);
+         mThirdPartyPatchDictionary.Remove(item.Key);
          base.RemoveItem(item);
       }
 
