@@ -449,9 +449,10 @@ namespace VimIntegrityClient {
                 }
 
                 // A view already showing this entity only needs its server context checked;
-                // reloading its data happens only when the selected entity differs by Id.
+                // reloading its data happens only when the selected entity differs by Id or server.
                 bool sameEntity = complianceView.ManagedObject != null &&
-                        senderManagedObject.Id == complianceView.ManagedObject.Id;
+                        senderManagedObject.Id == complianceView.ManagedObject.Id &&
+                        senderManagedObject.ServerUuid == complianceView.ManagedObject.ServerUuid;
 
                 if (!sameEntity) {
                     UpdateExtensionContext(sender);
