@@ -96,6 +96,8 @@ namespace VimIntegrityClient.UpgradeProducts
             mVendors.Clear();
             mProducts.Clear();
             mProductsByVendor.Clear();
+            mVersionsByVendorAndProduct.Clear();
+            mAreCombinationsInitialized = false;
             mAddedProductIds.Clear();
             mAddedVendorIds.Clear();
             mAddedVersions.Clear();
@@ -236,12 +238,12 @@ namespace VimIntegrityClient.UpgradeProducts
         #region Event Handling And Handlers
 
         /// <summary>
-        /// Until the combinations have been built once, every status change triggers a build. After
+        /// Until the combinations have been built once, every change to up to date triggers a build. After
         /// that, the status is only forwarded.
         /// </summary>
         public void OnUpgradesLoaderLoaderStatusChanged(ILoader sender, LoaderStatusChangedEventArgs eventArgs)
         {
-            if (!mAreCombinationsInitialized)
+            if (!mAreCombinationsInitialized && sender.LoaderStatus == LoaderStatus.UpToDate)
             {
                 // The combinations currently holded may be incomplete (if the
                 // upgrades list wasn't complete when the IntegrityTreeView
