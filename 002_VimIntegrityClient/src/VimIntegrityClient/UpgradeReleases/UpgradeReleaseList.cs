@@ -155,13 +155,19 @@ namespace VimIntegrityClient.UpgradeReleases
       /// <param name="disposing">true if managed resources should be disposed; otherwise, false.</param>
       protected override void Dispose(bool disposing)
       {
-         // Detaching and disposing the status control happen only when the designer container
-         // exists, so the loaders keep a reference if components is null.
-         if (disposing && (components != null))
+         // Detaching and disposing the status control happen whenever managed resources are
+         // disposed, whether or not the designer container exists.
+         if (disposing)
          {
-            components.Dispose();
+            if (components != null)
+            {
+               components.Dispose();
+            }
 
-            this.DetachFromServerContext();
+            if (mServerContext != null)
+            {
+               this.DetachFromServerContext();
+            }
 
             mReleasesStatusControl.Dispose();
          }
