@@ -63,8 +63,11 @@ namespace VimIntegrityClient.UpgradeReleases.UpgradeReleaseWizard
             }
          }
 
-         // The description is cleared on every activation, while a name already entered is kept.
-         mWizardData.BaselineDescription = String.Empty;
+         // The description starts empty only when none has been entered, so entered text is kept.
+         if (mWizardData.BaselineDescription == null)
+         {
+            mWizardData.BaselineDescription = String.Empty;
+         }
 
          // The control is loaded from the wizard data after both values are settled, so it shows
          // the name that was kept or suggested.
