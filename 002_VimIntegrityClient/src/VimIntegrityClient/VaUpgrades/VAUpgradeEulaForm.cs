@@ -43,12 +43,16 @@ namespace VimIntegrityClient.VaUpgrades {
       }
 
       protected override void Dispose(bool disposing) {
-         if (disposing && (components != null)) {
-            components.Dispose();
-            mEulaDetailsStatusControl.Dispose();
-            // Detaching the handler keeps a result that arrives late from reaching the closed
-            // form.
-            mEulaDetailsLoader.DataUpdated -= OnEulaDetailsLoaderDataUpdated;
+         if (disposing) {
+            if (components != null) {
+               components.Dispose();
+            }
+            if (mEulaDetailsLoader != null) {
+               mEulaDetailsStatusControl.Dispose();
+               // Detaching the handler keeps a result that arrives late from reaching the closed
+               // form.
+               mEulaDetailsLoader.DataUpdated -= OnEulaDetailsLoaderDataUpdated;
+            }
          }
          base.Dispose(disposing);
       }
