@@ -129,7 +129,7 @@ namespace EvteTo.Presentation.GridViewEx.Controls
 
       void OnGridViewParentBackColorChanged(object sender, EventArgs e)
       {
-         mContainerPanel.BackColor = mGridView.Parent.BackColor;
+         mContainerPanel.BackColor = ((Control)sender).BackColor;
       }
 
       void OnGridViewParentChanged(object sender, EventArgs e)
