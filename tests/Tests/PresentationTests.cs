@@ -2,7 +2,10 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.ComponentModel;
+using System.Drawing;
+using System.Windows.Forms;
 using EvteTo.Presentation.DataLoaders;
+using EvteTo.Presentation.GridViewEx.Controls;
 using EvteTo.Presentation.GridViewEx.Data;
 using EvteTo.Presentation.GridViewEx.Exceptions;
 using Xunit;
@@ -319,6 +322,22 @@ namespace Tests
 
          Assert.Equal(new[] { LoaderStatus.Loading, LoaderStatus.Initial, LoaderStatus.UpToDate, LoaderStatus.Failed },
                       changes.ToArray());
+      }
+
+      [Fact]
+      public void FilterControllerAdoptsAGridPutIntoItsParentLater()
+      {
+         using (Form form = new Form())
+         {
+            EvteTo.Presentation.GridViewEx.GridViewEx grid = new EvteTo.Presentation.GridViewEx.GridViewEx();
+            FilterController controller = new FilterController(grid, new StringPropertyFilter());
+            form.Controls.Add(grid);
+            form.BackColor = Color.Olive;
+
+            Panel panel = Assert.IsType<Panel>(grid.Parent);
+            Assert.Same(form, panel.Parent);
+            Assert.Equal(Color.Olive, panel.BackColor);
+         }
       }
 
       [Fact]
