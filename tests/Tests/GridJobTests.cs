@@ -145,6 +145,30 @@ namespace Tests
       }
 
       [Fact]
+      public void PatchesPageShowsEveryPatchAgainWhenTheAdvancedFilterAppliedTwiceIsCleared()
+      {
+         SelectPatchesControl page = new SelectPatchesControl();
+         Show(page, () =>
+         {
+            page.Init(new IntArray(), new IntArray(), new IntArray());
+            page.Activate(false, false, true, SoftwareUpdateInfo.TargetType.HOST, BaselineAttribute.BaselineType.Patch);
+            DataGridView patches = Find<DataGridView>(page, "mPatchesGridView");
+            Wait(() => patches.Rows.Count > 1, "the patches");
+            int all = patches.Rows.Count;
+
+            for (int i = 0; i < 2; i++)
+            {
+               InDialog<FilterPatchesForm>(form => Find<Button>(form, "mFindButton").PerformClick());
+               Find<Button>(page, "mAdvancedButton").PerformClick();
+            }
+            page.ClearFilter();
+
+            Assert.Equal("", Find<TextBox>(page, "mFilterTextBox").Text);
+            Assert.Equal(all, patches.Rows.Count);
+         });
+      }
+
+      [Fact]
       public void BaselineContentLinkOpensTheDetailsWithTheBaselinesUpdates()
       {
          BaselinesAndGroupsView tab = new BaselinesAndGroupsView();
