@@ -3,6 +3,7 @@ using System.Collections;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
+using System.Linq;
 using System.Windows.Forms;
 using EvteTo.Presentation.DataLoaders;
 using EvteTo.Presentation.GridViewEx.Controls;
@@ -281,6 +282,22 @@ namespace Tests
 
          rows.RaiseListChangedEventsEx = true;
          Assert.Equal(new[] { ListChangedType.Reset }, events.ToArray());
+      }
+
+      [Fact]
+      public void ExpandingANodeUnderACollapsedParentAddsNoRows()
+      {
+         BindingTreeList tree = new BindingTreeList();
+         BindingTreeListNode group = new BindingTreeListNode("group");
+         BindingTreeListNode baseline = new BindingTreeListNode("baseline");
+         tree.Add(group);
+         tree.Add(new BindingTreeListNode("other"));
+         group.Children.Add(baseline);
+         baseline.Children.Add(new BindingTreeListNode("patch"));
+
+         tree.ExpandNode(baseline, false);
+
+         Assert.Equal(new[] { "group", "other" }, ((IList)tree).Cast<BindingTreeListNode>().Select(node => node.TextImage.Text).ToArray());
       }
 
       [Fact]
