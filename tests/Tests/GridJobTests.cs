@@ -169,6 +169,28 @@ namespace Tests
       }
 
       [Fact]
+      public void PatchesPageKeepsTheSelectedPatchesWhenSortedByTitle()
+      {
+         SelectPatchesControl page = new SelectPatchesControl();
+         Show(page, () =>
+         {
+            page.Init(new IntArray(), new IntArray(), new IntArray());
+            page.Activate(false, false, true, SoftwareUpdateInfo.TargetType.HOST, BaselineAttribute.BaselineType.Patch);
+            DataGridView patches = Find<DataGridView>(page, "mPatchesGridView");
+            Wait(() => patches.Rows.Count > 2, "the patches");
+            patches.CurrentCell = patches.Rows[0].Cells[1];
+            patches.Rows[2].Selected = true;
+            object[] selected = patches.SelectedRows.Cast<DataGridViewRow>().Select(row => row.DataBoundItem).ToArray();
+
+            Rectangle header = patches.GetCellDisplayRectangle(1, -1, false);
+            Click(patches, new Point(header.X + header.Width / 2, header.Y + header.Height / 2));
+
+            Assert.Equal(2, patches.SelectedRows.Count);
+            Assert.All(patches.SelectedRows.Cast<DataGridViewRow>(), row => Assert.Contains(row.DataBoundItem, selected));
+         });
+      }
+
+      [Fact]
       public void BaselineContentLinkOpensTheDetailsWithTheBaselinesUpdates()
       {
          BaselinesAndGroupsView tab = new BaselinesAndGroupsView();
