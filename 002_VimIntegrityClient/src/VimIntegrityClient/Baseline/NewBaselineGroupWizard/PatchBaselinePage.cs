@@ -26,6 +26,7 @@ namespace VimIntegrityClient.Baseline.NewBaselineGroupWizard
    public class PatchBaselinePage : TocWzPage
    {
       private readonly BaselineGroupWizardData mWizardData;
+      private SortableBindingListAdapter<BaselineInfo, BaselineInfoPO> mBaselineBindingList;
       private FilterableBindingList mFilterableBindingList;
       private BaselineTypeFilter mFilter;
       private IntegrityServerContext mIntegrityServerContext;
@@ -84,7 +85,7 @@ namespace VimIntegrityClient.Baseline.NewBaselineGroupWizard
             mIntegrityServerContext = Globals.ActiveVumServer;
             // Each raw BaselineInfo from the server loader is wrapped through ConvertToBaselinePO,
             // so edit-mode ticks are set when the row is built.
-            var baselineBindingList = new SortableBindingListAdapter<BaselineInfo, BaselineInfoPO>( mIntegrityServerContext.BaselineLoader.RawBaselineLoader, ConvertToBaselinePO );
+            mBaselineBindingList = new SortableBindingListAdapter<BaselineInfo, BaselineInfoPO>( mIntegrityServerContext.BaselineLoader.RawBaselineLoader, ConvertToBaselinePO );
             mFilter = new BaselineTypeFilter();
 
             var baselineTypeList = new System.Collections.Generic.List<BaselineAttribute.BaselineType>();
@@ -100,7 +101,7 @@ namespace VimIntegrityClient.Baseline.NewBaselineGroupWizard
             mFilter.SetTargetType( availableTargetTypes );
 
             // the filter applies only to the list shown on this page
-            mFilterableBindingList = new FilterableBindingList( baselineBindingList.BindingList, mFilter );
+            mFilterableBindingList = new FilterableBindingList( mBaselineBindingList.BindingList, mFilter );
 
             mPatchBaselinesList.DataSource = mFilterableBindingList;
 
@@ -220,6 +221,12 @@ namespace VimIntegrityClient.Baseline.NewBaselineGroupWizard
 
             // The overlay is not in components, so it is disposed explicitly.
             mOnTopStatusControl.Dispose();
+            // The lists are detached from the baseline loader, which outlives this page.
+            if( mBaselineBindingList != null )
+            {
+               mFilterableBindingList.Dispose();
+               mBaselineBindingList.Dispose();
+            }
          }
          base.Dispose( disposing );
       }
