@@ -424,5 +424,35 @@ namespace Tests
             }
          });
       }
+
+      [Fact]
+      public void ABaselineMadeAfterTheGroupWizardIsCancelledOnItsPatchesPageIsListed()
+      {
+         WithServer(session =>
+         {
+            BaselinesAndGroupsView tab = new BaselinesAndGroupsView();
+            using (Form form = Show(tab))
+            {
+               tab.SetIntegrityServer(Globals.ActiveVumServer);
+
+               // The group wizard is modal: in its loop it is named, taken to its patches page and
+               // cancelled there.
+               InDialog<NewBaselineGroupWizard>(wizard =>
+               {
+                  ((TextBox)wizard.Controls.Find("mGroupNameTxt", true).Single()).Text = "Not made";
+                  Button next = (Button)wizard.Controls.Find("mButtonNext", true).Single();
+                  next.PerformClick();
+                  next.PerformClick();
+                  Assert.Single(wizard.Controls.Find("mPatchBaselinesList", true));
+                  ((Button)wizard.Controls.Find("mButtonCancel", true).Single()).PerformClick();
+               });
+               ClickLink(tab.Controls.Find("mBaselineGroupView", true).Single(), "mCreateLinkLabel");
+
+               int key = Create("Made after the wizard");
+               DataGridView grid = (DataGridView)tab.Controls.Find("mGridViewEx", true).Single();
+               Wait(() => Rows<BaselineInfoPO>(grid).Any(po => po.BaselineInfo.Key == key), "the new baseline's row");
+            }
+         });
+      }
    }
 }
