@@ -121,6 +121,33 @@ namespace Tests
       }
 
       [Fact]
+      public void DynamicBaselineCriteriaPageTakesNewCriteriaWhoseDatesLieAfterTheOldOnes()
+      {
+         WithServer(session =>
+         {
+            BaselineWizardData data = new BaselineWizardData();
+            data.SetBaselineTargetAndType(SoftwareUpdateInfo.TargetType.HOST, BaselineAttribute.BaselineType.Patch);
+            data.SearchSpec.StartTime = new DateTime(2020, 1, 1);
+            data.SearchSpec.EndTime = new DateTime(2020, 1, 31, 23, 59, 59);
+            using (DynamicBaselineCriteriaPage page = new DynamicBaselineCriteriaPage(data))
+            {
+               page.OnActivate();
+
+               // The page is shown again with criteria for a later month.
+               BaselineWizardData later = new BaselineWizardData();
+               later.SetBaselineTargetAndType(SoftwareUpdateInfo.TargetType.HOST, BaselineAttribute.BaselineType.Patch);
+               later.SearchSpec.StartTime = new DateTime(2021, 3, 1);
+               later.SearchSpec.EndTime = new DateTime(2021, 3, 31, 23, 59, 59);
+               data.SearchSpec = later.SearchSpec;
+               page.OnActivate();
+
+               Assert.Equal(new DateTime(2021, 3, 1), data.SearchSpec.StartTime);
+               Assert.Equal(new DateTime(2021, 3, 31, 23, 59, 59), data.SearchSpec.EndTime);
+            }
+         });
+      }
+
+      [Fact]
       public void DynamicBaselineWithAddedAndExcludedPatchesIsListedAsDynamicWithAllItsUpdates()
       {
          WithServer(session =>
