@@ -361,5 +361,35 @@ namespace Tests
             PumpUntil(() => host.Session.ManagementServer.GetEntity("vm-22").ToolsVersion != before, "the tools were not upgraded");
          }
       }
+         [Fact]
+      public void TheRollbackPageShowsTheSnapshotNameOfTheServersSettings()
+      {
+         using (PluginHost host = new PluginHost(null))
+         {
+            host.Session.App.Inventory.ViewStyle = InventoryStyles.HostsAndClustersAndVms;
+            host.Activate(host.MoRef("vm-22", "VirtualMachine"));
+            Integrity.BaselineManager baselines = host.Server.IntegrityContent.BaselineManager;
+            int tools = baselines.GetBaseline().Cast<BaselineInfo>().Single(b => b.Spec.Name == "Guest Tools Upgrade to Match Host").Key;
+            baselines.AssignToEntity(host.Entity<Vmomi.Folder>("group-v3"), new IntArray(new int[] { tools }));
+            host.Server.UpdateManager.Scan(new Vmomi.ManagedEntityArray(new Vmomi.ManagedEntity[] { host.Entity<Vmomi.Folder>("group-v3") }),
+                                           new Integrity.UpdateManager.ScanSpec());
+            PumpUntil(() => host.Server.BaselineLoader.AllBaselines.ContainsKey(tools), "the baseline was not loaded");
+
+            using (RemediationWizardForm wizard = new RemediationWizardForm(host.Entity<Vmomi.VirtualMachine>("vm-22"), null,
+                                                                             new BaselineInfoArray(new BaselineInfo[] { host.Server.BaselineLoader.AllBaselines[tools] })))
+            {
+               wizard.Show();
+               Button next = NextButton(wizard);
+               for (int i = 0; i < 6 && wizard.Controls.Find("mTextName", true).Length == 0; i++)
+               {
+                  PumpUntil(() => next.Enabled, "Next stays disabled");
+                  next.PerformClick();
+               }
+
+               // The server's settings name the snapshot taken before remediation.
+               Assert.Equal("Before remediation", wizard.Controls.Find("mTextName", true).Single().Text);
+            }
+         }
+      }
    }
 }
