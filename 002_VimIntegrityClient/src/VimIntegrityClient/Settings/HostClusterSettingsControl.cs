@@ -147,10 +147,12 @@ namespace VimIntegrityClient.Settings {
 
       private void SaveHostSettings(ConfigSpec spec) {
 
-         // Requires an item to be selected. The display string is mapped back to its enum key
-         // through the same descriptions used to fill the list.
-         HostRemediationScheduleOption.PreRemediationPowerAction enumPowerAction = mIntegrityServerContext.EnumDescriptions.PreRemediationPowerAction.GetEnumKey(mPreRemediationPowerActionComboBox.SelectedItem.ToString());
-         spec.HostRemediationScheduleOption.PreRemediationPowerAction_ = Common.Utils.EnumUtils.ConvertEnumToString(enumPowerAction);
+         // With no item selected the spec keeps its current action. Otherwise the display string
+         // is mapped back to its enum key through the same descriptions used to fill the list.
+         if (mPreRemediationPowerActionComboBox.SelectedItem != null) {
+            HostRemediationScheduleOption.PreRemediationPowerAction enumPowerAction = mIntegrityServerContext.EnumDescriptions.PreRemediationPowerAction.GetEnumKey(mPreRemediationPowerActionComboBox.SelectedItem.ToString());
+            spec.HostRemediationScheduleOption.PreRemediationPowerAction_ = Common.Utils.EnumUtils.ConvertEnumToString(enumPowerAction);
+         }
 
          if (this.mRetryMmodeCheckbox.Checked) {
             spec.HostRemediationScheduleOption.FailureAction_ = Common.Utils.EnumUtils.ConvertEnumToString<HostRemediationScheduleOption.FailureAction>(HostRemediationScheduleOption.FailureAction.Retry);
