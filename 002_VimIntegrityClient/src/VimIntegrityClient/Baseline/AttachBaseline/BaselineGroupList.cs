@@ -209,7 +209,7 @@ namespace VimIntegrityClient.Baseline.AttachBaseline {
          }
       }
 
-      private void OnBaselineGroupLoaderDataUpdated(object sended, EventArgs args)
+      private void OnBaselineGroupLoaderDataUpdated(object sender, EventArgs args)
       {
          RebuildBaselineGroups();
       }

@@ -514,13 +514,13 @@ namespace VimIntegrityClient.Baseline.Controls
 
          // Every known details text of every update in a baseline is inserted at that baseline's
          // placeholder row, so one baseline can receive several detail entries.
-         foreach(KeyValuePair<int, IntArray> baselineIdo in mBaselineIdToUpgradeMap)
+         foreach(KeyValuePair<int, IntArray> baselineUpgrades in mBaselineIdToUpgradeMap)
          {
-            foreach(int upgradeId in baselineIdo.Value)
+            foreach(int upgradeId in baselineUpgrades.Value)
             {
                if(mUpgradeDetailsMap.ContainsKey(upgradeId))
                {
-                  InsertUpgradeComplianceDetails(mUpgradeDetailsMap[upgradeId], baselineIdo.Key);
+                  InsertUpgradeComplianceDetails(mUpgradeDetailsMap[upgradeId], baselineUpgrades.Key);
                }
             }
          }

@@ -424,7 +424,7 @@ namespace VimIntegrityClient.EntityComplianceStatus.Data
       /// </returns>
       protected virtual BaselineComplianceStatus.Status GetAllItemStatus(System.Collections.IList list)
       {
-         bool hasNotcompliant = false;
+         bool hasNotCompliant = false;
          bool hasNotCompatible = false;
          bool hasUnknownStatus = false;
 
@@ -442,7 +442,7 @@ namespace VimIntegrityClient.EntityComplianceStatus.Data
             switch (po.Status)
             {
                case BaselineComplianceStatus.Status.NotCompliant:
-                  hasNotcompliant = true;
+                  hasNotCompliant = true;
                   continue;
 
                case BaselineComplianceStatus.Status.Incompatible:
@@ -456,7 +456,7 @@ namespace VimIntegrityClient.EntityComplianceStatus.Data
          }
 
          BaselineComplianceStatus.Status allItemStatus;
-         if (hasNotcompliant)
+         if (hasNotCompliant)
          {
             allItemStatus = BaselineComplianceStatus.Status.NotCompliant;
          }

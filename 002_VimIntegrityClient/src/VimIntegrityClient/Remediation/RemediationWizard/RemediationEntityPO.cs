@@ -112,8 +112,7 @@ namespace VimIntegrityClient.Remediation.RemediationWizard
 
             LinkInfo[] links = new LinkInfo[] { eulaLink, statusLink };
 
-            ImageWithLinks imageWithLnks = new ImageWithLinks(links, null);
-            return imageWithLnks;
+            return new ImageWithLinks(links, null);
          }
       }
 

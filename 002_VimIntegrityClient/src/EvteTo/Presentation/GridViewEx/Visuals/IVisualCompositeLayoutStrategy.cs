@@ -6,23 +6,23 @@ namespace EvteTo.Presentation.GridViewEx.Visuals {
 		/// <summary>
 		/// Checks whether the strategy is capable of layout the specified visual
 		/// </summary>
-		/// <param name="compiste">
+		/// <param name="composite">
 		/// The visual which should be layout
 		/// </param>
 		/// <returns>
 		/// True if the visual can be layout otherwise false
 		/// </returns>
-		bool CanLayout(VisualComposite compiste);
+		bool CanLayout(VisualComposite composite);
 
 		/// <summary>
 		/// Starts the layout process on the specified visual
 		/// </summary>
-		/// <param name="compisite">
+		/// <param name="composite">
 		/// The visual that should be layout
 		/// </param>
 		/// <param name="context">
 		/// The context containing any additional data needed by the visual
 		/// </param>
-		void Layout(VisualComposite compisite, PaintContext context);
+		void Layout(VisualComposite composite, PaintContext context);
 	}
 }
