@@ -12,14 +12,14 @@ namespace EvteTo.Presentation.GridViewEx.Painters
       private static readonly Pen BrightBorderPen = new Pen(Color.White);
       private static readonly Pen DarkBorderPen = new Pen(Color.Black);
 
-      private static readonly Size PreferedSize = new Size(18, 10);
+      private static readonly Size PreferredSize = new Size(18, 10);
 
 
       public Rectangle Paint(Graphics graphics, Rectangle availableArea, SortOrder state)
       {
          // Areas 18 pixels wide or less get no arrow and come back unchanged; SortOrder.None
          // leaves the area unchanged too.
-         if (availableArea.Width > 18)
+         if (availableArea.Width > PreferredSize.Width)
          {
             if (state == SortOrder.Ascending)
             {
@@ -30,7 +30,7 @@ namespace EvteTo.Presentation.GridViewEx.Painters
                graphics.DrawLine(BrightBorderPen, point.X, point.Y - 3, point.X + 5, point.Y + 2);
                graphics.DrawLine(DarkBorderPen, point.X - 4, point.Y + 1, point.X - 1, point.Y - 2);
 
-               availableArea.Width -= 18;
+               availableArea.Width -= PreferredSize.Width;
             }
             else if (state == SortOrder.Descending)
             {	
@@ -39,7 +39,7 @@ namespace EvteTo.Presentation.GridViewEx.Painters
                graphics.DrawLine(BrightBorderPen, point.X, point.Y + 3, point.X + 5, point.Y - 2);
                graphics.DrawLine(DarkBorderPen, point.X - 4, point.Y - 1, point.X - 1, point.Y + 2);
 
-               availableArea.Width -= 18;
+               availableArea.Width -= PreferredSize.Width;
             }
          }
 
