@@ -162,7 +162,7 @@ namespace VimIntegrityClient.Common
                 return;
             }
 
-            mServiceInstanceContent = (ServiceInstanceContent)((Invocation)mi).ReturnValue;
+            mServiceInstanceContent = (ServiceInstanceContent)mi.ReturnValue;
             mVcService.UpdatesManager.PropertyCollector = mServiceInstanceContent.PropertyCollector;
             // Create the eventCollector load to query event list.
             mEventCollectorLoader = new EventCollectorLoader(this);

@@ -563,7 +563,7 @@ namespace VimIntegrityClient.EntityComplianceStatus
         /// </summary>
         protected virtual bool IsValidManagedEntity(ManagedEntity me)
         {
-            var node = Globals.ActiveVcServer.VcService.Inventory.GetNode((VirtualInfrastructure.ManagedObject)me);
+            var node = Globals.ActiveVcServer.VcService.Inventory.GetNode(me);
 
             return (node != null);
         }

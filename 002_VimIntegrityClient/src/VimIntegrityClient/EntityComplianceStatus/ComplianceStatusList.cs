@@ -200,7 +200,7 @@ namespace VimIntegrityClient.EntityComplianceStatus {
                foreach (var baselineGroupInfo in baselineGroupInfos) {
                   // Each child's Tag carries the group info that
                   // OnDetachBaselineGroupsMenuItemClick reads back.
-                  var childItem = new MenuCommand(baselineGroupInfo.Name, (Image)null);
+                  var childItem = new MenuCommand(baselineGroupInfo.Name, null);
                   childItem.Executed += OnDetachBaselineGroupsMenuItemClick;
                   childItem.Tag = baselineGroupInfo;
                   mDetachBaselineGroupCommand.ChildItems.Add(childItem);

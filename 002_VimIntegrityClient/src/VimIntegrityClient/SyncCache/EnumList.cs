@@ -77,7 +77,7 @@ namespace VimIntegrityClient.SyncCache
          // only run for a stored null label.
          if ( mList[ key ] != null )
          {
-            return ( string ) mList[ key ];
+            return mList[ key ];
          }
          else
          {

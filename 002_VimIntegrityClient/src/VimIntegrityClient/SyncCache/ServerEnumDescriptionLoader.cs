@@ -162,7 +162,7 @@ namespace VimIntegrityClient.SyncCache
 
       private void OnIntegrityDescriptionReturn( PropertyInvocation property )
       {
-         IntegrityDescription description = ( IntegrityDescription ) ( ( Invocation ) property ).ReturnValue;
+         IntegrityDescription description = ( IntegrityDescription ) property.ReturnValue;
 
          // Each list matches server keys to enum names at construction, so labels are fixed for
          // the life of this loader.

@@ -186,25 +186,25 @@ namespace VimIntegrityClient.TopLevelViews
                   new EventHandler<NewBaselineGroupEventArgs>(OnGettingStartedViewNewBaselineGroupCreated);
             }
             break;
-         case (int)BASELINES_AND_GROUPS_TAB_VIEW_ID:
+         case BASELINES_AND_GROUPS_TAB_VIEW_ID:
             if (mBaselinesAndGroupsView == null)
             {
                mBaselinesAndGroupsView = (BaselinesAndGroupsView)view;
             }
             break;
-         case (int)CONFIGURATION_TAB_VIEW_ID:
+         case CONFIGURATION_TAB_VIEW_ID:
             if (mConfigurationView == null)
             {
                mConfigurationView = (ConfigurationView)view;
             }
             break;
-         case (int)EVENTS_TAB_VIEW_ID:
+         case EVENTS_TAB_VIEW_ID:
             if (mEventView == null)
             {
                mEventView = (EventView)view;
             }
             break;
-         case (int)NOTIFICATIONS_TAB_VIEW_ID:
+         case NOTIFICATIONS_TAB_VIEW_ID:
             if (mNotificationView == null)
             {
                mNotificationView = (NotificationView)view;
@@ -213,20 +213,20 @@ namespace VimIntegrityClient.TopLevelViews
             // not only the first time.
             mNotificationView.UpdateDataBeforeShow();
             break;
-         case (int)PATCH_REPOSITORY_VIEW_ID:
+         case PATCH_REPOSITORY_VIEW_ID:
             if (mPatchRepositoryView == null)
             {
                mPatchRepositoryView = (PatchRepositoryView)view;
             }
             mPatchRepositoryView.UpdateDataBeforeShow();
             break;
-         case (int)RELEASES_REPOSITORY_VIEW_ID:
+         case RELEASES_REPOSITORY_VIEW_ID:
             if (mUpgradeReleasesView == null)
             {
                mUpgradeReleasesView = (UpgradeReleaseView)view;
             }
             break;
-         case (int)VAUPGRADES_TAB_VIEW_ID:
+         case VAUPGRADES_TAB_VIEW_ID:
             if( mVaUpgradesView == null )
             {
               mVaUpgradesView = (VAUpgradesView)view;

@@ -171,7 +171,7 @@ namespace VimIntegrityClient.Baseline.BaselineGroups
             {
                foreach (BaselineGroupPO groupPO in mSelectedGroups)
                {
-                  isIncluded = ((VirtualInfrastructure.ArrayObject)groupPO.Baselines).Contains(baselinePO.BaselineInfo.Key);
+                  isIncluded = groupPO.Baselines.Contains(baselinePO.BaselineInfo.Key);
                   if (isIncluded)
                   {
                      break;

@@ -64,7 +64,7 @@ namespace VimIntegrityClient.Baseline.Controls
 		{
 			// A missing or non-IntArray return value becomes an empty array, so PatchesReturned
 			// subscribers never receive null IDs.
-			VirtualInfrastructure.IntArray results = ((VirtualInfrastructure.Invocation)method).ReturnValue as VirtualInfrastructure.IntArray;
+			VirtualInfrastructure.IntArray results = method.ReturnValue as VirtualInfrastructure.IntArray;
 			if (results == null)
 			{
 				results = new VirtualInfrastructure.IntArray();

@@ -530,10 +530,10 @@ namespace VimIntegrityClient.Baseline.Controls
       {
          // On a failed query no details provider is created and the detail placeholders stay
          // empty.
-         if (((Invocation)mi).Error != null)
+         if (mi.Error != null)
             return;
 
-         MapUpdatesToBaselines(((Invocation)mi).ReturnValue as Integrity.BaselineManager.UpdateGroupArray);
+         MapUpdatesToBaselines(mi.ReturnValue as Integrity.BaselineManager.UpdateGroupArray);
 
          // The provider is created only after the update-to-baseline map is filled, because its
          // DataUpdated handler reads that map.

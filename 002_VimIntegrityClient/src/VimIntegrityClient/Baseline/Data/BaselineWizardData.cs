@@ -660,7 +660,7 @@ namespace VimIntegrityClient.Baseline.Data
             if (!Object.ReferenceEquals(mMethodInvocation, method))
                 return;
 
-            IntArray newIds = ((Invocation)method).ReturnValue as IntArray;
+            IntArray newIds = method.ReturnValue as IntArray;
             // A null return, or a value that is not an IntArray, yields an empty list rather than
             // null.
             mPatchIds = newIds ?? new IntArray();

@@ -192,13 +192,13 @@ namespace VimIntegrityClient.Baseline.NewBaseLineWizard
          string raferenceString;
          // An empty severity list means no restriction, so it shows the "any" text. Unlike product
          // and vendor, this list is not checked for null first.
-         if (((ArrayObject)mWizardData.SearchSpec.Severity).Count == 0)
+         if (mWizardData.SearchSpec.Severity.Count == 0)
          {
             raferenceString = StringResources.SearchControl_DefaultAny;
          }
          else
          {
-            StringArray severityStringArray = new StringArray(((ArrayObject)mWizardData.SearchSpec.Severity).Count);
+            StringArray severityStringArray = new StringArray(mWizardData.SearchSpec.Severity.Count);
             foreach (string strSeverity in ((ArrayObject)mWizardData.SearchSpec.Severity))
             {
                // Each stored severity string is turned back into its enum and then into the
@@ -216,13 +216,13 @@ namespace VimIntegrityClient.Baseline.NewBaseLineWizard
       private void AddSearchSpecCategoryItem()
       {
          string raferenceString;
-         if (((ArrayObject)mWizardData.SearchSpec.HostUpdateCategory).Count == 0)
+         if (mWizardData.SearchSpec.HostUpdateCategory.Count == 0)
          {
             raferenceString = StringResources.SearchControl_DefaultAny;
          }
          else
          {
-            StringArray categoryStringArray = new StringArray(((ArrayObject)mWizardData.SearchSpec.HostUpdateCategory).Count);
+            StringArray categoryStringArray = new StringArray(mWizardData.SearchSpec.HostUpdateCategory.Count);
             foreach (string strCategory in ((ArrayObject)mWizardData.SearchSpec.HostUpdateCategory))
             {
 
@@ -240,20 +240,20 @@ namespace VimIntegrityClient.Baseline.NewBaseLineWizard
          string raferenceString;
          // Only the count is taken from SearchSpec.Product. The labels are built from ProductKeys,
          // so both lists need to describe the same selection.
-         if (mWizardData.SearchSpec.Product == null || ((ArrayObject)mWizardData.SearchSpec.Product).Count == 0)
+         if (mWizardData.SearchSpec.Product == null || mWizardData.SearchSpec.Product.Count == 0)
          {
             raferenceString = StringResources.SearchControl_DefaultAny;
          }
          else
          {
-            StringArray productStringArray = new StringArray(((ArrayObject)mWizardData.SearchSpec.Product).Count);
+            StringArray productStringArray = new StringArray(mWizardData.SearchSpec.Product.Count);
             foreach (string productKey in ((ArrayObject)mWizardData.ProductKeys))
             {
                // Different keys can map to the same product label. The Contains check lists each
                // label once, for example keys for two versions of one product show as a single
                // name.
                UpdateManagerDescriptions.UpdateManagerProductDescription productDescription = Globals.ActiveVumServer.UpdateProductsLoader.KeyToProductMap[productKey];
-               if (!((ArrayObject)productStringArray).Contains(productDescription.Label))
+               if (!productStringArray.Contains(productDescription.Label))
                {
                   productStringArray.Append(productDescription.Label);
                }
@@ -266,7 +266,7 @@ namespace VimIntegrityClient.Baseline.NewBaseLineWizard
       private void AddSearchSpecVendorItem()
       {
          string raferenceString;
-         if (mWizardData.SearchSpec.Vendor == null || ((ArrayObject)mWizardData.SearchSpec.Vendor).Count == 0)
+         if (mWizardData.SearchSpec.Vendor == null || mWizardData.SearchSpec.Vendor.Count == 0)
          {
             raferenceString = StringResources.SearchControl_DefaultAny;
          }

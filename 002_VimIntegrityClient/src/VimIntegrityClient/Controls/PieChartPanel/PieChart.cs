@@ -486,8 +486,8 @@ namespace VimIntegrityClient.Controls.PieChartPanel {
 
 			// The gradient is fully opaque inside an ellipse shrunk by twice the offset and fades
 			// out toward the edge. For example, width 100 with offset 5 gives a scale of 0.9.
-			float xscale = 1.0f - ((float)Math.Abs(offset.X) * 2.0f) / (float)bounds.Width;
-			float yscale = 1.0f - ((float)Math.Abs(offset.Y) * 2.0f) / (float)bounds.Height;
+			float xscale = 1.0f - (Math.Abs(offset.X) * 2.0f) / bounds.Width;
+			float yscale = 1.0f - (Math.Abs(offset.Y) * 2.0f) / bounds.Height;
 			PathGradientBrush brush = new PathGradientBrush(path);
 			brush.WrapMode = WrapMode.Clamp;
 			brush.CenterPoint = PointF.Empty;

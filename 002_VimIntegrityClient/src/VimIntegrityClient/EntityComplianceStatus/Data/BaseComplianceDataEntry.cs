@@ -51,11 +51,10 @@ namespace VimIntegrityClient.EntityComplianceStatus.Data
 
       public BaseComplianceDataEntry(Integrity.BaselineGroupManager.BaselineGroupInfo group,
                                  Integrity.BaselineInfo baseline) {
-         // Either argument may be null, and then its id and name are left unset. The group's name
-         // is read through a cast to BaselineGroupSpec.
+         // Either argument may be null, and then its id and name are left unset.
          if (group != null) {
             mBaselineGroupId = group.Key;
-            mBaselineGroupName = ((Integrity.BaselineGroupManager.BaselineGroupSpec)group).Name;
+            mBaselineGroupName = group.Name;
          }
 
          if (baseline != null) {

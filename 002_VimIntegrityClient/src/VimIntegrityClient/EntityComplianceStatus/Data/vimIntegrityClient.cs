@@ -98,7 +98,7 @@ namespace VimIntegrityClient.EntityComplianceStatus {
          get {
             // A new instance with no image is built on every read, so callers cannot rely on
             // getting the same object twice.
-            return new TextWithImage(mEntityType, (Image)null);
+            return new TextWithImage(mEntityType, null);
          }
       }
 

@@ -97,13 +97,13 @@ namespace VimIntegrityClient.Patches.SchedulePatchDownloadWizard
          this.mPages.Preallocate( 3/*No. of wizard pages*/ );
 
          //Task name and details
-         this.mPages.AddPage( (VpxClientCommon.WizardFramework.TocWzPage)this.mTaskSchedulePage );
+         this.mPages.AddPage( this.mTaskSchedulePage );
 
          //Notification details
-         this.mPages.AddPage( (VpxClientCommon.WizardFramework.TocWzPage)this.mNotifyPage );
+         this.mPages.AddPage( this.mNotifyPage );
 
          //Show a page with summary
-         this.mPages.AddPage( (VpxClientCommon.WizardFramework.TocWzPage) this.mSummaryPage );
+         this.mPages.AddPage( this.mSummaryPage );
 
          this.mPages.Initialize();
 

@@ -96,7 +96,7 @@ namespace VimIntegrityClient.Remediation.Staging
          stageSpec.BaselineId = mIntArray;
          stageSpec.ExcludedUpdateId = mWizardData.ExcludedPatches;
          stageSpec.Option = new VcIntegrityStageOption();
-         ((VcIntegrityOption)stageSpec.Option).TargetVm = false;
+         stageSpec.Option.TargetVm = false;
 
          ManagedEntity[] entities = { mWizardData.SelectedEntity };
          // For a non-container entity an empty array is sent, so only the entity itself is staged.

@@ -33,7 +33,7 @@ namespace VimIntegrityClient.Scan.ScheduleScanWizard
          mWizardData = wizardData;
          // Seeded from the wizard form, but OnActivate overwrites it each time the page is shown.
          mShowVirtualTreeStyle = myBoss.ShowVmBaselines;
-         mParent = (ScheduleScanWizardForm)myBoss;
+         mParent = myBoss;
          mTitle = VimIntegrityClient.Resources.StringResources.WzScheduleInventoryTreePage_InventoryTreePage_PageTitle;
          mSubtitle = VimIntegrityClient.Resources.StringResources.WzScheduleInventoryTreePage_InventoryTreePage_PageSubTitle;
          mTocEntry = VimIntegrityClient.Resources.StringResources.WzScheduleInventoryTreePage_InventoryTreePage_TocEntry;

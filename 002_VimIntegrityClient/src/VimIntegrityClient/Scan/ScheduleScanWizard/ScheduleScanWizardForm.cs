@@ -62,7 +62,7 @@ namespace VimIntegrityClient.Scan.ScheduleScanWizard
          this.mPages.Preallocate( 5/*No. of wizard pages*/ );
 
          //Select whether Host or VM updates need to be scanned
-         this.mPages.AddPage( (VpxClientCommon.WizardFramework.TocWzPage) this.mHostVmPage );
+         this.mPages.AddPage( this.mHostVmPage );
 
          //Select the inventory objects to be scanned
          //if the wizard is in edit mode, then we do not allow the user to change the inventory objects
@@ -72,13 +72,13 @@ namespace VimIntegrityClient.Scan.ScheduleScanWizard
             // task must keep the entity it was scheduled on.
             this.mInventoryTreePage.Enabled = false;
          }
-         this.mPages.AddPage( (VpxClientCommon.WizardFramework.TocWzPage)this.mInventoryTreePage );
+         this.mPages.AddPage( this.mInventoryTreePage );
 
          //Select the scan options
-         this.mPages.AddPage( (VpxClientCommon.WizardFramework.TocWzPage)this.mScanOptionPage );
+         this.mPages.AddPage( this.mScanOptionPage );
 
          //Show a page with summary
-         this.mPages.AddPage( (VpxClientCommon.WizardFramework.TocWzPage) this.mSummaryPage );
+         this.mPages.AddPage( this.mSummaryPage );
 
          // Initialize and RepopulateToc run after every page is added, so the table of contents
          // shows the final page list.
@@ -122,7 +122,7 @@ namespace VimIntegrityClient.Scan.ScheduleScanWizard
       {
          // The first comparison casts both sides to object so it compares references, which is how
          // the page variables are matched in every branch.
-         if( (object) this.mPages.CurrentPage == (object) this.mHostVmPage )
+         if( this.mPages.CurrentPage == this.mHostVmPage )
          {
             VUMUtils.OpenHelp( "VUM_0101", this );
          }
@@ -218,7 +218,7 @@ namespace VimIntegrityClient.Scan.ScheduleScanWizard
          UpdateManager.ScanSpec scanSpec = ( UpdateManager.ScanSpec ) method.Argument[1].Value;
          this.mWizardData.ScanTypes = scanSpec.ScanTypes;
          // Reading .Value throws if TargetVm is null.
-         this.mShowVmBaselines      = ((VcIntegrityOption) scanSpec.Option).TargetVm.Value;
+         this.mShowVmBaselines      = scanSpec.Option.TargetVm.Value;
 
          EvteToManagedObjectArray infraObject = ( EvteToManagedObjectArray ) method.Argument[0].Value;
          VmomiSupport.Service service = Globals.ActiveVcServer.VcService;
