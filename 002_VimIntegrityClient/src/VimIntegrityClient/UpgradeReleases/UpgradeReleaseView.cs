@@ -162,7 +162,7 @@ namespace VimIntegrityClient.UpgradeReleases
       /// Loads the software packages for the selected release.
       /// </summary>
       /// <param name="releaseKey">The key of the release.</param>
-      private void LoadSoftwarePackagedForRelease(string releaseKey)
+      private void LoadSoftwarePackagesForRelease(string releaseKey)
       {
          // Clearing first means a release with no packages leaves the grid empty rather than
          // showing the previous release's rows.
@@ -236,7 +236,7 @@ namespace VimIntegrityClient.UpgradeReleases
          {
             //find and show all the software packages which belong to
             //the selected release
-            LoadSoftwarePackagedForRelease(
+            LoadSoftwarePackagesForRelease(
                mUpgradeReleaseList.SelectedRelease.ReleaseKey);
          }
          else

@@ -22,8 +22,8 @@ namespace VimIntegrityClient.Controls.AbstractToolbar
 
    public class ToolbarButton : ToolbarObject
    {
-      public delegate void ClickedEventHanlder(ToolbarButton sender);
-      public event ClickedEventHanlder Clicked;
+      public delegate void ClickedEventHandler(ToolbarButton sender);
+      public event ClickedEventHandler Clicked;
 
       public void FireClicked()
       {

@@ -83,7 +83,7 @@ namespace VimIntegrityClient.EntityComplianceStatus.Data {
 			mCompliance = ImageUtils.GetUpdateComplianceIcon(status, BaselineAttribute.BaselineType.Upgrade);
 			
 			// Statuses outside this list, or any added later, leave the change-log cell empty.
-			if (ShoudShowChangeLogDetails(status)) {
+			if (ShouldShowChangeLogDetails(status)) {
 				mChangeLog = VimIntegrityClient.Resources.StringResources.ChangeLogDetails_LinkText;
 			} else {
 				mChangeLog = string.Empty;
@@ -138,7 +138,7 @@ namespace VimIntegrityClient.EntityComplianceStatus.Data {
 			mEulaImageWithLinks = new ImageWithLinks(linkInfoArray, null);
 		}
 
-		private static bool ShoudShowChangeLogDetails(ComplianceStatusManager.UpdateStatus status) {
+		private static bool ShouldShowChangeLogDetails(ComplianceStatusManager.UpdateStatus status) {
 			bool shouldShow = false;
 			switch (status) {
 				case ComplianceStatusManager.UpdateStatus.Unknown:

@@ -117,9 +117,9 @@ namespace VimIntegrityClient.Remediation.RemediationWizard
          DateTime dateTime = Globals.ActiveVcServer.GetCurrentTime();
 
          // Round the time to 5 mins (Top 5 mins 30 => 435, rather then 428)
-         DateTime rounddateTime = dateTime.Subtract(new TimeSpan(0,
+         DateTime roundedDateTime = dateTime.Subtract(new TimeSpan(0,
                 (dateTime.Minute % NUM_MINUTES_TO_ROUND), dateTime.Second));
-         dateTime = rounddateTime.AddMinutes(NUM_MINUTES_TO_ROUND);
+         dateTime = roundedDateTime.AddMinutes(NUM_MINUTES_TO_ROUND);
 
          // Value is assigned before MinDate is raised. The designer's 1970 MinDate lets any
          // current time be set without the picker rejecting it.
