@@ -1178,8 +1178,7 @@ namespace StandInServers.Management
 
       private Exception NotFound(string moType, string moId)
       {
-         Vmomi.Fault.ManagedObjectNotFound f = new Vmomi.Fault.ManagedObjectNotFound("The management server has no object " + moType + " " + moId + ".");
-         return f;
+         return new Vmomi.Fault.ManagedObjectNotFound("The management server has no object " + moType + " " + moId + ".");
       }
 
       private static Exception NoProperty(string type, string property)

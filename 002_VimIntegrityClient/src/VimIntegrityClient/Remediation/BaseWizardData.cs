@@ -244,8 +244,7 @@ namespace VimIntegrityClient.Remediation {
 
       public int TotalPatchCount {
          get {
-            int patchCount = ExcludedPatches.Count + IncludedPatches.Count;
-            return patchCount;
+            return ExcludedPatches.Count + IncludedPatches.Count;
          }
       }
 

@@ -106,8 +106,7 @@ namespace VimIntegrityClient.Baseline.Controls
       {
          get
          {
-            IntArray selectedPatchKeys = ConstructSelectedPatchKeys();
-            return selectedPatchKeys;
+            return ConstructSelectedPatchKeys();
          }
       }
 

@@ -28,8 +28,7 @@ namespace VimIntegrityClient.Baseline.Controls
             // Inserting the control at the same line in the grid.
             this.mTableLayoutPanel.Controls.Add(complianceControl, 0, lIndex);
             this.mTableLayoutPanel.SetColumnSpan(complianceControl, 2);
-            int row = this.mTableLayoutPanel.GetPositionFromControl(complianceControl).Row;
-            return row;
+            return this.mTableLayoutPanel.GetPositionFromControl(complianceControl).Row;
         }
 
         /// <summary>

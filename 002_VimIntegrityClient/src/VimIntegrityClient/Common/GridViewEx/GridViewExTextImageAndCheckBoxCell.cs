@@ -64,8 +64,7 @@ namespace VimIntegrityClient.Common.GridViewEx
          // Only rows whose bound item is a TextWithImageAndCheckBoxPO get a checkbox; any other
          // item gives null here.
          DataGridViewRow row = this.GridViewEx.Rows[rowIndex];
-         TextWithImageAndCheckBoxPO textWithImage = row.DataBoundItem as TextWithImageAndCheckBoxPO;
-         return textWithImage;
+         return row.DataBoundItem as TextWithImageAndCheckBoxPO;
       }
 
       private CheckBoxState GetWinFormCheckBoxState(TextWithImageAndCheckBoxPO po)
@@ -101,8 +100,7 @@ namespace VimIntegrityClient.Common.GridViewEx
          // Centers the box vertically; a 20 pixel tall cell and a 13 pixel glyph give an offset of
          // 3 with integer division.
          int boxY = cellBounds.Y + (cellBounds.Height - checkSize.Height) / 2;
-         Rectangle checkBoxRectangle = new Rectangle(boxX, boxY, checkSize.Width, checkSize.Height);
-         return checkBoxRectangle;
+         return new Rectangle(boxX, boxY, checkSize.Width, checkSize.Height);
       }
 
       #endregion Helper Methods

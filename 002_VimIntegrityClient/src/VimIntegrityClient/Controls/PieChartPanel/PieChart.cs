@@ -728,8 +728,7 @@ namespace VimIntegrityClient.Controls.PieChartPanel {
 			// location clamping then pins the legend at y.
 			Rectangle layoutRect = new Rectangle(x, y, width, contentBounds.Bottom - y);
 			Size size = new Size(width, height);
-			Rectangle retVal = AlignBounds(layoutRect, size, mLegendAlignment, false, true);
-			return retVal;
+			return AlignBounds(layoutRect, size, mLegendAlignment, false, true);
 		}
 		#endregion
 

@@ -138,8 +138,7 @@ namespace VimIntegrityClient.Patches.Data
             }
 
             LinkInfo[] links = new LinkInfo[] { content };
-            ImageWithLinks imageWithLinks = new ImageWithLinks(links, null);
-            return imageWithLinks;
+            return new ImageWithLinks(links, null);
          }
       }
 
@@ -149,8 +148,7 @@ namespace VimIntegrityClient.Patches.Data
          {
             LinkInfo content = new LinkInfo(StringResources.LeafComplianceView_DetailsLink, true, LinkDecoration.None);
             LinkInfo[] links = new LinkInfo[] {content};
-            ImageWithLinks imageWithLinks = new ImageWithLinks(links,null);
-            return imageWithLinks;
+            return new ImageWithLinks(links,null);
          }
       }
 

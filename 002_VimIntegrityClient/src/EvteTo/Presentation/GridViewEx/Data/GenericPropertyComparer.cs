@@ -41,8 +41,7 @@ namespace EvteTo.Presentation.GridViewEx.Data
          object xValue = mProperty.GetValue(x);
          object yValue = mProperty.GetValue(y);
 
-         int compareResult = PerformCompare(xValue, yValue);
-         return compareResult;
+         return PerformCompare(xValue, yValue);
       }
 
       /// <summary>
@@ -121,8 +120,7 @@ namespace EvteTo.Presentation.GridViewEx.Data
       {
          // Immediately calls CompareAscending with the 
          // passed parameters and flips the sign of the result.
-         int result = CompareAscending(xValue, yValue) * -1;
-         return result;
+         return CompareAscending(xValue, yValue) * -1;
       }
 
       #region Non-public members

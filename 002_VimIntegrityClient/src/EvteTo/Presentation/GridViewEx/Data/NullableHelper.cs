@@ -12,8 +12,7 @@ namespace EvteTo.Presentation.GridViewEx.Data
       {
          bool isGeneric = theType.IsGenericType;
          bool isNullable = isGeneric && theType.GetGenericTypeDefinition().Equals(typeof(Nullable<>));
-         bool result = isGeneric && isNullable;
-         return result;
+         return isGeneric && isNullable;
       }
    }
 }
