@@ -124,7 +124,7 @@ namespace Tests
                   entity.GetType().GetProperty("Selected").SetValue(entity, true, null);
                Field<Button>(form, typeof(DetachBaselineOrGroupForm), "mDetachBtn").PerformClick();
             }
-            BaselineManager.AssignedEntityGroup assigned = (BaselineManager.AssignedEntityGroup)Globals.ActiveVumServer.BaselineManager.QueryAssignedEntity(new IntArray(new int[] { critical.Key }))[0];
+            BaselineManager.AssignedEntityGroup assigned = Globals.ActiveVumServer.BaselineManager.QueryAssignedEntity(new IntArray(new int[] { critical.Key }))[0];
             Assert.Equal(0, assigned.Entity == null ? 0 : assigned.Entity.Count);
          });
       }
