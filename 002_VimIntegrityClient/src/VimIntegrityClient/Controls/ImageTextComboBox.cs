@@ -77,10 +77,10 @@ namespace VimIntegrityClient.Controls
          Rectangle imageRect = Rectangle.Empty;
          // The padding is used both before and after the image; with no image it is 0 and the text
          // starts at the left edge of the bounds.
-         int keftRight = (item.Image == null ? 0 : HORIZONTAL_IMAGE_PADDING);
+         int leftRightPadding = (item.Image == null ? 0 : HORIZONTAL_IMAGE_PADDING);
          if (item.Image != null)
          {
-            int x = bounds.X + keftRight;
+            int x = bounds.X + leftRightPadding;
             // Centres the image vertically, e.g. bounds height 18 and image height 16 gives an
             // offset of 1.
             int y = bounds.Y + (bounds.Height - item.ImageSize.Height) / 2;
@@ -88,9 +88,9 @@ namespace VimIntegrityClient.Controls
          }
          // With no image imageRect is empty, so Right is 0, not bounds.X; the text rectangle then
          // starts at the padding offset from 0.
-         Rectangle textRect = new Rectangle(imageRect.Right + keftRight,
+         Rectangle textRect = new Rectangle(imageRect.Right + leftRightPadding,
                               bounds.Y,
-                              bounds.Width - imageRect.Right - keftRight,
+                              bounds.Width - imageRect.Right - leftRightPadding,
                               bounds.Height);
          bool isEnabled = Enabled;
          if (isEnabled)

@@ -40,12 +40,12 @@ namespace VimIntegrityClient.FileUpload
       /// </summary>
       /// <param name="message">Custom exception message.</param>
       /// <param name="codeType">Exception status code.</param>
-      /// <param name="responseStaus">Http response status code.</param>
-      public UploaderException(string message, StatusCodeType codeType, StatusCodeType responseStaus)
+      /// <param name="responseStatus">Http response status code.</param>
+      public UploaderException(string message, StatusCodeType codeType, StatusCodeType responseStatus)
          : base(message)
       {
          mStatusCode = codeType;
-         mResponseStatusCode = responseStaus;
+         mResponseStatusCode = responseStatus;
       }
 
 
@@ -53,11 +53,11 @@ namespace VimIntegrityClient.FileUpload
       /// Unlike the other constructor, both codes may be null here, so callers must check HasValue
       /// on StatusCode and ResponseStatusCode.
       /// </summary>
-      public UploaderException(string message, Exception inner, StatusCodeType? codeType, StatusCodeType? responseStaus)
+      public UploaderException(string message, Exception inner, StatusCodeType? codeType, StatusCodeType? responseStatus)
          : base(message, inner)
       {
          mStatusCode = codeType;
-         mResponseStatusCode = responseStaus;
+         mResponseStatusCode = responseStatus;
       }
 
       /// <summary>

@@ -23,7 +23,7 @@ namespace VimIntegrityClient.ImportBundle
     private UploadBundlePage mUploadBundlePage;
     private ConfirmImportPage mConfirmImportPage;
 
-    private bool mIsImportConfimed = false;
+    private bool mIsImportConfirmed = false;
 
     private InvocationType mInvocationType;
 
@@ -119,7 +119,7 @@ namespace VimIntegrityClient.ImportBundle
         Common.Globals.ActiveVumServer.FileUploadManager.ImportFile(spec);
         // Set only on success so a later cancel while on the confirm page still tells the server
         // to drop the upload.
-        mIsImportConfimed = true;
+        mIsImportConfirmed = true;
       }
       catch (Exception ex)
       {
@@ -179,7 +179,7 @@ namespace VimIntegrityClient.ImportBundle
 
         }
       }
-      else if (mPages.CurrentPage == mConfirmImportPage && !mIsImportConfimed)
+      else if (mPages.CurrentPage == mConfirmImportPage && !mIsImportConfirmed)
       {
         CancelImport();
       }

@@ -13,7 +13,7 @@ namespace VimIntegrityClient.Patches
       /// Both fields are set once in the constructor and never reassigned, so every listener
       /// receiving the same args instance sees the same search spec and key list.
       /// </summary>
-      private readonly SearchSpec mSearcSpec;
+      private readonly SearchSpec mSearchSpec;
 
       /// <remarks>
       /// This property would return the list of prouct keys that the SearchSpec should look for.
@@ -29,13 +29,13 @@ namespace VimIntegrityClient.Patches
       /// </param>
       public SearchSpecChangedEventArgs(SearchSpec searchSpec, StringArray searchProductKeys)
       {
-         mSearcSpec = searchSpec;
+         mSearchSpec = searchSpec;
          mSearchProductKeys = searchProductKeys;
       }
 
       public SearchSpec SearchSpec
       {
-         get { return mSearcSpec; }
+         get { return mSearchSpec; }
       }
 
       public StringArray ProductKeys

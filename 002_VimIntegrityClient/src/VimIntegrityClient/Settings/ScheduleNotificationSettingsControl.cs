@@ -81,7 +81,7 @@ namespace VimIntegrityClient.Settings
          return VUMUtils.GetNotificationScheduleTaskInfo();
       }  
 
-      protected override void OnSheduleButtonClick(object sender, LinkLabelLinkClickedEventArgs e)
+      protected override void OnScheduleButtonClick(object sender, LinkLabelLinkClickedEventArgs e)
       {
          // Reads the task info fresh on every click rather than caching it.
          ScheduledTaskInfo info = VUMUtils.GetNotificationScheduleTaskInfo();

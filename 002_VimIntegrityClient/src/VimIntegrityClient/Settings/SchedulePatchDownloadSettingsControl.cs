@@ -213,7 +213,7 @@ namespace VimIntegrityClient.Settings
          }
       }
 
-      protected virtual void OnSheduleButtonClick(object sender, LinkLabelLinkClickedEventArgs e)
+      protected virtual void OnScheduleButtonClick(object sender, LinkLabelLinkClickedEventArgs e)
       {
          // Fetched fresh rather than reusing the value shown in the labels, so the schedule dialog
          // gets the current task.
@@ -407,7 +407,7 @@ namespace VimIntegrityClient.Settings
          this.mSchedulePatchesLink.LinkBehavior = System.Windows.Forms.LinkBehavior.NeverUnderline;
          this.mSchedulePatchesLink.Name = "mSchedulePatchesLink";
          this.mSchedulePatchesLink.TabStop = true;
-         this.mSchedulePatchesLink.LinkClicked += new LinkLabelLinkClickedEventHandler(OnSheduleButtonClick);
+         this.mSchedulePatchesLink.LinkClicked += new LinkLabelLinkClickedEventHandler(OnScheduleButtonClick);
          // 
          // mApplyButton
          // 

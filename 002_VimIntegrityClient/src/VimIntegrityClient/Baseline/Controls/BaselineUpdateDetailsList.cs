@@ -121,7 +121,7 @@ namespace VimIntegrityClient.Baseline.Controls
 
       #region Public methods
       /// <summary>
-      /// Must be called once before the list is used. InitiliazeGridView reads mUpdatesProvider,
+      /// Must be called once before the list is used. InitializeGridView reads mUpdatesProvider,
       /// mDisplayMode and mShowStatus, so they are assigned first. Provider events are subscribed
       /// only after the grid is bound, so a refill never runs against an unbound list.
       /// </summary>
@@ -132,7 +132,7 @@ namespace VimIntegrityClient.Baseline.Controls
          mDisplayMode = displayMode;
          mShowStatus = showStatus;
       
-         InitiliazeGridView();
+         InitializeGridView();
 
          mUpdatesProvider.DataUpdated += OnUpdatesProviderDataUpdated;
          mUpdatesProvider.UpdatesByStatusUpdated += OnUpdatesProviderUpdatesByStatusUpdated;
@@ -169,7 +169,7 @@ namespace VimIntegrityClient.Baseline.Controls
       //
       // grid initialization
       //
-      private void InitiliazeGridView()
+      private void InitializeGridView()
       {
          InitiliazeColumns();
 
@@ -333,12 +333,12 @@ namespace VimIntegrityClient.Baseline.Controls
          mBindingList.RaiseListChangedEventsEx = false;
          mBindingList.Clear();
 
-         foreach( KeyValuePair<Integrity.ComplianceStatusManager.UpdateStatus, List<int>> IterUpdatesbyStatus in mUpdatesProvider.AllUpdatesByStatus )
+         foreach( KeyValuePair<Integrity.ComplianceStatusManager.UpdateStatus, List<int>> IterUpdatesByStatus in mUpdatesProvider.AllUpdatesByStatus )
          {
             // Applicable if we are filtering out based on status.
-            if( ( mSelectedStatuses.Count == 0 ) || IsStatusGoodToBeAdded( IterUpdatesbyStatus.Key ) )
+            if( ( mSelectedStatuses.Count == 0 ) || IsStatusGoodToBeAdded( IterUpdatesByStatus.Key ) )
             {
-               AddUpdates( IterUpdatesbyStatus.Value, IterUpdatesbyStatus.Key );
+               AddUpdates( IterUpdatesByStatus.Value, IterUpdatesByStatus.Key );
             }
          }
 

@@ -255,7 +255,7 @@ namespace VimIntegrityClient.Baseline.Controls
 		/// <param name="searchSpec">The search spec.</param>
 		public PatchesReturnedEventArgs(VirtualInfrastructure.IntArray patchIDs, SearchSpec searchSpec)
 		{
-			this.mSearcSpec = searchSpec;
+			this.mSearchSpec = searchSpec;
 			this.mPatchIDs = patchIDs;
 		}
 
@@ -282,7 +282,7 @@ namespace VimIntegrityClient.Baseline.Controls
 		/// </value>
 		public SearchSpec SearchSpec
 		{
-			get { return this.mSearcSpec; }
+			get { return this.mSearchSpec; }
 		}
 
 		#endregion
@@ -297,7 +297,7 @@ namespace VimIntegrityClient.Baseline.Controls
 		/// <summary>
 		/// The search spec.
 		/// </summary>
-		private readonly SearchSpec mSearcSpec;
+		private readonly SearchSpec mSearchSpec;
 
 		#endregion
 	}

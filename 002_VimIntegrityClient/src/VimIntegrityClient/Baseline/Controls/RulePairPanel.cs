@@ -10,7 +10,7 @@ namespace VimIntegrityClient.Baseline.Controls
     /// </summary>
     class RulePairPanel : Panel
     {
-        private readonly VAUpgradePO mExisitingRule;
+        private readonly VAUpgradePO mExistingRule;
         private readonly RadioButton mExistingRuleRadioButton;
         private readonly TableLayoutPanel mLayoutPanel;
         private readonly VAUpgradePO mNewRule;
@@ -23,7 +23,7 @@ namespace VimIntegrityClient.Baseline.Controls
 
         public VAUpgradePO ExistingRule
         {
-            get { return mExisitingRule; }
+            get { return mExistingRule; }
         }
 
         public VAUpgradePO NewRule
@@ -33,7 +33,7 @@ namespace VimIntegrityClient.Baseline.Controls
 
         public RulePairPanel(VAUpgradePO existingRule, VAUpgradePO newRule)
         {
-            mExisitingRule = existingRule;
+            mExistingRule = existingRule;
             mNewRule = newRule;
 
             // Create rule description and radio buttons panel

@@ -32,7 +32,7 @@ namespace VimIntegrityClient.Baseline.NewBaseLineWizard
       /// Set while the code itself changes radio state or wizard data, so the CheckedChanged
       /// handler skips the warning and re-sync.
       /// </summary>
-      private bool mSyncronizingDataAndGUI;
+      private bool mSynchronizingDataAndGUI;
       /// <summary>
       /// Reset on every activation, so the settings-lost warning is asked for at most once per
       /// visit to the page.
@@ -241,11 +241,11 @@ namespace VimIntegrityClient.Baseline.NewBaseLineWizard
       private void SyncDataAndGUI()
       {
          // The flag guards the wizard data update against re-entrant CheckedChanged handling.
-         mSyncronizingDataAndGUI = true;
+         mSynchronizingDataAndGUI = true;
 
          UpdateWizardData();
 
-         mSyncronizingDataAndGUI = false;
+         mSynchronizingDataAndGUI = false;
       }
 
       private void UpdateWizardData()
@@ -324,7 +324,7 @@ namespace VimIntegrityClient.Baseline.NewBaseLineWizard
          // changes too.
          UpdateTypeDescription();
 
-         if (mSyncronizingDataAndGUI)
+         if (mSynchronizingDataAndGUI)
          {
             return;
          }
@@ -353,12 +353,12 @@ namespace VimIntegrityClient.Baseline.NewBaseLineWizard
 
                // Rechecking the previous button raises CheckedChanged again. The flag stops that
                // event from warning or syncing, so the wizard data keeps the old type.
-               mSyncronizingDataAndGUI = true;
+               mSynchronizingDataAndGUI = true;
                if(mLastCheckedButton != null)
                {
                   mLastCheckedButton.Checked = true;
                }
-               mSyncronizingDataAndGUI = false;
+               mSynchronizingDataAndGUI = false;
             }
          }
          else

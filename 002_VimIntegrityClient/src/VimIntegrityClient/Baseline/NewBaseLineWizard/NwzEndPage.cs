@@ -189,12 +189,12 @@ namespace VimIntegrityClient.Baseline.NewBaseLineWizard
 
       private void AddSearchSpecSeverityItem()
       {
-         string raferenceString;
+         string referenceString;
          // An empty severity list means no restriction, so it shows the "any" text. Unlike product
          // and vendor, this list is not checked for null first.
          if (mWizardData.SearchSpec.Severity.Count == 0)
          {
-            raferenceString = StringResources.SearchControl_DefaultAny;
+            referenceString = StringResources.SearchControl_DefaultAny;
          }
          else
          {
@@ -208,17 +208,17 @@ namespace VimIntegrityClient.Baseline.NewBaseLineWizard
                string strSeverityDesc = Globals.ActiveVumServer.EnumDescriptions.ImpactLevel.Val(severity);
                severityStringArray.Append(strSeverityDesc);
             }
-            raferenceString = StringUtils.MergeStringArray(severityStringArray);
+            referenceString = StringUtils.MergeStringArray(severityStringArray);
          }
-         mSummaryControl.AddRow(StringResources.NWzEndPage_Severity, raferenceString);
+         mSummaryControl.AddRow(StringResources.NWzEndPage_Severity, referenceString);
       }
 
       private void AddSearchSpecCategoryItem()
       {
-         string raferenceString;
+         string referenceString;
          if (mWizardData.SearchSpec.HostUpdateCategory.Count == 0)
          {
-            raferenceString = StringResources.SearchControl_DefaultAny;
+            referenceString = StringResources.SearchControl_DefaultAny;
          }
          else
          {
@@ -230,19 +230,19 @@ namespace VimIntegrityClient.Baseline.NewBaseLineWizard
                string strCategoryDesc = Globals.ActiveVumServer.EnumDescriptions.HostUpdateCategory.Val(category);
                categoryStringArray.Append(strCategoryDesc);
             }
-            raferenceString = StringUtils.MergeStringArray(categoryStringArray);
+            referenceString = StringUtils.MergeStringArray(categoryStringArray);
          }
-         mSummaryControl.AddRow(StringResources.NWzEndPage_Category, raferenceString);
+         mSummaryControl.AddRow(StringResources.NWzEndPage_Category, referenceString);
       }
 
       private void AddSearchSpecProductItem()
       {
-         string raferenceString;
+         string referenceString;
          // Only the count is taken from SearchSpec.Product. The labels are built from ProductKeys,
          // so both lists need to describe the same selection.
          if (mWizardData.SearchSpec.Product == null || mWizardData.SearchSpec.Product.Count == 0)
          {
-            raferenceString = StringResources.SearchControl_DefaultAny;
+            referenceString = StringResources.SearchControl_DefaultAny;
          }
          else
          {
@@ -258,23 +258,23 @@ namespace VimIntegrityClient.Baseline.NewBaseLineWizard
                   productStringArray.Append(productDescription.Label);
                }
             }
-            raferenceString = StringUtils.MergeStringArray(productStringArray);
+            referenceString = StringUtils.MergeStringArray(productStringArray);
          }
-         mSummaryControl.AddRow(StringResources.NWzEndPage_Product, raferenceString);
+         mSummaryControl.AddRow(StringResources.NWzEndPage_Product, referenceString);
       }
 
       private void AddSearchSpecVendorItem()
       {
-         string raferenceString;
+         string referenceString;
          if (mWizardData.SearchSpec.Vendor == null || mWizardData.SearchSpec.Vendor.Count == 0)
          {
-            raferenceString = StringResources.SearchControl_DefaultAny;
+            referenceString = StringResources.SearchControl_DefaultAny;
          }
          else
          {
-            raferenceString = StringUtils.MergeStringArray(mWizardData.SearchSpec.Vendor);
+            referenceString = StringUtils.MergeStringArray(mWizardData.SearchSpec.Vendor);
          }
-         mSummaryControl.AddRow(StringResources.NWzEndPage_Vendor, raferenceString);
+         mSummaryControl.AddRow(StringResources.NWzEndPage_Vendor, referenceString);
       }
 
       private void AddSearchSpecStartTimeItem()

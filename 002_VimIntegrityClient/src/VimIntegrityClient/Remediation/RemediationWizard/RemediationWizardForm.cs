@@ -69,7 +69,7 @@ namespace VimIntegrityClient.Remediation.RemediationWizard
          mWizardData.TargetTypeChanged += this.WizardDataTargetTypeChanged;
          mWizardData.SelectedEntityChanged += this.WizardDataSelectedEntityChanged;
          mWizardData.SelectedBaselinesChanged += this.WizardDataSelectedBaselinesChanged;
-         mWizardData.RemediatingEntitiesChanged += this.WizardDataRemediatingEntitesChanged;
+         mWizardData.RemediatingEntitiesChanged += this.WizardDataRemediatingEntitiesChanged;
          mWizardData.UpgradeOptionsChanged += this.WizardDataUpgradeOptionsChanged;
          this.Icon = ImageResources.PluginIcon;
          // Fixed TOC width used by the base wizard layout.
@@ -476,7 +476,7 @@ namespace VimIntegrityClient.Remediation.RemediationWizard
          this.UpdateToc();
       }
 
-      private void WizardDataRemediatingEntitesChanged(object sender, EventArgs e)
+      private void WizardDataRemediatingEntitiesChanged(object sender, EventArgs e)
       {
          this.UpdateToc();
       }

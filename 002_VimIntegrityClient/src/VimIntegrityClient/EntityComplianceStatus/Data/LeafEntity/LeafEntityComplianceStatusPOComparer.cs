@@ -13,7 +13,7 @@ namespace VimIntegrityClient.EntityComplianceStatus.Data.LeafEntity {
       IPropertySortComparer<LeafComplianceStatusPO> {
       #region Consts
 
-      private const string PATCHES_RPOPERTY_NAME = "Patches";
+      private const string PATCHES_PROPERTY_NAME = "Patches";
 
       #endregion
 
@@ -56,7 +56,7 @@ namespace VimIntegrityClient.EntityComplianceStatus.Data.LeafEntity {
          int returnValue = 0;
          if (x == y) {
             returnValue = 0;
-         } else if (mSortPropertyCore.Name == PATCHES_RPOPERTY_NAME) {
+         } else if (mSortPropertyCore.Name == PATCHES_PROPERTY_NAME) {
             returnValue = CompareByStatus(x, y);
             if (returnValue == 0) {
                if (x.DisplayedPatchesCount > y.DisplayedPatchesCount) {
@@ -115,7 +115,7 @@ namespace VimIntegrityClient.EntityComplianceStatus.Data.LeafEntity {
       /// descriptor.
       /// </summary>
       bool IPropertySortComparer<LeafComplianceStatusPO>.CanCompare(PropertyDescriptor propDescriptor) {
-         return (propDescriptor.Name == PATCHES_RPOPERTY_NAME);
+         return (propDescriptor.Name == PATCHES_PROPERTY_NAME);
       }
 
       #endregion
