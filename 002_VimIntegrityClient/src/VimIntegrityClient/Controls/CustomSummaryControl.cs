@@ -234,8 +234,8 @@ namespace VimIntegrityClient.Controls
 		public TreeNode AddParentNode(string node)
 		{
 			this.mTreeView.FullRowSelect = true;
-			TreeNode lRetunedNode = this.mTreeView.Nodes.Add(node);
-			lRetunedNode.NodeFont = this.mBoldFont;
+			TreeNode lReturnedNode = this.mTreeView.Nodes.Add(node);
+			lReturnedNode.NodeFont = this.mBoldFont;
 
 			if (!this.mTableLayoutPanel.Controls.Contains(this.mTreeView))
 			{
@@ -243,7 +243,7 @@ namespace VimIntegrityClient.Controls
 			}
 
 			this.mTreeView.FullRowSelect = false;
-			return lRetunedNode;
+			return lReturnedNode;
 		}
 
 		/// <summary>

@@ -27,7 +27,7 @@ namespace VimIntegrityClient.ImportBundle
 
     private readonly ImportBundleWizardData mWizardData;
 
-    private readonly SortableBindingList<PatchPO> mPatchesBingingList;
+    private readonly SortableBindingList<PatchPO> mPatchesBindingList;
     /// <summary>
     /// Vendor ids of patches already on the active server, filled once in the constructor and never
     /// refreshed while the page lives.
@@ -81,10 +81,10 @@ namespace VimIntegrityClient.ImportBundle
       
       mPatchesGridViewEx.CellFormatting += OnPatchesGridCellFormatting;
 
-      mPatchesBingingList = new SortableBindingList<PatchPO>();
+      mPatchesBindingList = new SortableBindingList<PatchPO>();
       // Title sorting uses a custom comparer instead of the default property comparison.
-      mPatchesBingingList.SetPropertyComparer("PatchName", new Patches.PatchPOPropertyComparer());
-      mPatchesGridViewEx.DataSource = mPatchesBingingList;
+      mPatchesBindingList.SetPropertyComparer("PatchName", new Patches.PatchPOPropertyComparer());
+      mPatchesGridViewEx.DataSource = mPatchesBindingList;
 
       mPatchIdSet = new Set<string>();
       // Must run after the set is created; the count and italic checks below depend on it being
@@ -147,13 +147,13 @@ namespace VimIntegrityClient.ImportBundle
 
       // Clearing first keeps rows from an earlier bundle from piling up when the detail changes
       // again.
-      mPatchesBingingList.Clear();
+      mPatchesBindingList.Clear();
 
       foreach (Integrity.SoftwareUpdateInfo softInfo in mWizardData.PatchBundleDetail.Updates)
       {
         var patch = new PatchPO(softInfo);
         // Every update gets a row, known or not; only the counts skip known ones.
-        mPatchesBingingList.Add(patch);
+        mPatchesBindingList.Add(patch);
 
         // Known ids are skipped so the label counts only what the import would add.
         if (!mPatchIdSet.Contains(softInfo.IdByVendor))
@@ -212,7 +212,7 @@ namespace VimIntegrityClient.ImportBundle
     {
       // Row index is used straight into the binding list, which relies on the grid showing the
       // list in the same order.
-      var patch = mPatchesBingingList[e.RowIndex];
+      var patch = mPatchesBindingList[e.RowIndex];
 
       // The grid's VendorId is matched against the ids collected from the server's IdByVendor.
       if (mPatchIdSet.Contains(patch.VendorId))

@@ -147,7 +147,7 @@ namespace VimIntegrityClient.ImportBundle
       }
       if (mPages.CurrentPage == mUploadBundlePage)
       {
-        if (mUploadBundlePage.IsImportRunnign)
+        if (mUploadBundlePage.IsImportRunning)
         {
           // Import is in progress. The import cannot be cancelled, thus WIZARD cancell should be disallowed
           e.Cancel = true;
@@ -170,7 +170,7 @@ namespace VimIntegrityClient.ImportBundle
             e.Cancel = true;
             return;
           }
-          else if (dialogResult == DialogResult.No && mUploadBundlePage.IsImportRunnign)
+          else if (dialogResult == DialogResult.No && mUploadBundlePage.IsImportRunning)
           {
             // Even though there was user input, in this case when the upload and imported page is hidden the cancell cannot continue since the importin process is still ongoing
             e.Cancel = true;

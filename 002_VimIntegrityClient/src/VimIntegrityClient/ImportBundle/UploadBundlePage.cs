@@ -26,7 +26,7 @@ namespace VimIntegrityClient.ImportBundle
          get { return mFileUploadControl.UploadRunning; }
       }
 
-      public bool IsImportRunnign
+      public bool IsImportRunning
       {
          get { return mFileUploadControl.Uploader.CurrentTask == UploaderTask.Import; }
       }

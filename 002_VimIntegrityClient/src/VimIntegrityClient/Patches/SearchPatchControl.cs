@@ -33,7 +33,7 @@ namespace VimIntegrityClient.Patches
         private bool mProcessSelectedIndexChangedEvent;
         private bool mEnumDescriptionsEventHooked;
         private bool mUpdateProductsEventHooked;
-        private readonly OnTopStatusControl mDefintionsLoadedStatusControl;
+        private readonly OnTopStatusControl mDefinitionsLoadedStatusControl;
         private Dictionary<string, List<UpdateManagerProductDescription>> mVendorToProductsMap;
         private readonly DateTime mMaxDate;
         private readonly DateTime mMinDate;
@@ -68,7 +68,7 @@ namespace VimIntegrityClient.Patches
         {
             InitializeComponent();
             sAnyDefaultString = StringResources.SearchControl_DefaultAny;
-            this.mDefintionsLoadedStatusControl = new OnTopStatusControl();
+            this.mDefinitionsLoadedStatusControl = new OnTopStatusControl();
             this.mVendorToProductsMap = new Dictionary<string, List<UpdateManagerProductDescription>>();
             this.mMaxDate = new DateTime(2100, 12, 31);
             this.mMinDate = new DateTime(1970, 01, 01);
@@ -167,8 +167,8 @@ namespace VimIntegrityClient.Patches
                 PopulateVendorList();
                 InitProductCache();
                 PopulateProductsForSelectedVendors();
-                mDefintionsLoadedStatusControl.Loaders = new ILoader[]{Globals.ActiveVumServer.EnumDescriptions, Globals.ActiveVumServer.UpdateProductsLoader};
-                mDefintionsLoadedStatusControl.TargetControl = this;
+                mDefinitionsLoadedStatusControl.Loaders = new ILoader[]{Globals.ActiveVumServer.EnumDescriptions, Globals.ActiveVumServer.UpdateProductsLoader};
+                mDefinitionsLoadedStatusControl.TargetControl = this;
                 // The "any" entry is added before the server values, so it is row 0. It is then
                 // selected by default in each list.
                 this.mSeverityBox.Items.Add(SearchPatchControl.sAnyDefaultString);
@@ -221,7 +221,7 @@ namespace VimIntegrityClient.Patches
                     components.Dispose();
                 }
                 // Needs to be disposed in the parent control
-                mDefintionsLoadedStatusControl.Dispose();
+                mDefinitionsLoadedStatusControl.Dispose();
 
                 // Handlers still attached to the server's loaders would keep this control alive
                 // after disposal.

@@ -100,13 +100,13 @@ namespace VimIntegrityClient.UpgradeProducts
         #endregion
 
         // Methods: constructors
-        public VAUpgradePO(string vendorId, string vendorName, string productId, string productName, VAUpgradeToOption upgradetoOption, IEnumerable<string> versions)
+        public VAUpgradePO(string vendorId, string vendorName, string productId, string productName, VAUpgradeToOption upgradeToOption, IEnumerable<string> versions)
         {
             mVendorId = vendorId;
             mVendorName = vendorName;
             mProductId = productId;
             mProductName = productName;
-            mUpgradeToOption = upgradetoOption;
+            mUpgradeToOption = upgradeToOption;
             InitAvailableUpgradeActions(versions);
         }
 

@@ -85,7 +85,7 @@ namespace VimIntegrityClient.UpgradeReleases
          // mDeleteReleaseCommand
          // 
          resources.ApplyResources(this.mDeleteReleaseCommand, "mDeleteReleaseCommand");
-         this.mDeleteReleaseCommand.Executed += new System.EventHandler(this.OnDeleteReleaseCommandExecueted);
+         this.mDeleteReleaseCommand.Executed += new System.EventHandler(this.OnDeleteReleaseCommandExecuted);
          // 
          // mImportReleaseCommand
          // 

@@ -317,7 +317,7 @@ namespace VimIntegrityClient.UpgradeReleases
       /// </summary>
       /// <param name="sender">The sender object</param>
       /// <param name="e">Event arguments</param>
-      private void OnDeleteReleaseCommandExecueted(object sender, EventArgs e)
+      private void OnDeleteReleaseCommandExecuted(object sender, EventArgs e)
       {
          if(this.SelectedRelease != null)
          {

@@ -989,8 +989,8 @@ namespace EvteTo.Presentation.GridViewEx
             }
 
             // creare custom bounds
-            int columsWidth = Columns.Cast<DataGridViewColumn>().Where(c => c.Visible).Sum(c => c.Width);
-            int x = columsWidth + clientAreaWithoutBorder.X - HorizontalScrollingOffset;
+            int columnsWidth = Columns.Cast<DataGridViewColumn>().Where(c => c.Visible).Sum(c => c.Width);
+            int x = columnsWidth + clientAreaWithoutBorder.X - HorizontalScrollingOffset;
             int height = Math.Min(ColumnHeadersHeight, clientAreaWithoutBorder.Height);
             Rectangle bounds = new Rectangle(x, clientAreaWithoutBorder.Y, clientAreaWithoutBorder.Right - x, height);
             if (bounds.Width <= 0)
@@ -1154,10 +1154,10 @@ namespace EvteTo.Presentation.GridViewEx
                 return;
             }
 
-            object dataSouce = null;
+            object dataSource = null;
             if (hitTestInfo.RowIndex >= 0)
             {
-                dataSouce = Rows[hitTestInfo.RowIndex].DataBoundItem;
+                dataSource = Rows[hitTestInfo.RowIndex].DataBoundItem;
             }
 
             // find header rect with hight and row headers width
@@ -1178,7 +1178,7 @@ namespace EvteTo.Presentation.GridViewEx
             GridViewExContextMenuDisplayEventArgs eventArgs = new GridViewExContextMenuDisplayEventArgs(this,
                                                                                                   hitTestInfo.ColumnIndex,
                                                                                                   hitTestInfo.RowIndex,
-                                                                                                  dataSouce,
+                                                                                                  dataSource,
                                                                                                   location,
                                                                                                   headerRect);
             mContextMenuManager.OnContextMenuRequest(eventArgs);

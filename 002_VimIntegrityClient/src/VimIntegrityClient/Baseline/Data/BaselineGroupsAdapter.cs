@@ -25,10 +25,10 @@ namespace VimIntegrityClient.Baseline.Data
 		/// <summary>
 		/// Initializes a new instance of the BaselineGroupsAdapter class.
 		/// </summary>	   
-		public BaselineGroupsAdapter(SoftwareUpdateInfo.TargetType targeType)
+		public BaselineGroupsAdapter(SoftwareUpdateInfo.TargetType targetType)
 		{
 			mTargetType
-				= targeType;
+				= targetType;
 
 			this.mBindingList = new BindingTreeList(typeof(BaselineOrGroupNode));
 		}

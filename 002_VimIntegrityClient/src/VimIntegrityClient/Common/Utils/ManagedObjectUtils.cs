@@ -414,14 +414,14 @@ namespace VimIntegrityClient.Common.Utils
             /// <remarks>
             /// tabExtension_com.evteto.vcIntegrity.Compliance
             /// </remarks>
-            /// <param name="extenstionPoint"></param>
+            /// <param name="extensionPoint"></param>
             /// <param name="viewId"></param>
             /// <returns></returns>
-            public static string GetExtensionId(string extenstionPoint, string viewId)
+            public static string GetExtensionId(string extensionPoint, string viewId)
             {
                 // The result is the extension point, the concatenation character, then the view
                 // id; for example "A" and "B" give "A_B".
-                return extenstionPoint + ManagedObjectUtils.ID_CONCATENATE_CHAR + viewId;
+                return extensionPoint + ManagedObjectUtils.ID_CONCATENATE_CHAR + viewId;
             }
 
 

@@ -177,8 +177,8 @@ namespace VimIntegrityClient.Patches.RepositoryView
          {
             IntArray keys = new IntArray();
             keys.Append(baselineInfo.Key);
-            var baselineInfoArry = Globals.ActiveVumServer.BaselineManager.Get(keys);
-            baselineInfo = (UpdateBaselineInfo)baselineInfoArry[0];
+            var baselineInfoArray = Globals.ActiveVumServer.BaselineManager.Get(keys);
+            baselineInfo = (UpdateBaselineInfo)baselineInfoArray[0];
             spec = (UpdateBaselineSpec)baselineInfo.Spec;
          }
 

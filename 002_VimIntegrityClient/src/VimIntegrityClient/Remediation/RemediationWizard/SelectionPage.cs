@@ -80,7 +80,7 @@ namespace VimIntegrityClient.Remediation.RemediationWizard
 		private SyncCache.AsyncMethodLoader mQueryBaselineStatusLoader;
 		private readonly Set<string> mEntityIds;
 		private readonly SyncCache.AsyncMethodLoader mUpdatesToEntityLoader;
-		private int mCheckedVaUpgradeBaslineId;
+		private int mCheckedVaUpgradeBaselineId;
 		private bool mShouldDisplayEula;
 		private readonly List<ILoader> mEntityLoaders;
 
@@ -1353,7 +1353,7 @@ namespace VimIntegrityClient.Remediation.RemediationWizard
 			{
 				// Only these three statuses are requested from the server for the selected
 				// baselines.
-				string[] queryStauses = new string[]
+				string[] queryStatuses = new string[]
 				{
 					EnumUtils.ConvertEnumToString(BaselineComplianceStatus.Status.NotCompliant),
 					EnumUtils.ConvertEnumToString(BaselineComplianceStatus.Status.Compliant),
@@ -1371,7 +1371,7 @@ namespace VimIntegrityClient.Remediation.RemediationWizard
 				}
 				Common.Log.Trace(string.Format("SelectionPage: Requesting entity baseline status for entity {0} and baselines {1}", mWizardData.SelectedEntity, baselineIdsQueryString));
 				mQueryBaselineStatusLoader.MethodInvocation = Globals.ActiveVumServer.ComplianceStatusManager.
-					QueryBaselineStatus(mWizardData.SelectedEntity, queryStauses, selectedBaselinesIds.ToArray(),
+					QueryBaselineStatus(mWizardData.SelectedEntity, queryStatuses, selectedBaselinesIds.ToArray(),
 					mQueryBaselineStatusLoader.OnMethodReturn);
 			}
 			else
@@ -1657,7 +1657,7 @@ namespace VimIntegrityClient.Remediation.RemediationWizard
                     }
                 }
 
-                mCheckedVaUpgradeBaslineId = baselineId;
+                mCheckedVaUpgradeBaselineId = baselineId;
 
                 if (vaEntities.Count > 0)
                 {
@@ -1761,7 +1761,7 @@ namespace VimIntegrityClient.Remediation.RemediationWizard
 
         /// <summary>
         /// Runs when the VA update query returns. The loop below drops the result if any selected
-        /// baseline differs from the one the query was issued for (mCheckedVaUpgradeBaslineId). If
+        /// baseline differs from the one the query was issued for (mCheckedVaUpgradeBaselineId). If
         /// the user switched baselines while the call was in flight, the stale answer must not
         /// overwrite the upgrade info of the newer selection.
         /// </summary>
@@ -1772,7 +1772,7 @@ namespace VimIntegrityClient.Remediation.RemediationWizard
             {
                 if (baselineInfo.Selected)
                 {
-                    if (mCheckedVaUpgradeBaslineId != baselineInfo.BaselineInfo.Key)
+                    if (mCheckedVaUpgradeBaselineId != baselineInfo.BaselineInfo.Key)
                         return;
                 }
             }

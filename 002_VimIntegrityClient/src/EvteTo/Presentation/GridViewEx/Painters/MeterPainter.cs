@@ -42,7 +42,7 @@ namespace EvteTo.Presentation.GridViewEx.Painters
          // painters are not clipped to the meter.
          Region savedRegion = graphics.Clip;
 
-         availableArea = SubstractMeterPadding(availableArea);
+         availableArea = SubtractMeterPadding(availableArea);
 
          // The meter keeps its configured size and is centred vertically; it is not stretched to
          // the cell.
@@ -61,7 +61,7 @@ namespace EvteTo.Presentation.GridViewEx.Painters
          Rectangle workAvailableArea = Rectangle.Intersect(workArea, availableArea);
 
          // The border path also serves as the clip shape, so the images follow rounded corners.
-         GraphicsPath borderPath = CreatMeterBorderPath(segmentArea);
+         GraphicsPath borderPath = CreateMeterBorderPath(segmentArea);
 
          // The empty image is drawn first and the full image over it, clipped to the filled width;
          // swapping the order would hide the fill.
@@ -120,7 +120,7 @@ namespace EvteTo.Presentation.GridViewEx.Painters
       /// Removes the padding; if the area is smaller than the padding in one direction, that size
       /// becomes zero and the position is left unchanged.
       /// </summary>
-      private Rectangle SubstractMeterPadding(Rectangle rectangle)
+      private Rectangle SubtractMeterPadding(Rectangle rectangle)
       {
          if (rectangle.Width >= mAppearance.MeterPadding.Horizontal)
          {
@@ -158,7 +158,7 @@ namespace EvteTo.Presentation.GridViewEx.Painters
       /// Builds a closed outline for the segment: a plain rectangle for sharp corners, otherwise
       /// four quarter arcs joined by lines.
       /// </summary>
-      private GraphicsPath CreatMeterBorderPath(Rectangle position)
+      private GraphicsPath CreateMeterBorderPath(Rectangle position)
       {
          GraphicsPath path = new GraphicsPath();
          if (Appearance.Shape == MeterShape.Rectangle)

@@ -221,12 +221,12 @@ namespace VimIntegrityClient.EntityComplianceStatus.Data.LeafEntity {
 			mServerContext.GroupsLoader.BaselineGroups.TryGetValue(groupId, out baseGroup);
 			if (baseGroup != null && IsApplicableTargetType(baseGroup.TargetType)) {
 				if (baseGroup.Baseline.Count > 0) {
-					foreach (int baseLineId in baseGroup.Baseline) {
+					foreach (int baselineId in baseGroup.Baseline) {
                   // VC tasks need to refresh data when new baselines added to a group.
                   // Hence we just take the groups independently.
-					AddCombination(baseGroup, mServerContext.BaselineLoader.AllBaselines[baseLineId], me);
-						if (!mBaselineIdsAddedWithGroups.Contains(baseLineId)) {
-							mBaselineIdsAddedWithGroups.Add(baseLineId);
+					AddCombination(baseGroup, mServerContext.BaselineLoader.AllBaselines[baselineId], me);
+						if (!mBaselineIdsAddedWithGroups.Contains(baselineId)) {
+							mBaselineIdsAddedWithGroups.Add(baselineId);
 						}
                }
 				} else {
@@ -240,10 +240,10 @@ namespace VimIntegrityClient.EntityComplianceStatus.Data.LeafEntity {
 			mServerContext.GroupsLoader.BaselineGroups.TryGetValue(groupId, out baseGroup);
 			if (baseGroup != null && IsApplicableTargetType(baseGroup.TargetType)) {
 				if (baseGroup.Baseline.Count > 0) {
-					foreach (int baseLineId in baseGroup.Baseline) {
+					foreach (int baselineId in baseGroup.Baseline) {
                   // VC tasks need to refresh data when new baselines added to a group.
                   // Hence we just take the groups independently.
-						AddBaselineVaUpgradeCombination(baseGroup, baseLineId);
+						AddBaselineVaUpgradeCombination(baseGroup, baselineId);
                }
 				} else {
 					AddCombination(baseGroup, null);

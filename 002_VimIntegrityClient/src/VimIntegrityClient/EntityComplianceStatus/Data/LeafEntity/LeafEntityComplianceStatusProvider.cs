@@ -62,7 +62,7 @@ namespace VimIntegrityClient.EntityComplianceStatus.Data.LeafEntity
          mCurrentlyFilteredPOs.Add(mManagedEntityPO.ManagedEntity.Id, mManagedEntityPO);
       }
 
-      public void Load(StringArray selectedStatus, IntArray baselines, bool reloadCOllection)
+      public void Load(StringArray selectedStatus, IntArray baselines, bool reloadCollection)
       {
          Log.Trace(string.Format("LeafEntitiesComplianceStatusProvider: Load() method called for entity {0}", mManagedEntity));
          bool lastLoadFailed = LoaderStatus == LoaderStatus.Failed;
@@ -80,7 +80,7 @@ namespace VimIntegrityClient.EntityComplianceStatus.Data.LeafEntity
 
          // The server is queried again only when the baseline set changed, a reload is forced, or
          // the last load failed; otherwise cached statuses are refiltered.
-         if (!mLastBaselines.IsEquivalent(baselines) || reloadCOllection || lastLoadFailed)
+         if (!mLastBaselines.IsEquivalent(baselines) || reloadCollection || lastLoadFailed)
          {
             mLastBaselines = baselines;
             if (baselines.Count > 0)
