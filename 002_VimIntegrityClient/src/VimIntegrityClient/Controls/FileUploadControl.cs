@@ -100,9 +100,9 @@ namespace VimIntegrityClient.Controls
          // the same culture later.
          mCurrentUICulture = Thread.CurrentThread.CurrentUICulture;
 
-         mErrorPicBox.Image = (Bitmap)Resources.ImageResources.events_error;
-         mCancelRetryButton.Image = (Bitmap)Resources.ImageResources.stop;
-         mSuccessfulPictureBox.Image = (Image)Resources.ImageResources.compliant_12x;
+         mErrorPicBox.Image = Resources.ImageResources.events_error;
+         mCancelRetryButton.Image = Resources.ImageResources.stop;
+         mSuccessfulPictureBox.Image = Resources.ImageResources.compliant_12x;
       }
 
       /// <summary>
@@ -306,7 +306,7 @@ namespace VimIntegrityClient.Controls
                // setup the cancel/retry buttons
                mCancelRetryButton.Visible = true;
                mCancelRetryButton.Enabled = true;
-               mCancelRetryButton.Image = (Bitmap)Resources.ImageResources.stop;
+               mCancelRetryButton.Image = Resources.ImageResources.stop;
 
                // setup the import task if it exists and make visible
                mImportTaskLabel.Text = Resources.StringResources.NWzHostUpgradeUploadPage_LoginTask;
@@ -330,7 +330,7 @@ namespace VimIntegrityClient.Controls
                //turn off the stop/cancel button while we are talking to server
                mCancelRetryButton.Enabled = false;
                // Cancelling is not offered while the server imports the file.
-               mCancelRetryButton.Image = (Bitmap)Resources.ImageResources.stop_disabled;
+               mCancelRetryButton.Image = Resources.ImageResources.stop_disabled;
                break;
             case FileUpload.UploaderTask.None:
                // Transfer is completed. Reset the views.
@@ -373,7 +373,7 @@ namespace VimIntegrityClient.Controls
          // Only the file name part is shown, not the full local path.
          mFileNameLabel.Text = GetFileName();
          mCancelRetryButton.Enabled = true;
-         mCancelRetryButton.Image = (Image)Resources.ImageResources.stop;
+         mCancelRetryButton.Image = Resources.ImageResources.stop;
          mCancelRetryButton.Visible = true;
          // The import task panel starts visible so the login step has a place to show its
          // animation.
@@ -413,7 +413,7 @@ namespace VimIntegrityClient.Controls
          mIsRetrying = true;
 
          // set up the retry button
-         mCancelRetryButton.Image = (Bitmap)Resources.ImageResources.refresh;
+         mCancelRetryButton.Image = Resources.ImageResources.refresh;
          mCancelRetryButton.Enabled = true;
 
          // stop the animation

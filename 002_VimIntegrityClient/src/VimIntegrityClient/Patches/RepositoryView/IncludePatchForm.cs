@@ -141,7 +141,7 @@ namespace VimIntegrityClient.Patches.RepositoryView
                string baselineType = Globals.ActiveVumServer.EnumDescriptions.ContentType.Val(EnumUtils.ConvertStringToEnum<BaselineInfo.ContentType>(baselineInfo.ContentType_));
                if (baselineInfo.LastUpdateTime != null)
                {
-                  lastModifiedTime = (DateTime?)baselineInfo.LastUpdateTime;
+                  lastModifiedTime = baselineInfo.LastUpdateTime;
                }
 
                bool isIncluded = false;

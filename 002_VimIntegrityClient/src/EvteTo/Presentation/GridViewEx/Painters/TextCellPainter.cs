@@ -86,8 +86,7 @@ namespace EvteTo.Presentation.GridViewEx.Painters
          Size textWithPaddingSize =
             new Size(textSize.Width + mAppearance.TextPadding.Horizontal, textSize.Height + mAppearance.TextPadding.Vertical);
 
-         Size contentSize = CalculateContentSizeForSizingMode(textWithPaddingSize, internalArea);
-         return contentSize;
+         return CalculateContentSizeForSizingMode(textWithPaddingSize, internalArea);
       }
 
 
