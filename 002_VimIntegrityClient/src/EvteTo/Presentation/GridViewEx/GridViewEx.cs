@@ -716,21 +716,9 @@ namespace EvteTo.Presentation.GridViewEx
             DataGridViewRow newCurrRow = null;
             foreach (DataGridViewRow row in Rows)
             {
-                row.Selected = false;
-
-                if (row.DataBoundItem == null)
-                {
-                    continue;
-                }
-
-                if (mPOToSelectedMap.ContainsKey(row.DataBoundItem))
-                {
-                    row.Selected = true;
-                }
-
                 // The current row is matched by reference equality on the bound item. Selection
                 // matching uses the dictionary's Equals and hash instead.
-                if (row.DataBoundItem == mLastCurrentRowDataBoundItem)
+                if (row.DataBoundItem != null && row.DataBoundItem == mLastCurrentRowDataBoundItem)
                 {
                     newCurrRow = row;
                 }
@@ -745,15 +733,22 @@ namespace EvteTo.Presentation.GridViewEx
                 // points at that cell object.
                 CurrentCell = null;
                 CurrentCell = newCurrRow.Cells[mLastCurrentCellColIndex];
+            }
 
-                // Moving the current cell resets the selection to that row, so the kept rows are
-                // selected again afterwards.
-                foreach (DataGridViewRow row in Rows)
+            // Moving the current cell resets the selection to that row, so the kept rows are
+            // selected only afterwards.
+            foreach (DataGridViewRow row in Rows)
+            {
+                row.Selected = false;
+
+                if (row.DataBoundItem == null)
                 {
-                    if (row.DataBoundItem != null && mPOToSelectedMap.ContainsKey(row.DataBoundItem))
-                    {
-                        row.Selected = true;
-                    }
+                    continue;
+                }
+
+                if (mPOToSelectedMap.ContainsKey(row.DataBoundItem))
+                {
+                    row.Selected = true;
                 }
             }
 
