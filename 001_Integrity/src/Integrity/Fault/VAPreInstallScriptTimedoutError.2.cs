@@ -6,7 +6,7 @@ namespace Integrity.Fault
    ///            when pre install tasks timedout. /// 
    /// </summary>
    public partial class VAPreInstallScriptTimedoutError
-      : Integrity.Fault.VAPreInstallTasksFailureError
+      : Integrity.Fault.VcIntegrityFault
    {
    }
 }

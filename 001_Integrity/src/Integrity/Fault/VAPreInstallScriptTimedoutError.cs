@@ -10,7 +10,7 @@ namespace Integrity.Fault {
     /// </summary>
     [System.SerializableAttribute()]
     [VirtualInfrastructure.VmodlVersionAttribute("integrity.version.version1")]
-    public class VAPreInstallScriptTimedoutError : global::Integrity.Fault.VcIntegrityFault {
+    public partial class VAPreInstallScriptTimedoutError : global::Integrity.Fault.VcIntegrityFault {
         protected internal VAPreInstallScriptTimedoutError() {
         }
         public VAPreInstallScriptTimedoutError(string message)

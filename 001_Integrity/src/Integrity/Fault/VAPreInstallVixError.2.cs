@@ -7,7 +7,7 @@ namespace Integrity.Fault
    ///            fails. /// 
    /// </summary>
    public partial class VAPreInstallVixError
-      : Integrity.Fault.VAPreInstallTasksFailureError
+      : Integrity.Fault.RemediateFailure
    {
    }
 }

@@ -6,7 +6,7 @@ using System.Security.Permissions;
 namespace Integrity.Fault {
     [System.SerializableAttribute()]
     [VirtualInfrastructure.VmodlVersionAttribute("integrity.version.version1")]
-    public class VAPreInstallVixError : global::Integrity.Fault.RemediateFailure {
+    public partial class VAPreInstallVixError : global::Integrity.Fault.RemediateFailure {
         /// <summary>
         /// Only this assembly and subclasses can reach this constructor, so outside callers must
         /// supply a message.

@@ -7,7 +7,7 @@ namespace Integrity.Fault
    ///            machine. /// 
    /// </summary>
    public partial class VARemediateSnapshotError
-      : Integrity.Fault.VARemediationFault
+      : Integrity.Fault.RemediateFailure
    {
    }
 }

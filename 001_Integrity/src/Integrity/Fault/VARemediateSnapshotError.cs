@@ -6,7 +6,7 @@ using System.Security.Permissions;
 namespace Integrity.Fault {
     [System.SerializableAttribute()]
     [VirtualInfrastructure.VmodlVersionAttribute("integrity.version.version1")]
-    public class VARemediateSnapshotError : global::Integrity.Fault.RemediateFailure {
+    public partial class VARemediateSnapshotError : global::Integrity.Fault.RemediateFailure {
         protected internal VARemediateSnapshotError() {
         }
         /// <summary>

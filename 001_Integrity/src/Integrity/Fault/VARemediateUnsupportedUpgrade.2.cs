@@ -7,7 +7,7 @@ namespace Integrity.Fault
    ///            a remediate operation can not proceed .. /// 
    /// </summary>
    public partial class VARemediateUnsupportedUpgrade
-      : Integrity.Fault.VARemediationFault
+      : Integrity.Fault.RemediateFailure
    {
    }
 }

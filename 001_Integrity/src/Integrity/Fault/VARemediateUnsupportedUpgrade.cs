@@ -6,7 +6,7 @@ using System.Security.Permissions;
 namespace Integrity.Fault {
     [System.SerializableAttribute()]
     [VirtualInfrastructure.VmodlVersionAttribute("integrity.version.version1")]
-    public class VARemediateUnsupportedUpgrade : global::Integrity.Fault.RemediateFailure {
+    public partial class VARemediateUnsupportedUpgrade : global::Integrity.Fault.RemediateFailure {
         /// <summary>
         /// This constructor is hidden from callers outside this assembly, so they must construct
         /// the fault with a message.

@@ -7,7 +7,7 @@ namespace Integrity.Fault
    /// 
    /// </summary>
    public partial class VCVARemediationFault
-      : Integrity.Fault.VARemediationFault
+      : Integrity.Fault.RemediateFailure
    {
    }
 }

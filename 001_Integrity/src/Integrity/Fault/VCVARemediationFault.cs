@@ -6,7 +6,7 @@ using System.Security.Permissions;
 namespace Integrity.Fault {
     [System.SerializableAttribute()]
     [VirtualInfrastructure.VmodlVersionAttribute("integrity.version.version1")]
-    public class VCVARemediationFault : global::Integrity.Fault.RemediateFailure {
+    public partial class VCVARemediationFault : global::Integrity.Fault.RemediateFailure {
         /// <summary>
         /// Only this assembly and derived types can create this fault without a message.
         /// </summary>

@@ -7,7 +7,7 @@ namespace Integrity.Fault
    ///            installed. /// 
    /// </summary>
    public partial class VMHWUpgradeToolsNotInstalled
-      : Integrity.Fault.VMHardwareRemediationFault
+      : Integrity.Fault.RemediateFailure
    {
    }
 }

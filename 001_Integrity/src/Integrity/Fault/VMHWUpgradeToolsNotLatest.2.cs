@@ -7,7 +7,7 @@ namespace Integrity.Fault
    ///            installed or are not up to date. /// 
    /// </summary>
    public partial class VMHWUpgradeToolsNotLatest
-      : Integrity.Fault.VMHardwareRemediationFault
+      : Integrity.Fault.RemediateFailure
    {
    }
 }

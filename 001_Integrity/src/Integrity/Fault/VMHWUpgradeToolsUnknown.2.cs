@@ -8,7 +8,7 @@ namespace Integrity.Fault
    ///            determined by the /// virtual machine. /// 
    /// </summary>
    public partial class VMHWUpgradeToolsUnknown
-      : Integrity.Fault.VMHardwareRemediationFault
+      : Integrity.Fault.RemediateFailure
    {
    }
 }

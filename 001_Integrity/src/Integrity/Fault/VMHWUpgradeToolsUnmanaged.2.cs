@@ -8,7 +8,7 @@ namespace Integrity.Fault
    /// 
    /// </summary>
    public partial class VMHWUpgradeToolsUnmanaged
-      : Integrity.Fault.VMHardwareRemediationFault
+      : Integrity.Fault.RemediateFailure
    {
    }
 }

@@ -6,7 +6,7 @@ using System.Security.Permissions;
 namespace Integrity.Fault {
     [System.SerializableAttribute()]
     [VirtualInfrastructure.VmodlVersionAttribute("integrity.version.version1")]
-    public class VMHWUpgradeToolsUnmanaged : global::Integrity.Fault.RemediateFailure {
+    public partial class VMHWUpgradeToolsUnmanaged : global::Integrity.Fault.RemediateFailure {
         /// <summary>
         /// This constructor is hidden outside this assembly, so external callers must construct the
         /// fault with a message.

@@ -9,7 +9,7 @@ namespace Integrity.Fault
    ///            the host. /// 
    /// </summary>
    public partial class VMToolsRemediationFault
-      : Integrity.Fault.VMHardwareRemediationFault
+      : Integrity.Fault.RemediateFailure
    {
    }
 }

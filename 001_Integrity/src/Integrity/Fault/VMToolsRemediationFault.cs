@@ -7,7 +7,7 @@ namespace Integrity.Fault {
    /// rather than null.
    /// </summary>
    [SerializableAttribute, VmodlVersionAttribute("integrity.version.version1")]
-   public class VMToolsRemediationFault : Integrity.Fault.RemediateFailure
+   public partial class VMToolsRemediationFault : Integrity.Fault.RemediateFailure
    {
       protected string mVm = "";
       [FilteredAsAttribute("vm")]

@@ -9,7 +9,7 @@ namespace Integrity.Fault
    ///            required. /// 
    /// </summary>
    public partial class VMToolsRemediationSetPolicyFault
-      : Integrity.Fault.VMHardwareRemediationFault
+      : Integrity.Fault.VcIntegrityFault
    {
    }
 }

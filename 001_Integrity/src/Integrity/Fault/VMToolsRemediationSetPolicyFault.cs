@@ -7,7 +7,7 @@ namespace Integrity.Fault {
    /// therefore does not catch this fault.
    /// </summary>
    [SerializableAttribute, VmodlVersionAttribute("integrity.version.version1")]
-   public class VMToolsRemediationSetPolicyFault : Integrity.Fault.VcIntegrityFault
+   public partial class VMToolsRemediationSetPolicyFault : Integrity.Fault.VcIntegrityFault
    {
       protected string mVm = "";
       [FilteredAsAttribute("vm")]

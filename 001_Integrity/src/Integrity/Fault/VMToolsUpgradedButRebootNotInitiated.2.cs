@@ -10,7 +10,7 @@ namespace Integrity.Fault
    /// 
    /// </summary>
    public partial class VMToolsUpgradedButRebootNotInitiated
-      : Integrity.Fault.VMHardwareRemediationFault
+      : Integrity.Fault.VMToolsRemediationFault
    {
    }
 }

@@ -6,7 +6,7 @@ using System.Security.Permissions;
 namespace Integrity.Fault {
     [System.SerializableAttribute()]
     [VirtualInfrastructure.VmodlVersionAttribute("integrity.version.version1")]
-    public class VMToolsUpgradedButRebootNotInitiated : global::Integrity.Fault.VMToolsRemediationFault {
+    public partial class VMToolsUpgradedButRebootNotInitiated : global::Integrity.Fault.VMToolsRemediationFault {
         protected internal VMToolsUpgradedButRebootNotInitiated() {
         }
         public VMToolsUpgradedButRebootNotInitiated(string message)
