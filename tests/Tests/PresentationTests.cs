@@ -300,6 +300,44 @@ namespace Tests
          Assert.Equal(new[] { "group", "other" }, ((IList)tree).Cast<BindingTreeListNode>().Select(node => node.TextImage.Text).ToArray());
       }
 
+      private class StringsRetriever : SinglePropertyRetriever<string>
+      {
+         public StringsRetriever() : base(null)
+         {
+         }
+
+         protected override VirtualInfrastructure.ManagedObject PropertyOwner
+         {
+            get { return null; }
+         }
+
+         protected override VirtualInfrastructure.PropertyPath PropertyPath
+         {
+            get { return null; }
+         }
+
+         public void Assign(object value)
+         {
+            Vmomi.Core.PropertyCollector.Change change = new Vmomi.Core.PropertyCollector.Change();
+            change.Name = new VirtualInfrastructure.PropertyPath(typeof(object), "items");
+            change.Op_ = Vmomi.Core.PropertyCollector.Change.Op.Assign;
+            change.Val = value;
+            ProcessChange(change);
+         }
+      }
+
+      [Fact]
+      public void RetrieverEmptiesItsListWhenThePropertyIsAssignedNoValue()
+      {
+         StringsRetriever retriever = new StringsRetriever();
+         retriever.Assign(new VirtualInfrastructure.StringArray(new[] { "a", "b" }));
+         Assert.Equal(2, retriever.GetList().Count);
+
+         retriever.Assign(null);
+
+         Assert.Empty(retriever.GetList());
+      }
+
       [Fact]
       public void LoaderRaisesStatusChangedOncePerChange()
       {

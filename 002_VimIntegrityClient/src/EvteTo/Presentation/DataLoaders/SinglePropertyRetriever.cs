@@ -31,8 +31,9 @@ namespace EvteTo.Presentation.DataLoaders {
 
       /// <summary>
       /// A change whose value is a whole array replaces the contents: the list is reset and every
-      /// element is added. Any other change is applied to one element, found by the array key in
-      /// the change name. Operations not listed in the switch are ignored.
+      /// element is added. Assigning no value to the whole property (an empty or unset array) empties
+      /// the list. Any other change is applied to one element, found by the array key in the change
+      /// name. Operations not listed in the switch are ignored.
       /// </summary>
       protected virtual void ProcessChange(Change change) {
          if (change.Val is ArrayObject) {
@@ -40,6 +41,8 @@ namespace EvteTo.Presentation.DataLoaders {
             foreach (DataObjectType o in (ArrayObject) change.Val) {
                ObjectAdded(o);
             }
+         } else if (change.Val == null && change.Op_ == Change.Op.Assign && change.Name.ArrayKey == null) {
+            ResetCollection();
          } else {
             String dataObjId = change.Name.ArrayKey;
             switch (change.Op_) {
