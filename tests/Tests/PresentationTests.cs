@@ -300,6 +300,25 @@ namespace Tests
          Assert.Equal(new[] { "group", "other" }, ((IList)tree).Cast<BindingTreeListNode>().Select(node => node.TextImage.Text).ToArray());
       }
 
+      [Fact]
+      public void CheckingEveryVisibleChildChecksTheParent()
+      {
+         BindingTreeList tree = new BindingTreeList();
+         tree.AutoUpdateNodesCheckState = true;
+         BindingTreeListNode group = new BindingTreeListNode("group");
+         group.CheckStyle = CheckStyle.CheckBox;
+         tree.Add(group);
+         BindingTreeListNode shown = new BindingTreeListNode("shown");
+         BindingTreeListNode hidden = new BindingTreeListNode("hidden");
+         group.Children.Add(shown);
+         group.Children.Add(hidden);
+         hidden.Visible = false;
+
+         shown.CheckState = CheckState.Checked;
+
+         Assert.Equal(CheckState.Checked, group.CheckState);
+      }
+
       private class StringsRetriever : SinglePropertyRetriever<string>
       {
          public StringsRetriever() : base(null)

@@ -261,18 +261,19 @@ namespace EvteTo.Presentation.GridViewEx.Data
         }
 
         /// <summary>
-        /// Only visible children are tallied, but the totals below are compared against the full
-        /// Count.
+        /// Only visible children are tallied, and the totals below are compared against their count.
         /// </summary>
         public CheckState GetCombinedCheckState() {
             int checkedCount = 0;
             int indeterminateCount = 0;
             int radioCount = 0;
+            int count = 0;
 
             foreach (BindingTreeListNode child in mList) {
                 if (!child.Visible) {
                     continue;
                 }
+                count++;
 
                 switch (child.CheckState) {
                     case CheckState.Checked:
@@ -287,8 +288,6 @@ namespace EvteTo.Presentation.GridViewEx.Data
                     radioCount++;
                 }
             }
-
-            int count = mList.Count;
 
             // All are checked.
             if (checkedCount == count) {
