@@ -301,6 +301,63 @@ namespace Tests
       }
 
       [Fact]
+      public void CheckingEveryVisibleChildChecksTheParent()
+      {
+         BindingTreeList tree = new BindingTreeList();
+         tree.AutoUpdateNodesCheckState = true;
+         BindingTreeListNode group = new BindingTreeListNode("group");
+         group.CheckStyle = CheckStyle.CheckBox;
+         tree.Add(group);
+         BindingTreeListNode shown = new BindingTreeListNode("shown");
+         BindingTreeListNode hidden = new BindingTreeListNode("hidden");
+         group.Children.Add(shown);
+         group.Children.Add(hidden);
+         hidden.Visible = false;
+
+         shown.CheckState = CheckState.Checked;
+
+         Assert.Equal(CheckState.Checked, group.CheckState);
+      }
+
+      private class StringsRetriever : SinglePropertyRetriever<string>
+      {
+         public StringsRetriever() : base(null)
+         {
+         }
+
+         protected override VirtualInfrastructure.ManagedObject PropertyOwner
+         {
+            get { return null; }
+         }
+
+         protected override VirtualInfrastructure.PropertyPath PropertyPath
+         {
+            get { return null; }
+         }
+
+         public void Assign(object value)
+         {
+            Vmomi.Core.PropertyCollector.Change change = new Vmomi.Core.PropertyCollector.Change();
+            change.Name = new VirtualInfrastructure.PropertyPath(typeof(object), "items");
+            change.Op_ = Vmomi.Core.PropertyCollector.Change.Op.Assign;
+            change.Val = value;
+            ProcessChange(change);
+         }
+      }
+
+      [Fact]
+      public void RetrieverEmptiesItsListWhenThePropertyIsAssignedNoValue()
+      {
+         StringsRetriever retriever = new StringsRetriever();
+         retriever.Assign(new VirtualInfrastructure.StringArray(new[] { "a", "b" }));
+         Assert.Equal(2, retriever.GetList().Count);
+
+         retriever.Assign(null);
+
+         Assert.Empty(retriever.GetList());
+      }
+
+      [Fact]
       public void LoaderRaisesStatusChangedOncePerChange()
       {
          TestLoader loader = new TestLoader();
