@@ -199,5 +199,19 @@ namespace Tests
             Assert.True(vApp.Controls["mEnableRebootCheckBox"].Top >= vApp.Controls["sLegend1Label"].Bottom, "Enable reboot above its heading");
          });
       }
+
+      [Fact]
+      public void ACopiedMeterColumnsCellsFollowTheCopy()
+      {
+         var original = new EvteTo.Presentation.GridViewEx.Columns.GridViewExLoadMeterColumn { MaxValue = 100 };
+         var copy = (EvteTo.Presentation.GridViewEx.Columns.GridViewExLoadMeterColumn)original.Clone();
+         copy.MaxValue = 200;
+         using (DataGridView grid = new DataGridView())
+         {
+            grid.Columns.Add(copy);
+            grid.Rows.Add((object)50);
+            Assert.Equal(200, ((EvteTo.Presentation.GridViewEx.Columns.GridViewExMeterData)grid.Rows[0].Cells[0].FormattedValue).MaximumValue);
+         }
+      }
    }
 }

@@ -260,6 +260,8 @@ namespace EvteTo.Presentation.GridViewEx.Columns
             var result = (GridViewExMeterColumn)base.Clone();
             result.TextAppearance = (TextPainterAppearance) TextAppearance.Clone();
             result.MeterAppearance = (MeterPainterAppearance) MeterAppearance.Clone();
+            // The template is made anew so the copy's cells read the copy's appearances and format.
+            result.CellTemplate = new GridViewExMeterCell(result);
             return result;
         }
 
