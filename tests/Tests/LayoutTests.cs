@@ -213,5 +213,17 @@ namespace Tests
             Assert.Equal(200, ((EvteTo.Presentation.GridViewEx.Columns.GridViewExMeterData)grid.Rows[0].Cells[0].FormattedValue).MaximumValue);
          }
       }
+
+      [Fact]
+      public void AnExpandButtonShowsAnImageSetForItsState()
+      {
+         var button = new EvteTo.Presentation.GridViewEx.Visuals.ExpandCollapseButton();
+         Bitmap collapse = new Bitmap(9, 9), expand = new Bitmap(9, 9);
+         button.CollapseImage = collapse;
+         Assert.Same(collapse, button.Image);
+         button.Expanded = true;
+         button.ExpandImage = expand;
+         Assert.Same(expand, button.Image);
+      }
    }
 }

@@ -35,8 +35,7 @@ namespace EvteTo.Presentation.GridViewEx.Visuals
       }
       public Image ExpandImage
       {
-         // A null field means the default is used, so assigning null restores the default. A new
-         // image is shown only after the next Expanded change reassigns Image.
+         // A null field means the default is used, so assigning null restores the default.
          get { return mExpandImage != null ? mExpandImage : s_DefaultExpandImage; }
          set
          {
@@ -104,7 +103,7 @@ namespace EvteTo.Presentation.GridViewEx.Visuals
       /// </summary>
       protected override void OnPropertyChanged(PropertyChangedEventArgsEx e)
       {
-         if (e.PropertyName == PROPERTY_EXPANDED)
+         if (e.PropertyName == PROPERTY_EXPANDED || e.PropertyName == PROPERTY_EXPAND_IMAGE || e.PropertyName == PROPERTY_COLLAPSE_IMAGE)
          {
             Image = mExpanded ? ExpandImage : CollapseImage;
          }
