@@ -225,5 +225,16 @@ namespace Tests
          button.ExpandImage = expand;
          Assert.Same(expand, button.Image);
       }
+
+      [Fact]
+      public void AVisualIsAddedToItsCompositeOnce()
+      {
+         var composite = new EvteTo.Presentation.GridViewEx.Visuals.VisualComposite();
+         var child = new EvteTo.Presentation.GridViewEx.Visuals.ImageElement();
+         composite.AddChild(child);
+         Assert.Same(composite, child.Parent);
+         Assert.Throws<System.ArgumentException>(() => composite.AddChild(child));
+         Assert.Single(composite.Children);
+      }
    }
 }

@@ -779,6 +779,7 @@ namespace EvteTo.Presentation.GridViewEx.Visuals
       ValidateInsertChild(child, index);
 
       mChildren.Insert(index, child);
+      child.SetParent(this);
     }
 
     #region Child connection handlers
