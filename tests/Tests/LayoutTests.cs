@@ -199,5 +199,42 @@ namespace Tests
             Assert.True(vApp.Controls["mEnableRebootCheckBox"].Top >= vApp.Controls["sLegend1Label"].Bottom, "Enable reboot above its heading");
          });
       }
+
+      [Fact]
+      public void ACopiedMeterColumnsCellsFollowTheCopy()
+      {
+         var original = new EvteTo.Presentation.GridViewEx.Columns.GridViewExLoadMeterColumn { MaxValue = 100 };
+         var copy = (EvteTo.Presentation.GridViewEx.Columns.GridViewExLoadMeterColumn)original.Clone();
+         copy.MaxValue = 200;
+         using (DataGridView grid = new DataGridView())
+         {
+            grid.Columns.Add(copy);
+            grid.Rows.Add((object)50);
+            Assert.Equal(200, ((EvteTo.Presentation.GridViewEx.Columns.GridViewExMeterData)grid.Rows[0].Cells[0].FormattedValue).MaximumValue);
+         }
+      }
+
+      [Fact]
+      public void AnExpandButtonShowsAnImageSetForItsState()
+      {
+         var button = new EvteTo.Presentation.GridViewEx.Visuals.ExpandCollapseButton();
+         Bitmap collapse = new Bitmap(9, 9), expand = new Bitmap(9, 9);
+         button.CollapseImage = collapse;
+         Assert.Same(collapse, button.Image);
+         button.Expanded = true;
+         button.ExpandImage = expand;
+         Assert.Same(expand, button.Image);
+      }
+
+      [Fact]
+      public void AVisualIsAddedToItsCompositeOnce()
+      {
+         var composite = new EvteTo.Presentation.GridViewEx.Visuals.VisualComposite();
+         var child = new EvteTo.Presentation.GridViewEx.Visuals.ImageElement();
+         composite.AddChild(child);
+         Assert.Same(composite, child.Parent);
+         Assert.Throws<System.ArgumentException>(() => composite.AddChild(child));
+         Assert.Single(composite.Children);
+      }
    }
 }
