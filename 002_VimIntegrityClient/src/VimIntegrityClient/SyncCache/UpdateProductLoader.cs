@@ -58,6 +58,13 @@ namespace VimIntegrityClient.SyncCache
          get { return (VirtualInfrastructure.PropertyPath)VmomiSupport.MetaTypes.Integrity.UpdateManager.PropertyPath.SupportedUpdateProduct; }
       }
 
+      protected override void ResetCollection()
+      {
+         mKeyToProductMap.Clear();
+         mLabelToProductMap.Clear();
+         base.ResetCollection();
+      }
+
       /// <summary>
       /// The composite key is written back into the item, so later lookups and removals use
       /// "key^vendor", e.g. key "abc" from vendor "X" becomes "abc^X".
