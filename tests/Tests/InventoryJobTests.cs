@@ -20,6 +20,7 @@ using VimIntegrityClient.Patches.SchedulePatchDownloadWizard;
 using VimIntegrityClient.Remediation.Staging;
 using VimIntegrityClient.Scan;
 using VimIntegrityClient.Scan.ScheduleScanWizard;
+using VimIntegrityClient.SyncCache;
 using VirtualInfrastructure;
 using VpxClientCommon.Util;
 using Xunit;
@@ -301,6 +302,19 @@ namespace Tests
             // Clicking the selected row again starts no editor: the name has no setter.
             list.CurrentCell = list.Rows[1].Cells[0];
             Assert.False(list.BeginEdit(false));
+         });
+      }
+
+      [Fact]
+      public void AVmsVersionLoaderReadsItsVersionAndProductName()
+      {
+         WithServer(session =>
+         {
+            Vmomi.VirtualMachine vm = Globals.ActiveVcServer.VcService.ManagedObjects.GetObject<Vmomi.VirtualMachine>("vm-20");
+            ManagedEntityVersionLoader loader = new ManagedEntityVersionLoader(Globals.ActiveVumServer, new Vmomi.ManagedEntity[] { vm }, SoftwareUpdateInfo.TargetType.VM);
+            Wait(() => loader.LoaderStatus == LoaderStatus.UpToDate, "the VM's version");
+            Assert.Equal("vmx-09", loader.EntitiesVersions["vm-20"]);
+            Assert.Equal("Windows Server 2008 R2 (64-bit)", loader.ProductNames["vm-20"]);
          });
       }
 

@@ -161,11 +161,13 @@ namespace VimIntegrityClient.SyncCache
 
 
       /// <summary>
-      /// Check if property name is the hardware version, the host version or the host product name
+      /// Check if property name is the hardware version, the VM product name, the host version or the
+      /// host product name
       /// </summary>
       private static bool IsChangeForWantedProperty(Change change)
       {
          return change.Name == MetaTypes.Vmomi.VirtualMachine.PropertyPath.Config.Version ||
+                change.Name == MetaTypes.Vmomi.VirtualMachine.PropertyPath.Config ||
                 change.Name == MetaTypes.Vmomi.HostSystem.PropertyPath.Summary.Config.Product.Version ||
                 change.Name == MetaTypes.Vmomi.HostSystem.PropertyPath.Summary.Config.Product.Name;
       }
