@@ -103,9 +103,10 @@ namespace VimIntegrityClient.SyncCache
             fSpec.ObjectSet.Append(objSpec);
          }
          var pSpec = PropertySpec.NewInstance();
-         // Only the Host target queries HostSystem; any other type, including ones routed to host
-         // paths above, queries VirtualMachine.
-         if (mTargetType == SoftwareUpdateInfo.TargetType.HOST)
+         // VM and tools targets query VirtualMachine; every other target type, routed to host paths
+         // above, queries HostSystem.
+         if (mTargetType != SoftwareUpdateInfo.TargetType.VM &&
+            mTargetType != SoftwareUpdateInfo.TargetType.VA)
          {
             pSpec.Type = typeof(HostSystem);
          }
