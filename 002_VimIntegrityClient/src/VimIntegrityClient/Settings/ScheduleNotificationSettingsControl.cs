@@ -63,12 +63,12 @@ namespace VimIntegrityClient.Settings
          // here.
          mConfigLoader = new IntegrityNotificationConfigLoader(mIntegrityServerContext);
          mConfigLoader.LoadData();
+         mConfigLoader.DataUpdated += OnConfigLoaderDataUpdated;
          // If the data is not current yet, the status control shows loading and the controls fill
          // in when DataUpdated fires.
          if (mConfigLoader.LoaderStatus != LoaderStatus.UpToDate)
          {
             mStatusControl.Loaders = new ILoader[] {mConfigLoader};
-            mConfigLoader.DataUpdated += OnConfigLoaderDataUpdated;
          }
          else
          {

@@ -51,14 +51,14 @@ namespace VimIntegrityClient.Settings
 
          mConfigLoader = new IntegrityUpdateConfigLoader(mIntegrityServerContext);
          mConfigLoader.LoadData();
+         mConfigLoader.DataUpdated += OnConfigLoaderDataUpdated;
 
          // If data is not ready yet, the controls are filled later in OnConfigLoaderDataUpdated,
-         // and the status control shows loading progress meanwhile. When already up to date, no
-         // handler is attached, so later server changes are not picked up.
+         // and the status control shows loading progress meanwhile. Later server changes reach
+         // OnConfigLoaderDataUpdated in either case.
          if (mConfigLoader.LoaderStatus != LoaderStatus.UpToDate )
          {
             mStatusControl.Loaders = new ILoader[] { mConfigLoader };
-            mConfigLoader.DataUpdated += OnConfigLoaderDataUpdated;
          }
          else
          {
