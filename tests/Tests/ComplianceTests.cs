@@ -361,6 +361,29 @@ namespace Tests
             PumpUntil(() => host.Session.ManagementServer.GetEntity("vm-22").ToolsVersion != before, "the tools were not upgraded");
          }
       }
+      [Fact]
+      public void TheEntityStatusFormShowsAnEntityWithThePatchInstalledAsCompliant()
+      {
+         using (PluginHost host = new PluginHost(null))
+         {
+            host.Activate(host.MoRef("host-10", "HostSystem"));
+            PumpUntil(() => host.Server.EnumDescriptions.LoaderStatus == EvteTo.Presentation.DataLoaders.LoaderStatus.UpToDate, "the status texts were not loaded");
+            using (PatchStatusForm form = new PatchStatusForm())
+            {
+               form.Initialize("Patch", new Dictionary<Vmomi.ManagedEntity, ComplianceStatusManager.UpdateStatus>
+                  { { host.Entity<Vmomi.HostSystem>("host-10"), ComplianceStatusManager.UpdateStatus.Installed } }, RemediationTargetType.Host, false);
+               form.Show();
+               EvteTo.Presentation.GridViewEx.Data.TextWithImage status = ((EntityStatusPO)((DataGridView)form.Controls.Find("mContentGridViewEx", true).Single()).Rows[0].DataBoundItem).Status;
+
+               Assert.Equal(host.Server.EnumDescriptions.PatchComplianceStatus.Val(ComplianceStatusManager.UpdateStatus.Installed), status.Text);
+               Func<System.Drawing.Image, string> pixels = image => string.Join(",", Enumerable.Range(0, image.Width * image.Height)
+                  .Select(i => ((System.Drawing.Bitmap)image).GetPixel(i % image.Width, i / image.Width).ToArgb()));
+               Assert.Equal(pixels((System.Drawing.Image)new ResourceManager("VimIntegrityClient.Resources.ImageResources", typeof(UpdateManagerPlugin).Assembly)
+                  .GetObject("compliant_12x")), pixels(status.Image));
+            }
+         }
+      }
+
          [Fact]
       public void TheRollbackPageShowsTheSnapshotNameOfTheServersSettings()
       {

@@ -579,6 +579,9 @@ namespace VimIntegrityClient.Common.Utils
          string updateDisplayString = Globals.ActiveVumServer.EnumDescriptions.PatchComplianceStatus.Val(updateStatus);
          switch (updateStatus)
          {
+            case ComplianceStatusManager.UpdateStatus.Installed:
+               return new TextWithImage(updateDisplayString, Resources.ImageResources.compliant_12x);
+
             case ComplianceStatusManager.UpdateStatus.Missing:
             case ComplianceStatusManager.UpdateStatus.NewModule:
                return new TextWithImage(updateDisplayString, Resources.ImageResources.non_compliant_12x);
