@@ -103,9 +103,10 @@ namespace VimIntegrityClient.SyncCache
             fSpec.ObjectSet.Append(objSpec);
          }
          var pSpec = PropertySpec.NewInstance();
-         // Only the Host target queries HostSystem; any other type, including ones routed to host
-         // paths above, queries VirtualMachine.
-         if (mTargetType == SoftwareUpdateInfo.TargetType.HOST)
+         // VM and tools targets query VirtualMachine; every other target type, routed to host paths
+         // above, queries HostSystem.
+         if (mTargetType != SoftwareUpdateInfo.TargetType.VM &&
+            mTargetType != SoftwareUpdateInfo.TargetType.VA)
          {
             pSpec.Type = typeof(HostSystem);
          }
@@ -161,11 +162,13 @@ namespace VimIntegrityClient.SyncCache
 
 
       /// <summary>
-      /// Check if property name is the hardware version, the host version or the host product name
+      /// Check if property name is the hardware version, the VM product name, the host version or the
+      /// host product name
       /// </summary>
       private static bool IsChangeForWantedProperty(Change change)
       {
          return change.Name == MetaTypes.Vmomi.VirtualMachine.PropertyPath.Config.Version ||
+                change.Name == MetaTypes.Vmomi.VirtualMachine.PropertyPath.Config ||
                 change.Name == MetaTypes.Vmomi.HostSystem.PropertyPath.Summary.Config.Product.Version ||
                 change.Name == MetaTypes.Vmomi.HostSystem.PropertyPath.Summary.Config.Product.Name;
       }
