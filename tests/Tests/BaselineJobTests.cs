@@ -13,6 +13,7 @@ using Host;
 using Integrity;
 using VimIntegrityClient.Baseline;
 using VimIntegrityClient.Baseline.BaselineGroups;
+using VimIntegrityClient.Baseline.Controls;
 using VimIntegrityClient.Baseline.Data;
 using VimIntegrityClient.Baseline.NewBaseLineWizard;
 using VimIntegrityClient.Baseline.NewBaselineGroupWizard;
@@ -478,6 +479,36 @@ namespace Tests
                int key = Create("Made after the wizard");
                DataGridView grid = (DataGridView)tab.Controls.Find("mGridViewEx", true).Single();
                Wait(() => Rows<BaselineInfoPO>(grid).Any(po => po.BaselineInfo.Key == key), "the new baseline's row");
+            }
+         });
+      }
+
+      [Fact]
+      public void APatchListAskedToReloadRebuildsItsRowsUnmarked()
+      {
+         WithServer(session =>
+         {
+            Wait(() => Globals.ActiveVumServer.EnumDescriptions.LoaderStatus == LoaderStatus.UpToDate, "the descriptions");
+            SelectPatchesControl control = new SelectPatchesControl();
+            using (Form form = Show(control))
+            {
+               control.Init(new IntArray(), new IntArray(), new IntArray());
+               control.Activate(false, false, true, SoftwareUpdateInfo.TargetType.HOST, BaselineAttribute.BaselineType.Patch);
+               DataGridView patches = (DataGridView)control.Controls.Find("mPatchesGridView", true).Single();
+               patches.ClearSelection();
+               patches.Rows[0].Selected = true;
+               ((Button)control.Controls.Find("mAddBtn", true).Single()).PerformClick();
+               PatchPO added = (PatchPO)patches.Rows[0].DataBoundItem;
+               Assert.True(added.IsExcludedOrIncluded);
+
+               // The baseline changed: the page is asked to reload, with nothing chosen.
+               control.ReloadPatches = true;
+               control.Init(new IntArray(), new IntArray(), new IntArray());
+               control.Activate(false, false, true, SoftwareUpdateInfo.TargetType.HOST, BaselineAttribute.BaselineType.Patch);
+
+               PatchPO reloaded = Rows<PatchPO>(patches).Single(po => po.Key == added.Key);
+               Assert.NotSame(added, reloaded);
+               Assert.False(reloaded.IsExcludedOrIncluded);
             }
          });
       }

@@ -355,11 +355,11 @@ namespace VimIntegrityClient.Baseline.Controls
          {
             return;
          }
-         mReloadPatches = false;
 	 
          mFindResults = false;
          ResetDisplay();
          LoadPatches();
+         mReloadPatches = false;
       }
       #endregion
 
