@@ -512,5 +512,26 @@ namespace Tests
             }
          });
       }
+
+      [Fact]
+      public void TheEditWizardOpensOnAnExtensionBaselineWithCriteria()
+      {
+         WithServer(session =>
+         {
+            BaselineWizardData made = new BaselineWizardData();
+            made.BaselineName = "Drivers by criteria";
+            made.SetBaselineTargetAndType(SoftwareUpdateInfo.TargetType.HOST, BaselineAttribute.BaselineType.Extension);
+            int key = Globals.ActiveVumServer.BaselineManager.Create(made.CreateBaselineSpec());
+            BaselineInfo baseline = Globals.ActiveVumServer.BaselineManager.Get(new IntArray(new int[] { key }))[0];
+            Assert.NotEqual(BaselineInfo.ContentType.STATIC.ToString(), baseline.ContentType_);
+
+            // Its name page ticks the extension type, which makes the baseline fixed.
+            using (NWz wizard = new NWz(baseline))
+            {
+               wizard.Show();
+               Assert.Equal("Drivers by criteria", wizard.Controls.Find("mNameTextBox", true).Single().Text);
+            }
+         });
+      }
    }
 }

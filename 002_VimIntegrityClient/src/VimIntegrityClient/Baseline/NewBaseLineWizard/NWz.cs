@@ -639,14 +639,14 @@ namespace VimIntegrityClient.Baseline.NewBaseLineWizard
          {
             this.mExclusionPage.ReloadPatches = true;
             this.mExclusionPage.ClearFilter();
+            this.mExclusionPage.Reset();
          }
          if (this.mInclusionPage != null)
          {
             this.mInclusionPage.ReloadPatches = true;
             this.mInclusionPage.ClearFilter();
+            this.mInclusionPage.Reset();
          }
-         this.mExclusionPage.Reset();
-         this.mInclusionPage.Reset();
       }
 
       /// <summary>
