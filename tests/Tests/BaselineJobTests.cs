@@ -18,6 +18,7 @@ using VimIntegrityClient.Baseline.Data;
 using VimIntegrityClient.Baseline.NewBaseLineWizard;
 using VimIntegrityClient.Baseline.NewBaselineGroupWizard;
 using VimIntegrityClient.Common;
+using VimIntegrityClient.EntityComplianceStatus.Data.LeafEntity;
 using VimIntegrityClient.Patches.Data;
 using VimIntegrityClient.Patches.RepositoryView;
 using VirtualInfrastructure;
@@ -530,6 +531,30 @@ namespace Tests
             {
                wizard.Show();
                Assert.Equal("Drivers by criteria", wizard.Controls.Find("mNameTextBox", true).Single().Text);
+            }
+         });
+      }
+
+      [Fact]
+      public void AVmsUpgradeDetailsShowTheToolsStatusBesideAHardwareBaseline()
+      {
+         WithServer(session =>
+         {
+            BaselineManager baselines = Globals.ActiveVumServer.IntegrityContent.BaselineManager;
+            IntArray upgrades = new IntArray(new[] { "VM Hardware Upgrade to Match Host", "Guest Tools Upgrade to Match Host" }
+               .Select(name => baselines.GetBaseline().Cast<BaselineInfo>().Single(b => b.Spec.Name == name).Key).ToArray());
+            Vmomi.VirtualMachine vm = Globals.ActiveVcServer.VcService.ManagedObjects.GetObject<Vmomi.VirtualMachine>("vm-20");
+            baselines.AssignToEntity(vm, upgrades);
+            Globals.ActiveVumServer.UpdateManager.Scan(new Vmomi.ManagedEntityArray(new Vmomi.ManagedEntity[] { vm }), new UpdateManager.ScanSpec());
+
+            using (UpgradeDetailsForm form = new UpgradeDetailsForm())
+            {
+               form.Initialize(upgrades, new LeafComplianceStatusPO(vm));
+               form.Show();
+               Control panel = form.Controls["mSummaryControl"].Controls["mTableLayoutPanel"];
+               Control caption = Assert.Single(panel.Controls.Cast<Control>(), c => c.Text == VimIntegrityClient.Resources.StringResources.UpgradeDetailsForm_VMUpgradeVMToolsStatus);
+               Control status = panel.Controls[caption.Name.Replace("keyLabel", "valueLabel")];
+               Wait(() => status.Text == VimIntegrityClient.Resources.StringResources.GuestInfo_ToolsStatus_ToolsOk, "the tools status");
             }
          });
       }

@@ -211,10 +211,11 @@ namespace VimIntegrityClient.Baseline.Controls
                StringResources.UpgradeDetailsForm_ComplianceState_Label, StringResources.ComplianceView_Unknown);
             mBaselineIdToDetailRowIndexMap.Add(baselineInfo.Key + BASELINE_STATUS, index);
 
-            // Hardware takes precedence: when the collected components include HARDWARE, the tools
-            // status row is not created even if VMTOOLS is also present, and the tools update
-            // later finds no row to fill.
-            if (mBaselineTargetComponents.Contains(Integrity.SoftwareUpdateInfo.TargetComponent.VM_HARDWAREVERSION))
+            // The rows follow this baseline's own target component: hardware versions for a
+            // hardware baseline, the tools status for a tools baseline.
+            Integrity.SoftwareUpdateInfo.TargetComponent targetComponent =
+               EnumUtils.ConvertStringToEnum<Integrity.SoftwareUpdateInfo.TargetComponent>(baselineInfo.Spec.Attribute.TargetComponent);
+            if (targetComponent == Integrity.SoftwareUpdateInfo.TargetComponent.VM_HARDWAREVERSION)
             {
                int hardwareVersionIndex = mSummaryControl.AddRow(
                   StringResources.UpgradeDetailsForm_VMUpgradeCurrentVersion, StringResources.UpgradeDetailsForm_UnknownStatus, Font, Font);
@@ -225,7 +226,7 @@ namespace VimIntegrityClient.Baseline.Controls
                mBaselineIdToDetailRowIndexMap.Add(
                   baselineInfo.Key + VMHW_RECOMMENDED_VERSION, upgradeHardwareVersionIndex);
             }
-            else if (mBaselineTargetComponents.Contains(Integrity.SoftwareUpdateInfo.TargetComponent.VM_TOOLS))
+            else if (targetComponent == Integrity.SoftwareUpdateInfo.TargetComponent.VM_TOOLS)
             {
                int toolsStatusIndex = mSummaryControl.AddRow(
                StringResources.UpgradeDetailsForm_VMUpgradeVMToolsStatus, StringResources.UpgradeDetailsForm_UnknownStatus, Font, Font);
@@ -607,7 +608,7 @@ namespace VimIntegrityClient.Baseline.Controls
          if(baseline != null)
          {
             // The component list is shared by all baselines on the form, so one hardware baseline
-            // makes the hardware rows and callbacks apply to every virtual machine baseline shown.
+            // makes the hardware callback run for every virtual machine baseline shown.
             mBaselineTargetComponents.Add(
                EnumUtils.ConvertStringToEnum<Integrity.SoftwareUpdateInfo.TargetComponent>(baseline.Spec.Attribute.TargetComponent));
 
