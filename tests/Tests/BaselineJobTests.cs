@@ -558,5 +558,28 @@ namespace Tests
             }
          });
       }
+
+      [Fact]
+      public void ClosingOneUpgradeDetailsFormLeavesTheOthersFontUsable()
+      {
+         WithServer(session =>
+         {
+            BaselineInfo hardware = Globals.ActiveVumServer.BaselineLoader.AllBaselines.Values.Single(b => b.Spec.Name == "VM Hardware Upgrade to Match Host");
+            using (UpgradeDetailsForm first = new UpgradeDetailsForm())
+            using (UpgradeDetailsForm second = new UpgradeDetailsForm())
+            {
+               first.Initialize(hardware, null);
+               second.Initialize(hardware, null);
+               first.Show();
+               second.Show();
+               first.Dispose();
+
+               // The second form's baseline name is still written in a usable bold font.
+               Control panel = second.Controls["mSummaryControl"].Controls["mTableLayoutPanel"];
+               Control name = panel.Controls.Cast<Control>().First(c => c.Text == hardware.Spec.Name);
+               Assert.True(name.Font.Bold && name.Font.GetHeight() > 0);
+            }
+         });
+      }
    }
 }

@@ -29,7 +29,7 @@ namespace VimIntegrityClient.Baseline.Controls
       private const string VMTOOLS_STATUS = "_ToolsStatus";
       private const string UPGRADE_DETAILS = "_UpgradeDetails";
 
-      static Font sBoldFont = null;
+      Font sBoldFont = null;
       static Font sItalicFont = null;
 
       #endregion
@@ -551,8 +551,7 @@ namespace VimIntegrityClient.Baseline.Controls
          {
             components.Dispose();
          }
-         // The bold font is static and shared by all instances, so disposing it here affects any
-         // other open form.
+         // The bold font is this form's own, made in its constructor.
          if (sBoldFont != null)
             sBoldFont.Dispose();
 
