@@ -13,10 +13,12 @@ using Host;
 using Integrity;
 using VimIntegrityClient.Baseline;
 using VimIntegrityClient.Baseline.BaselineGroups;
+using VimIntegrityClient.Baseline.Controls;
 using VimIntegrityClient.Baseline.Data;
 using VimIntegrityClient.Baseline.NewBaseLineWizard;
 using VimIntegrityClient.Baseline.NewBaselineGroupWizard;
 using VimIntegrityClient.Common;
+using VimIntegrityClient.EntityComplianceStatus.Data.LeafEntity;
 using VimIntegrityClient.Patches.Data;
 using VimIntegrityClient.Patches.RepositoryView;
 using VirtualInfrastructure;
@@ -478,6 +480,104 @@ namespace Tests
                int key = Create("Made after the wizard");
                DataGridView grid = (DataGridView)tab.Controls.Find("mGridViewEx", true).Single();
                Wait(() => Rows<BaselineInfoPO>(grid).Any(po => po.BaselineInfo.Key == key), "the new baseline's row");
+            }
+         });
+      }
+
+      [Fact]
+      public void APatchListAskedToReloadRebuildsItsRowsUnmarked()
+      {
+         WithServer(session =>
+         {
+            Wait(() => Globals.ActiveVumServer.EnumDescriptions.LoaderStatus == LoaderStatus.UpToDate, "the descriptions");
+            SelectPatchesControl control = new SelectPatchesControl();
+            using (Form form = Show(control))
+            {
+               control.Init(new IntArray(), new IntArray(), new IntArray());
+               control.Activate(false, false, true, SoftwareUpdateInfo.TargetType.HOST, BaselineAttribute.BaselineType.Patch);
+               DataGridView patches = (DataGridView)control.Controls.Find("mPatchesGridView", true).Single();
+               patches.ClearSelection();
+               patches.Rows[0].Selected = true;
+               ((Button)control.Controls.Find("mAddBtn", true).Single()).PerformClick();
+               PatchPO added = (PatchPO)patches.Rows[0].DataBoundItem;
+               Assert.True(added.IsExcludedOrIncluded);
+
+               // The baseline changed: the page is asked to reload, with nothing chosen.
+               control.ReloadPatches = true;
+               control.Init(new IntArray(), new IntArray(), new IntArray());
+               control.Activate(false, false, true, SoftwareUpdateInfo.TargetType.HOST, BaselineAttribute.BaselineType.Patch);
+
+               PatchPO reloaded = Rows<PatchPO>(patches).Single(po => po.Key == added.Key);
+               Assert.NotSame(added, reloaded);
+               Assert.False(reloaded.IsExcludedOrIncluded);
+            }
+         });
+      }
+
+      [Fact]
+      public void TheEditWizardOpensOnAnExtensionBaselineWithCriteria()
+      {
+         WithServer(session =>
+         {
+            BaselineWizardData made = new BaselineWizardData();
+            made.BaselineName = "Drivers by criteria";
+            made.SetBaselineTargetAndType(SoftwareUpdateInfo.TargetType.HOST, BaselineAttribute.BaselineType.Extension);
+            int key = Globals.ActiveVumServer.BaselineManager.Create(made.CreateBaselineSpec());
+            BaselineInfo baseline = Globals.ActiveVumServer.BaselineManager.Get(new IntArray(new int[] { key }))[0];
+            Assert.NotEqual(BaselineInfo.ContentType.STATIC.ToString(), baseline.ContentType_);
+
+            // Its name page ticks the extension type, which makes the baseline fixed.
+            using (NWz wizard = new NWz(baseline))
+            {
+               wizard.Show();
+               Assert.Equal("Drivers by criteria", wizard.Controls.Find("mNameTextBox", true).Single().Text);
+            }
+         });
+      }
+
+      [Fact]
+      public void AVmsUpgradeDetailsShowTheToolsStatusBesideAHardwareBaseline()
+      {
+         WithServer(session =>
+         {
+            BaselineManager baselines = Globals.ActiveVumServer.IntegrityContent.BaselineManager;
+            IntArray upgrades = new IntArray(new[] { "VM Hardware Upgrade to Match Host", "Guest Tools Upgrade to Match Host" }
+               .Select(name => baselines.GetBaseline().Cast<BaselineInfo>().Single(b => b.Spec.Name == name).Key).ToArray());
+            Vmomi.VirtualMachine vm = Globals.ActiveVcServer.VcService.ManagedObjects.GetObject<Vmomi.VirtualMachine>("vm-20");
+            baselines.AssignToEntity(vm, upgrades);
+            Globals.ActiveVumServer.UpdateManager.Scan(new Vmomi.ManagedEntityArray(new Vmomi.ManagedEntity[] { vm }), new UpdateManager.ScanSpec());
+
+            using (UpgradeDetailsForm form = new UpgradeDetailsForm())
+            {
+               form.Initialize(upgrades, new LeafComplianceStatusPO(vm));
+               form.Show();
+               Control panel = form.Controls["mSummaryControl"].Controls["mTableLayoutPanel"];
+               Control caption = Assert.Single(panel.Controls.Cast<Control>(), c => c.Text == VimIntegrityClient.Resources.StringResources.UpgradeDetailsForm_VMUpgradeVMToolsStatus);
+               Control status = panel.Controls[caption.Name.Replace("keyLabel", "valueLabel")];
+               Wait(() => status.Text == VimIntegrityClient.Resources.StringResources.GuestInfo_ToolsStatus_ToolsOk, "the tools status");
+            }
+         });
+      }
+
+      [Fact]
+      public void ClosingOneUpgradeDetailsFormLeavesTheOthersFontUsable()
+      {
+         WithServer(session =>
+         {
+            BaselineInfo hardware = Globals.ActiveVumServer.BaselineLoader.AllBaselines.Values.Single(b => b.Spec.Name == "VM Hardware Upgrade to Match Host");
+            using (UpgradeDetailsForm first = new UpgradeDetailsForm())
+            using (UpgradeDetailsForm second = new UpgradeDetailsForm())
+            {
+               first.Initialize(hardware, null);
+               second.Initialize(hardware, null);
+               first.Show();
+               second.Show();
+               first.Dispose();
+
+               // The second form's baseline name is still written in a usable bold font.
+               Control panel = second.Controls["mSummaryControl"].Controls["mTableLayoutPanel"];
+               Control name = panel.Controls.Cast<Control>().First(c => c.Text == hardware.Spec.Name);
+               Assert.True(name.Font.Bold && name.Font.GetHeight() > 0);
             }
          });
       }
